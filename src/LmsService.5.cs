@@ -5,23 +5,14 @@ public partial class LmsService : System.Web.Services.Protocols.SoapHttpClientPr
     /// Each completion delegate is created on first use by the matching ...Async call and then
     /// reused, so one instance serves every later asynchronous call of that operation.
     /// </summary>
-    private System.Threading.SendOrPostCallback ResetQuizOperationCompleted;
     
-    private System.Threading.SendOrPostCallback TransferQuizScoreToAssignmentGradeOperationCompleted;
     
-    private System.Threading.SendOrPostCallback ResetAllStudentSubmittedQuizOperationCompleted;
     
-    private System.Threading.SendOrPostCallback ShowSectionQuizzesOperationCompleted;
     
-    private System.Threading.SendOrPostCallback GetPreviousYearSectionIDOperationCompleted;
     
-    private System.Threading.SendOrPostCallback CopyClassQuizOperationCompleted;
 
-    private System.Threading.SendOrPostCallback StandardsCountForSectionOperationCompleted;
 
-    private System.Threading.SendOrPostCallback SaveQuizAttemptForFinishAndSubmitOperationCompleted;
 
-    private System.Threading.SendOrPostCallback ViewQuizDetailsOperationCompleted;
 
     /// <summary>
     /// Passes a null user state. Without a distinct user state, the caller cannot tell apart

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace ADPplusWCF {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
@@ -1395,6 +1394,5 @@ namespace ADPplusWCF {
             }
         }
     }
-}
 
 #pragma warning restore 1591

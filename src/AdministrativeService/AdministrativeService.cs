@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace AdministrativeService {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -572,6 +571,5 @@ namespace AdministrativeService {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace AdvantageStudentPlus {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1420,4 +1419,3 @@ namespace AdvantageStudentPlus {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace CommunicationSvr {
     
     
     public partial class CommunicationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -715,4 +714,3 @@ namespace CommunicationSvr {
             }
         }
     }
-}

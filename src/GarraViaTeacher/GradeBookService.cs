@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace GarraViaTeacher {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -669,6 +668,5 @@ namespace GarraViaTeacher {
             return ((StudentScoresInfo)(results[0]));
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace GradeBook {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -506,4 +505,3 @@ namespace GradeBook {
             }
         }
     }
-}

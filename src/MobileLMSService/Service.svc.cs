@@ -1,7 +1,5 @@
 using System;
 
-namespace MobileLMSService
-{
     public partial class LmsService
     {
 
@@ -746,4 +744,3 @@ namespace MobileLMSService
             return ((QuizAttemptInfo)(results[0]));
         }
     }
-}

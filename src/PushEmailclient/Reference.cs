@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace PushEmailclient {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -31,7 +30,7 @@ namespace PushEmailclient {
         
         private string messageField;
         
-        private PushEmailclient.School schoolField;
+        private School schoolField;
         
         private int schoolIDField;
         
@@ -123,7 +122,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PushEmailclient.School School {
+        public School School {
             get {
                 return this.schoolField;
             }
@@ -216,7 +215,7 @@ namespace PushEmailclient {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Data.Models")]
     public class EmailList {
         
-        private PushEmailclient.APYear aPYearField;
+        private APYear aPYearField;
         
         private int createdByField;
         
@@ -230,15 +229,15 @@ namespace PushEmailclient {
         
         private bool createdOnFieldSpecified;
         
-        private PushEmailclient.EmailAttachment[] emailAttachmentsField;
+        private EmailAttachment[] emailAttachmentsField;
         
         private int emailIDField;
         
         private bool emailIDFieldSpecified;
         
-        private PushEmailclient.EmailRecipientList[] emailRecipientListsField;
+        private EmailRecipientList[] emailRecipientListsField;
         
-        private PushEmailclient.EmailRecipientReadList[] emailRecipientReadListsField;
+        private EmailRecipientReadList[] emailRecipientReadListsField;
         
         private bool isDeletedField;
         
@@ -270,7 +269,7 @@ namespace PushEmailclient {
         
         private bool originalMailIDFieldSpecified;
         
-        private PushEmailclient.School schoolField;
+        private School schoolField;
         
         private int schoolIDField;
         
@@ -284,7 +283,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PushEmailclient.APYear APYear {
+        public APYear APYear {
             get {
                 return this.aPYearField;
             }
@@ -359,7 +358,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PushEmailclient.EmailAttachment[] EmailAttachments {
+        public EmailAttachment[] EmailAttachments {
             get {
                 return this.emailAttachmentsField;
             }
@@ -391,7 +390,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PushEmailclient.EmailRecipientList[] EmailRecipientLists {
+        public EmailRecipientList[] EmailRecipientLists {
             get {
                 return this.emailRecipientListsField;
             }
@@ -402,7 +401,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PushEmailclient.EmailRecipientReadList[] EmailRecipientReadLists {
+        public EmailRecipientReadList[] EmailRecipientReadLists {
             get {
                 return this.emailRecipientReadListsField;
             }
@@ -572,7 +571,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PushEmailclient.School School {
+        public School School {
             get {
                 return this.schoolField;
             }
@@ -653,7 +652,7 @@ namespace PushEmailclient {
         
         private bool emailIDFieldSpecified;
         
-        private PushEmailclient.EmailList emailListField;
+        private EmailList emailListField;
         
         private string storageFileNameField;
         
@@ -714,7 +713,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PushEmailclient.EmailList EmailList {
+        public EmailList EmailList {
             get {
                 return this.emailListField;
             }
@@ -758,7 +757,7 @@ namespace PushEmailclient {
         
         private bool emailIDFieldSpecified;
         
-        private PushEmailclient.EmailList emailListField;
+        private EmailList emailListField;
         
         private int emailRecipientIDField;
         
@@ -815,7 +814,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PushEmailclient.EmailList EmailList {
+        public EmailList EmailList {
             get {
                 return this.emailListField;
             }
@@ -1009,7 +1008,7 @@ namespace PushEmailclient {
         
         private bool emailIDFieldSpecified;
         
-        private PushEmailclient.EmailList emailListField;
+        private EmailList emailListField;
         
         private int emailRecipientReadIDField;
         
@@ -1068,7 +1067,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PushEmailclient.EmailList EmailList {
+        public EmailList EmailList {
             get {
                 return this.emailListField;
             }
@@ -1265,7 +1264,7 @@ namespace PushEmailclient {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Data.Models")]
     public class LandingPageImages {
         
-        private PushEmailclient.APYear aPYearField;
+        private APYear aPYearField;
         
         private string fileNameField;
         
@@ -1287,7 +1286,7 @@ namespace PushEmailclient {
         
         private bool modifiedByFieldSpecified;
         
-        private PushEmailclient.School schoolField;
+        private School schoolField;
         
         private int schoolIDField;
         
@@ -1307,7 +1306,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PushEmailclient.APYear APYear {
+        public APYear APYear {
             get {
                 return this.aPYearField;
             }
@@ -1424,7 +1423,7 @@ namespace PushEmailclient {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PushEmailclient.School School {
+        public School School {
             get {
                 return this.schoolField;
             }
@@ -1518,6 +1517,5 @@ namespace PushEmailclient {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Source {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -655,6 +654,5 @@ namespace Source {
             }
         }
     }
-}
 
 #pragma warning restore 1591

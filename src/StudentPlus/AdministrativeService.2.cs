@@ -4,7 +4,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
-namespace StudentPlus {
     public partial class AdministrativeService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <summary>
@@ -571,4 +570,3 @@ namespace StudentPlus {
             return ((AcceptanceTerms)(results[0]));
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -576,6 +575,5 @@ namespace StudentPlus {
                         context}, this.DeleteGroupOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

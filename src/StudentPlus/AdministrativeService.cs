@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -9,30 +8,17 @@ namespace StudentPlus {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IAdministrativeService", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HqBaseInfo))]
     public partial class AdministrativeService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetUserLoginHistoryOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetGroupFoldersOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetEmailTemplatesListOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetEMailTemplateDetailsByIDOperationCompleted;
 
-        private System.Threading.SendOrPostCallback DeleteEMailTempByIdOperationCompleted;
 
-        private System.Threading.SendOrPostCallback SaveUpdateUnitBuilderOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetunitPlanDetailsOperationCompleted;
 
-        private System.Threading.SendOrPostCallback DeleteUnitPlanDetailsOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetUnitBuilderSettingsOperationCompleted;
         
         public event DeleteLinkNFileCompletedEventHandler DeleteLinkNFileCompleted;
         
@@ -498,6 +484,5 @@ namespace StudentPlus {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,5 +1,3 @@
-namespace StudentPlus
-{
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -113,4 +111,3 @@ namespace StudentPlus
             }
         }
     }
-}

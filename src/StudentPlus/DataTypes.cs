@@ -1,4 +1,3 @@
-namespace StudentPlus {
 using System.Xml.Serialization;
 
 
@@ -796,5 +795,4 @@ public partial class Calendar {
             this.yearIDFieldSpecified = value;
         }
     }
-}
 }

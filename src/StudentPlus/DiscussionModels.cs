@@ -1,5 +1,3 @@
-namespace StudentPlus
-{
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -1720,4 +1718,3 @@ namespace StudentPlus
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus {
     
     
     public partial class LmsService : System.Web.Services.Protocols.SoapHttpClientProtocol {
@@ -433,6 +432,5 @@ namespace StudentPlus {
             ResetQuizResultSpecified = ((bool)(results[1]));
         }
     }
-}
 
 #pragma warning restore 1591

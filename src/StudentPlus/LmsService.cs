@@ -1,4 +1,3 @@
-namespace StudentPlus {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -494,4 +493,3 @@ namespace StudentPlus {
             DeleteQuizResponseFilesResultSpecified = ((bool)(results[1]));
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace studentplus {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1463,6 +1462,5 @@ namespace studentplus {
             }
         }
     }
-}
 
 #pragma warning restore 1591

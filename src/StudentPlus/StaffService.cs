@@ -1,5 +1,3 @@
-namespace StudentPlus
-{
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -560,4 +558,3 @@ namespace StudentPlus
             }
         }
     }
-}

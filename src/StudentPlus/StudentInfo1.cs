@@ -1,5 +1,3 @@
-namespace StudentPlus
-{
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -202,4 +200,3 @@ namespace StudentPlus
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -1415,4 +1414,3 @@ namespace StudentPlus {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -798,4 +797,3 @@ namespace StudentPlus {
             }
         }
     }
-}

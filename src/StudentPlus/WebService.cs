@@ -1,5 +1,3 @@
-namespace StudentPlus
-{
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -1389,4 +1387,3 @@ namespace StudentPlus
             }
         }
     }
-}

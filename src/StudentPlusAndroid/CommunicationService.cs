@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlusAndroid {
     using System;
     using System.Web.Services;
     using System.ComponentModel;
@@ -576,6 +575,5 @@ namespace StudentPlusAndroid {
         }
     }
 
-}
 
 #pragma warning restore 1591

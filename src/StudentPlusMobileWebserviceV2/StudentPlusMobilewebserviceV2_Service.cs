@@ -1,4 +1,3 @@
-namespace StudentPlusMobileWebserviceV2 {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -1583,4 +1582,3 @@ namespace StudentPlusMobileWebserviceV2 {
             }
         }
     }
-}

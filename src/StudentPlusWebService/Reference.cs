@@ -1,4 +1,3 @@
-namespace StudentPlusWebService {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1240,4 +1239,3 @@ namespace StudentPlusWebService {
             }
         }
     }
-}

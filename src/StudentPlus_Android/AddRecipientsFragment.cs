@@ -11,12 +11,12 @@ using Android.Support.V4.Content;
 using Android.Text;
 using Android.Views;
 using Android.Widget;
-using VelbeTix;
 using static Android.Views.View;
 using static Android.Preferences.PreferenceManager;
 
 namespace StudentPlus_Android
 {
+    using VelbeTix;
     /// <summary>
     /// Recipient picker for composing mail. It switches between staff and administrator lists,
     /// filters by search text, and on Add copies the chosen To/CC/BCC recipients into the "Final"

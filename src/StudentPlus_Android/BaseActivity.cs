@@ -46,7 +46,7 @@ namespace StudentPlus_Android
 
                     ShowProgressDialog();
 
-                    CommunicationService contentProvider = new CommunicationService(ServiceTag.CalendarEvents, this);
+                    VelbeTix.CommunicationService contentProvider = new VelbeTix.CommunicationService(ServiceTag.CalendarEvents, this);
                     contentProvider.downloadCalendarEventsForStudent(DateTime.Now);
                 }
                 else

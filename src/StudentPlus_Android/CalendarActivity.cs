@@ -272,7 +272,7 @@ namespace StudentPlus_Android
                 {
                     ShowDialog();
 
-                    CommunicationService comm = new CommunicationService(ServiceTag.CalendarEvents, this);
+                    VelbeTix.CommunicationService comm = new VelbeTix.CommunicationService(ServiceTag.CalendarEvents, this);
                     comm.downloadCalendarEventsForStudent(date);
                 }
                 else
@@ -304,7 +304,7 @@ namespace StudentPlus_Android
                 {
                     ShowDialog();
 
-                    CommunicationService comm = new CommunicationService(ServiceTag.GroupCalendarEvents, this);
+                    VelbeTix.CommunicationService comm = new VelbeTix.CommunicationService(ServiceTag.GroupCalendarEvents, this);
                     comm.downloadGroupCalendarEvents(groupID);
                 }
                 else

@@ -54,7 +54,7 @@ namespace StudentPlus_Android
 					int sections = PlusPortals.plusPortals().student.sections.Length;
 					for (i = 0; i < sections; i++)
 					{
-						int apcat= PlusPortals.plusPortals().student.sections[i].APCourseID;
+						string apcat= PlusPortals.plusPortals().student.sections[i].APCourseID;
 						string course = "";
 						string showsectionname = PlusPortals.plusPortals().student.sections[i].DisplayAsForPSName;
 						// A non-empty DisplayAsForPSName replaces the composed name entirely.

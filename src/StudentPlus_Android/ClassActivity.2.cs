@@ -228,7 +228,7 @@ namespace StudentPlus_Android
                     RowID = id;
                     if (VelbeTix.Common.isReachable())
                     {
-                        CommunicationService cs = new CommunicationService(ServiceTag.NotificationAlertDetailInfo, this);
+                        VelbeTix.CommunicationService cs = new VelbeTix.CommunicationService(ServiceTag.NotificationAlertDetailInfo, this);
                         cs.downloadNotificationAlertDetails(id);
                     }
                     else

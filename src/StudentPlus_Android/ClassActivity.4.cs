@@ -829,7 +829,7 @@ namespace StudentPlus_Android
                     // The index is kept so the detail callback can find the incident in
                     // disciplineInfo.
                     disp_detail_index = ind;
-                    DisciplineService disshow = new DisciplineService(ServiceTag.DisciplineDetail, this);
+                    VelbeTix.DisciplineService disshow = new VelbeTix.DisciplineService(ServiceTag.DisciplineDetail, this);
                     disshow.downloadDisciplineDetail(PlusPortals.plusPortals().student.disciplineInfo[ind].IncidentId);
                 }
                 catch (Exception ex)

@@ -347,7 +347,7 @@ namespace StudentPlus_Android
                             StudentInfo[] p = PlusPortals.plusPortals().getStudents();
                             PlusPortals.plusPortals().student.studentInfo = p[sturef];
 
-                            DisciplineService service1 = new DisciplineService(ServiceTag.Disciplines, this);
+                            VelbeTix.DisciplineService service1 = new VelbeTix.DisciplineService(ServiceTag.Disciplines, this);
                             service1.downloadDiscipline();
 
                             tabName.Text = "Discipline";

@@ -40,6 +40,7 @@ namespace StudentPlus_Android
         RadioButton rb;
         int sturef, disp_detail_index;
         View sturefView, sectionBlock, Exp_heading, rotationBlock, fileslayout, lesson_detail;
+        ViewGroup schedulerdaystabs, tabDetail;
         reusables.LinksInfo linksInfo;
         int RowID, interpassable_position;
         bool frmProgressMPChk, frmProgress, ibRestart, ib_MP_nullFill;

@@ -25,7 +25,6 @@ using StudentPlus_Android.Adapter;
 using Android.Views.InputMethods;
 
 using static StudentPlus_Android.reusables;
-using static DrarivanInsightsMasterBranch.reusables;
 
 namespace StudentPlus_Android
 {

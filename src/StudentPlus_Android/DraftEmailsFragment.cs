@@ -70,7 +70,7 @@ namespace StudentPlus_Android
                     if (Common.isReachable())
                     {
                         dilogshow();
-                        CommunicationService currentservice = new CommunicationService(ServiceTag.EmailList, this);
+                        VelbeTix.CommunicationService currentservice = new VelbeTix.CommunicationService(ServiceTag.EmailList, this);
                         currentservice.downloadEmailsInfoList("Drafts");
                     }
                     else
@@ -132,7 +132,7 @@ namespace StudentPlus_Android
                     if (Common.isReachable())
                     {
                         dilogshow();
-                        CommunicationService currentservice = new CommunicationService(ServiceTag.EmailDetail, this);
+                        VelbeTix.CommunicationService currentservice = new VelbeTix.CommunicationService(ServiceTag.EmailDetail, this);
                         currentservice.downloadEmailDetails(emailId);
                     }
                     else

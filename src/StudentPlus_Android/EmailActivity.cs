@@ -376,7 +376,7 @@ namespace StudentPlus_Android
                                     // The result comes back through downloadComplete with
                                     // ServiceTag.EmailDeleteBulk, which hides the progress dialog
                                     // shown just above.
-                                    CommunicationService CommunicationService = new CommunicationService(ServiceTag.EmailDeleteBulk, this);
+                                    VelbeTix.CommunicationService CommunicationService = new VelbeTix.CommunicationService(ServiceTag.EmailDeleteBulk, this);
                                     CommunicationService.deleteAllSelectedMails(delete_EmailIds, parent_login_id, page);
                                 }
                                 else
@@ -447,7 +447,7 @@ namespace StudentPlus_Android
                     if (Common.isReachable())
                     {
                         dilogshow();
-                        CommunicationService CommunicationService = new CommunicationService(ServiceTag.EmailDelete, this);
+                        VelbeTix.CommunicationService CommunicationService = new VelbeTix.CommunicationService(ServiceTag.EmailDelete, this);
                         // Completion arrives in downloadComplete with ServiceTag.EmailDelete. The
                         // progress dialog is hidden there only when isEmailDeleted is true.
                         CommunicationService.deleteSingleMail(emailId, frompage);

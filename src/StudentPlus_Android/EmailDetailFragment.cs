@@ -92,7 +92,7 @@ namespace StudentPlus_Android
                 if (Common.isReachable())
                 {
                     progressBar.Visibility = Android.Views.ViewStates.Visible;
-                    CommunicationService serviceCaller = new CommunicationService(ServiceTag.EmailDetail, this);
+                    VelbeTix.CommunicationService serviceCaller = new VelbeTix.CommunicationService(ServiceTag.EmailDetail, this);
                     serviceCaller.downloadEmailDetails(this.emailId);
                 }
                 else

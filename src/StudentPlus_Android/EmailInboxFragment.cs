@@ -131,7 +131,7 @@ namespace StudentPlus_Android
                         // success or in error/socketError on failure. If a different tag returns,
                         // it stays open.
                         dilogshow();
-                        CommunicationService service = new CommunicationService(ServiceTag.EmailList, this);
+                        VelbeTix.CommunicationService service = new VelbeTix.CommunicationService(ServiceTag.EmailList, this);
                         service.downloadEmailsInfoList("Inbox");
                     }
                     else

@@ -132,7 +132,7 @@ namespace StudentPlus_Android
                 // and must be set before the download.
                 reusables.GroupID = groupId;
                 reusables.isFromGroupCalendar = true;
-                CommunicationService downloadservicecall = new CommunicationService(ServiceTag.GroupCalendarEvents, this);
+                VelbeTix.CommunicationService downloadservicecall = new VelbeTix.CommunicationService(ServiceTag.GroupCalendarEvents, this);
                 downloadservicecall.downloadGroupCalendarEvents(groupId);
             }
             catch (Exception ex)

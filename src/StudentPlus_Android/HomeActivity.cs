@@ -658,7 +658,7 @@ namespace StudentPlus_Android
 			{
 				if (Common.isReachable())
 				{
-					CommunicationService service = new CommunicationService(ServiceTag.CalendarEvents, this);
+					VelbeTix.CommunicationService service = new VelbeTix.CommunicationService(ServiceTag.CalendarEvents, this);
 					service.downloadCalendarEventsForStudent(DateTime.Now);
 
 				}
@@ -1175,7 +1175,7 @@ namespace StudentPlus_Android
 
 		private void GetEmailCount()
 		{
-			CommunicationService commonservice = new CommunicationService(ServiceTag.UnreadEmail, this);
+			VelbeTix.CommunicationService commonservice = new VelbeTix.CommunicationService(ServiceTag.UnreadEmail, this);
 			commonservice.GetEmailUnreadCount();
 		}
 		/// <summary>

@@ -47,7 +47,7 @@ namespace StudentPlus_Android
                 // Failures while building a row are reported, not rethrown, so one bad entry
                 // cannot crash the list. The returned view may then be null or show stale text
                 // from a recycled row.
-                StudentPlus_Android.Reusables.reusables.generalInsight(a, GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                StudentPlus_Android.reusables.generalInsight(a, GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
 
             return view;

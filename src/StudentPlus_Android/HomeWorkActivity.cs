@@ -774,7 +774,7 @@ namespace StudentPlus_Android
 
                 for (int sectionIndex = 0; sectionIndex < len; sectionIndex++)
                 {
-                    int sectionAPcourse = VelbeTix.PlusPortals.plusPortals().student.sections[sectionIndex].APCourseID;
+                    string sectionAPcourse = VelbeTix.PlusPortals.plusPortals().student.sections[sectionIndex].APCourseID;
                     string displayAsPS;
 
                     string coursevalue = "";

@@ -184,7 +184,7 @@ namespace StudentPlus_Android
                     else if (objname.Equals("Homework"))
                     {
                         int stRef = lastSeenStu;
-                        navigate(this, nameof(Homework), "stuRef", stRef);
+                        navigate(this, "Homework", "stuRef", stRef);
                     }
                     else
                         menu.Opened = false;

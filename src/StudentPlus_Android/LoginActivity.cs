@@ -533,28 +533,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                // login call
-                if (tag == ServiceTag.Login)
-                {
-                    try
-                    {
-                        AccountService asvc = new AccountService(ServiceTag.Login, this);
-                        asvc.downloadUserInfo(txtUsername.Text, txtPassword.Text, selectedSchoolDBName);
-                    }
-                    catch (Exception ex)
-                    {
-                        AlertDialog.Builder alert = new AlertDialog.Builder(this);
-                        alert.SetTitle("Error");
-                        alert.SetMessage(ex.Message);
-                        alert.SetCancelable(false);
-                        alert.SetPositiveButton("OK", (senderAlert, args) => { });
-                        alert.Show();
-                        DialogHide();
-                        reusables.generalInsight(ex, GetType().Name, System.Reflection.MethodInfo.GetCurrentMethod().Name);
-                    }
-
-                }
-                else
+                // Login reports once the user info (and the school info) is in: check the account.
                 {
                     try
                     {

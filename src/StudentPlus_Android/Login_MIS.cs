@@ -535,41 +535,8 @@ namespace StudentPlus_Android
         {
             try
             {
-                // For the Login tag, a second download with the same credentials and campus is
-                // started and the method returns. The account check below runs only for other
-                // tags.
-                if (tag == VelbeTix.ServiceTag.Login)
-                {
-                    VelbeTix.MobileContext context = new VelbeTix.MobileContext();
-                    context.schoolId = VelbeTix.PlusPortals.mobileContext.SchoolId;
-                    context.yearId = VelbeTix.PlusPortals.mobileContext.YearId;
-                    context.connectionString = VelbeTix.PlusPortals.mobileContext.ConnectionString;
-                    context.schoolName = VelbeTix.PlusPortals.mobileContext.SchoolName;
-                    context.HasParentPortalLicense = VelbeTix.PlusPortals.mobileContext.HasParentPortalLicense;
-                    context.HasStudentPortalLincense = VelbeTix.PlusPortals.mobileContext.HasStudentPortalLincense;
-                    context.HasTeacherPortalLicense = VelbeTix.PlusPortals.mobileContext.HasTeacherPortalLicense;
-                    context.ParentMobileAppLicense = VelbeTix.PlusPortals.mobileContext.ParentMobileAppLicense;
-                    context.StudentMobileAppLicense = VelbeTix.PlusPortals.mobileContext.StudentMobileAppLicense;
-                    context.TeacherMobileAppLicense = VelbeTix.PlusPortals.mobileContext.TeacherMobileAppLicense;
-                    context.schoolDBName = selectedSchoolDBName;
-                    VelbeTix.AccountService accountService = new VelbeTix.AccountService(VelbeTix.ServiceTag.Login, this);
-                    try
-                    {
-                        accountService.downloadUserInfo(txtUsername.Text, txtPassword.Text, selectedSchoolDBName);
-                    }
-                    catch (System.Exception ex)
-                    {
-                        Android.App.AlertDialog.Builder alert = new Android.App.AlertDialog.Builder(this);
-                        alert.SetTitle("Error");
-                        alert.SetMessage(ex.Message);
-                        alert.SetCancelable(false);
-                        alert.SetPositiveButton("OK", (senderAlert, args2) => { });
-                        alert.Show();
-                        DialogHide();
-                    }
-                    return;
-                }
-
+                // The Login tag arrives once the user info is in (and, for an unlocked account,
+                // the school info too); the account check below decides where to go.
                 try
                 {
                     // A locked account always goes to the unlock page. An unlocked account

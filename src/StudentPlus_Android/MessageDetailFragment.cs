@@ -1,4 +1,3 @@
-using VelbeTix;
 using Android.App;
 using Android.Content;
 using Android.OS;
@@ -12,6 +11,7 @@ using System.Reflection;
 
 namespace StudentPlus_Android
 {
+    using VelbeTix;
     /// <summary>
     /// <para>
     /// Message detail screen. Shows the details of a single portal message.

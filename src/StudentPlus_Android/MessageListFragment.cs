@@ -209,7 +209,7 @@ namespace StudentPlus_Android
                 if (Common.isReachable())
                 {
                     dilogshow();
-                    var communicator = new CommunicationService(ServiceTag.MessageList, this);
+                    var communicator = new VelbeTix.CommunicationService(ServiceTag.MessageList, this);
                     communicator.downloadMessagesList();
                 }
                 else
@@ -248,7 +248,7 @@ namespace StudentPlus_Android
                         if (Common.isReachable())
                         {
                             dilogshow();
-                            var communicator = new CommunicationService(ServiceTag.MessageList, this);
+                            var communicator = new VelbeTix.CommunicationService(ServiceTag.MessageList, this);
                             communicator.downloadMessagesList();
 
                         }

@@ -974,7 +974,7 @@ namespace StudentPlus_Android
                 if (VelbeTix.Common.isReachable())
                 {
                     dilogshow();
-                    CommunicationService communicationService = new CommunicationService(ServiceTag.SendEmail, this);
+                    VelbeTix.CommunicationService communicationService = new VelbeTix.CommunicationService(ServiceTag.SendEmail, this);
                     communicationService.sendEmail(email, VelbeTix.PlusPortals.plusPortals().EmailRecipientsFinalList.ToArray());
                 }
                 else
@@ -1049,7 +1049,7 @@ namespace StudentPlus_Android
                 if (VelbeTix.Common.isReachable())
                 {
                     dilogshow();
-                    CommunicationService communicationService = new CommunicationService(ServiceTag.SaveEmailDraft, this);
+                    VelbeTix.CommunicationService communicationService = new VelbeTix.CommunicationService(ServiceTag.SaveEmailDraft, this);
                     communicationService.saveEmailAsDraft(saveDraftEmailInfo);
                 }
                 else

@@ -232,7 +232,7 @@ namespace StudentPlus_Android
                             // RecipientList is taken from MsgsRecFinalList, not from the displayed
                             // toMessageAddress text. The names shown and the recipients sent come
                             // from the same lists but are stored separately.
-                            NewMessageInfo newMsgObj = new VelbeTix.NewMessageInfo { Message = composeEdit.Text, RecipientList = PlusPortals.plusPortals().MsgsRecFinalList.ToArray(), Subject = subjectEdit.Text };
+                            NewMessageInfo newMsgObj = new NewMessageInfo { Message = composeEdit.Text, RecipientList = PlusPortals.plusPortals().MsgsRecFinalList.ToArray(), Subject = subjectEdit.Text };
                             sendNewMessage(newMsgObj);
                         }
 
@@ -410,7 +410,7 @@ namespace StudentPlus_Android
                 if (VelbeTix.Common.isReachable())
                 {
                     dilogshow();
-                    CommunicationService downloader = new CommunicationService(ServiceTag.SendNewMessage, this);
+                    VelbeTix.CommunicationService downloader = new VelbeTix.CommunicationService(ServiceTag.SendNewMessage, this);
                     downloader.sendNewMessage(newMessage);
                 }
                 else
@@ -433,7 +433,7 @@ namespace StudentPlus_Android
                 if (VelbeTix.Common.isReachable())
                 {
                     dilogshow();
-                    CommunicationService downloader = new CommunicationService(ServiceTag.SendReplyMessage, this);
+                    VelbeTix.CommunicationService downloader = new VelbeTix.CommunicationService(ServiceTag.SendReplyMessage, this);
                     downloader.sendReplyMessage(replyMessage);
                 }
                 else

@@ -1490,6 +1490,1554 @@ namespace StudentPlus_Android {
 			
 			public const int wv_Restriction = 2131231461;
 			
+			public const int academic = 2131231462;
+			
+			public const int academiclayout = 2131231463;
+			
+			public const int ActionButtonText = 2131231464;
+			
+			public const int activate = 2131231465;
+			
+			public const int adapterGroupName = 2131231466;
+			
+			public const int AddBtn = 2131231467;
+			
+			public const int addmessage_recipient_nameCheckBox = 2131231468;
+			
+			public const int addmessage_recipient_nameTextView = 2131231469;
+			
+			public const int addSchoolBtn = 2131231470;
+			
+			public const int admin = 2131231471;
+			
+			public const int admin_tl1 = 2131231472;
+			
+			public const int admin_txt_tl1 = 2131231473;
+			
+			public const int adpterGroupDesc = 2131231474;
+			
+			public const int adpterGrpLNFResDesc = 2131231475;
+			
+			public const int adpterGrpLNFResName = 2131231476;
+			
+			public const int adpterGrpMemAPId = 2131231477;
+			
+			public const int adpterGrpmemName = 2131231478;
+			
+			public const int adpterGrpMemType = 2131231479;
+			
+			public const int adradio_editItem1CheckBox = 2131231480;
+			
+			public const int adradio_editItem1TextView = 2131231481;
+			
+			public const int adv_search = 2131231482;
+			
+			public const int alert = 2131231483;
+			
+			public const int alphasearch = 2131231484;
+			
+			public const int ann = 2131231485;
+			
+			public const int anncount = 2131231486;
+			
+			public const int annDesc_txt = 2131231487;
+			
+			public const int AnnouncementlistView = 2131231488;
+			
+			public const int Announcements_list = 2131231489;
+			
+			public const int annPostDate_txt = 2131231490;
+			
+			public const int annTitle_txt = 2131231491;
+			
+			public const int anounceCountt = 2131231492;
+			
+			public const int anouncmentreadmail_WebView = 2131231493;
+			
+			public const int apeditpassword = 2131231494;
+			
+			public const int assignmentTextView = 2131231495;
+			
+			public const int AttachNme = 2131231496;
+			
+			public const int attachToggleBtn = 2131231497;
+			
+			public const int averageLabelTextView = 2131231498;
+			
+			public const int averageTextView = 2131231499;
+			
+			public const int backBtnLayoutid = 2131231500;
+			
+			public const int backImage = 2131231501;
+			
+			public const int backImg = 2131231502;
+			
+			public const int barcontent = 2131231503;
+			
+			public const int basestrip_StuImage = 2131231504;
+			
+			public const int bccAddress = 2131231505;
+			
+			public const int bccBtn = 2131231506;
+			
+			public const int bccLayout = 2131231507;
+			
+			public const int blocktextView = 2131231508;
+			
+			public const int BottomPanel = 2131231509;
+			
+			public const int btn_detail_2 = 2131231510;
+			
+			public const int btn_done = 2131231511;
+			
+			public const int btn_fback = 2131231512;
+			
+			public const int btn_linksfile = 2131231513;
+			
+			public const int btn_ok = 2131231514;
+			
+			public const int btn_open_right_menu = 2131231515;
+			
+			public const int btn_reset_password = 2131231516;
+			
+			public const int btn_shrtcut_start = 2131231517;
+			
+			public const int btnAttachment = 2131231518;
+			
+			public const int btnDone = 2131231519;
+			
+			public const int btnLogin = 2131231520;
+			
+			public const int btnmenu = 2131231521;
+			
+			public const int btnNextLesson = 2131231522;
+			
+			public const int btnSend = 2131231523;
+			
+			public const int bubbleDescription = 2131231524;
+			
+			public const int bubbleTitle = 2131231525;
+			
+			public const int calamity_count = 2131231526;
+			
+			public const int CalendarList = 2131231527;
+			
+			public const int cancel_lin = 2131231528;
+			
+			public const int catDesctxt = 2131231529;
+			
+			public const int cb_delall = 2131231530;
+			
+			public const int ccAddress = 2131231531;
+			
+			public const int ccBtn = 2131231532;
+			
+			public const int ccLayout = 2131231533;
+			
+			public const int child_details = 2131231534;
+			
+			public const int child_marks = 2131231535;
+			
+			public const int childMenu = 2131231536;
+			
+			public const int childRowTextView = 2131231537;
+			
+			public const int chkEmailallMobile = 2131231538;
+			
+			public const int chkEmailInbox = 2131231539;
+			
+			public const int chmaintitletext = 2131231540;
+			
+			public const int classhomework_classlayout = 2131231541;
+			
+			public const int ClearLayout = 2131231542;
+			
+			public const int clearwordmask = 2131231543;
+			
+			public const int close = 2131231544;
+			
+			public const int close_popup = 2131231545;
+			
+			public const int clsdigest_content = 2131231546;
+			
+			public const int clsdigest_notificatnlogo = 2131231547;
+			
+			public const int clsdigest_service = 2131231548;
+			
+			public const int clshw_content = 2131231549;
+			
+			public const int clshw_duedate = 2131231550;
+			
+			public const int clshw_notificatnlogo = 2131231551;
+			
+			public const int clshw_relativelayout = 2131231552;
+			
+			public const int clshw_title = 2131231553;
+			
+			public const int comment_img = 2131231554;
+			
+			public const int commentTextView = 2131231555;
+			
+			public const int composeEdit = 2131231556;
+			
+			public const int composeMailLayout = 2131231557;
+			
+			public const int composeMsg_back = 2131231558;
+			
+			public const int content_texts = 2131231559;
+			
+			public const int contentDetailReply = 2131231560;
+			
+			public const int contentDetailReply_txt = 2131231561;
+			
+			public const int ContentFrameLayout = 2131231562;
+			
+			public const int count_text = 2131231563;
+			
+			public const int course_nametxttView = 2131231564;
+			
+			public const int course_spr = 2131231565;
+			
+			public const int courseIds = 2131231566;
+			
+			public const int currentItemLayout = 2131231567;
+			
+			public const int CustomGrid_UnitLesPlnDetail_FLWrapper = 2131231568;
+			
+			public const int CustomGrid_UnitLesPlnDetail_TxtViewUnitName = 2131231569;
+			
+			public const int CustomGrid_UnitLessonPlanDetails_FLWrapper = 2131231570;
+			
+			public const int CustomGrid_UnitLessonPlanDetails_ImgBtnUnitImage = 2131231571;
+			
+			public const int CustomGrid_UnitLessonPlanDetails_TxtViewFirstRow = 2131231572;
+			
+			public const int CustomGrid_UnitLessonPlanDetails_TxtViewSecondRow = 2131231573;
+			
+			public const int CustomGrid_UnitLessonPlanDetails_TxtViewThirdRow = 2131231574;
+			
+			public const int datalist = 2131231575;
+			
+			public const int datalistid = 2131231576;
+			
+			public const int dayTextView = 2131231577;
+			
+			public const int delete_all = 2131231578;
+			
+			public const int delete_Layoutid = 2131231579;
+			
+			public const int delete_mail = 2131231580;
+			
+			public const int delete_selectall = 2131231581;
+			
+			public const int deleteLayout = 2131231582;
+			
+			public const int deleteOptions = 2131231583;
+			
+			public const int demo = 2131231584;
+			
+			public const int demographicview = 2131231585;
+			
+			public const int descripTextView = 2131231586;
+			
+			public const int description = 2131231587;
+			
+			public const int descriptiontag = 2131231588;
+			
+			public const int detailFiles = 2131231589;
+			
+			public const int detailLink = 2131231590;
+			
+			public const int detailReply = 2131231591;
+			
+			public const int details_val = 2131231592;
+			
+			public const int dh_tempaltedate = 2131231593;
+			
+			public const int dh_templatetv = 2131231594;
+			
+			public const int directory_list_LinearLayout1 = 2131231595;
+			
+			public const int directory_list_userpic = 2131231596;
+			
+			public const int directory_listtxtext = 2131231597;
+			
+			public const int directory_staff_name = 2131231598;
+			
+			public const int directoryitem_contentTextView = 2131231599;
+			
+			public const int directoryitem_labelTextView = 2131231600;
+			
+			public const int discipline_assoiantetriangle = 2131231601;
+			
+			public const int discipline_served = 2131231602;
+			
+			public const int disciplinedetail_subtext = 2131231603;
+			
+			public const int doLoginBtn = 2131231604;
+			
+			public const int downloadingLayout = 2131231605;
+			
+			public const int downloadinglinked = 2131231606;
+			
+			public const int dpdateTextView = 2131231607;
+			
+			public const int dpdayTextView = 2131231608;
+			
+			public const int draft_delete_selectall = 2131231609;
+			
+			public const int draft_delete_selectAll = 2131231610;
+			
+			public const int Draft_listOfEmails = 2131231611;
+			
+			public const int draft_search_LS1L2L1 = 2131231612;
+			
+			public const int draft_search_search_text = 2131231613;
+			
+			public const int droparrowbtn = 2131231614;
+			
+			public const int dtpl_end = 2131231615;
+			
+			public const int dtpl_name = 2131231616;
+			
+			public const int dtpl_start = 2131231617;
+			
+			public const int duedate = 2131231618;
+			
+			public const int duedatetag = 2131231619;
+			
+			public const int duration = 2131231620;
+			
+			public const int duration_tag = 2131231621;
+			
+			public const int dynamicradio = 2131231622;
+			
+			public const int dynmtable = 2131231623;
+			
+			public const int edit_fUsername = 2131231624;
+			
+			public const int ELD_category = 2131231625;
+			
+			public const int ELD_comment = 2131231626;
+			
+			public const int ELD_date = 2131231627;
+			
+			public const int ELD_subject = 2131231628;
+			
+			public const int ELDStatus = 2131231629;
+			
+			public const int emai_Date = 2131231630;
+			
+			public const int email_Content = 2131231631;
+			
+			public const int Email_Expandlist = 2131231632;
+			
+			public const int email_Fromemail = 2131231633;
+			
+			public const int email_Month = 2131231634;
+			
+			public const int email_Subject = 2131231635;
+			
+			public const int email_Time = 2131231636;
+			
+			public const int email_To = 2131231637;
+			
+			public const int EmailComposeSelect = 2131231638;
+			
+			public const int emailFilteritems = 2131231639;
+			
+			public const int emailing_search_filter_text = 2131231640;
+			
+			public const int emailmenu = 2131231641;
+			
+			public const int emailmessagemenu = 2131231642;
+			
+			public const int EmailRecipients_Client = 2131231643;
+			
+			public const int emailsHeader = 2131231644;
+			
+			public const int emailsubmenuview = 2131231645;
+			
+			public const int eportfolioMenu = 2131231646;
+			
+			public const int eportfoliomenu = 2131231647;
+			
+			public const int EportfolioSubmenu = 2131231648;
+			
+			public const int ETitle = 2131231649;
+			
+			public const int event_description = 2131231650;
+			
+			public const int event_end_date = 2131231651;
+			
+			public const int event_location = 2131231652;
+			
+			public const int event_start_date = 2131231653;
+			
+			public const int event_title = 2131231654;
+			
+			public const int exp_heading = 2131231655;
+			
+			public const int expandablelist = 2131231656;
+			
+			public const int expandableListView1 = 2131231657;
+			
+			public const int Expandheading_main = 2131231658;
+			
+			public const int ExpandList = 2131231659;
+			
+			public const int ExpandListDynamic = 2131231660;
+			
+			public const int fieldNameText = 2131231661;
+			
+			public const int file_icon = 2131231662;
+			
+			public const int file_layout = 2131231663;
+			
+			public const int file_Name = 2131231664;
+			
+			public const int file_name = 2131231665;
+			
+			public const int file_Path = 2131231666;
+			
+			public const int file_text = 2131231667;
+			
+			public const int file_type = 2131231668;
+			
+			public const int fileclspg_relativeLayout = 2131231669;
+			
+			public const int filedescription = 2131231670;
+			
+			public const int filedetail = 2131231671;
+			
+			public const int fileIcon = 2131231672;
+			
+			public const int filelayout = 2131231673;
+			
+			public const int fileLinkText = 2131231674;
+			
+			public const int fileNAme = 2131231675;
+			
+			public const int filename = 2131231676;
+			
+			public const int fileName = 2131231677;
+			
+			public const int FileNameTxtVw = 2131231678;
+			
+			public const int fileorLink = 2131231679;
+			
+			public const int filepath = 2131231680;
+			
+			public const int fileslayout = 2131231681;
+			
+			public const int filesMain = 2131231682;
+			
+			public const int FileStatus = 2131231683;
+			
+			public const int filterMsgList = 2131231684;
+			
+			public const int findclear = 2131231685;
+			
+			public const int findicon = 2131231686;
+			
+			public const int flyOut1 = 2131231687;
+			
+			public const int flyout_container = 2131231688;
+			
+			public const int flyout_menu = 2131231689;
+			
+			public const int flyOutContainer = 2131231690;
+			
+			public const int flyOutMenu = 2131231691;
+			
+			public const int folderids = 2131231692;
+			
+			public const int footerClk = 2131231693;
+			
+			public const int ForgotPassword = 2131231694;
+			
+			public const int forgotPwd = 2131231695;
+			
+			public const int frame_container = 2131231696;
+			
+			public const int frmAlert_layout = 2131231697;
+			
+			public const int frmEportfolio_layout = 2131231698;
+			
+			public const int frmMenu = 2131231699;
+			
+			public const int from_address = 2131231700;
+			
+			public const int fromInsight = 2131231701;
+			
+			public const int gallery = 2131231702;
+			
+			public const int galleryMenu = 2131231703;
+			
+			public const int gallerymenu = 2131231704;
+			
+			public const int GPA = 2131231705;
+			
+			public const int gpareport = 2131231706;
+			
+			public const int gradebookSubmenu = 2131231707;
+			
+			public const int gradeLabelTextView = 2131231708;
+			
+			public const int gradeTextView = 2131231709;
+			
+			public const int group = 2131231710;
+			
+			public const int group_image = 2131231711;
+			
+			public const int groupCalendarLayout = 2131231712;
+			
+			public const int groupMemberLayout = 2131231713;
+			
+			public const int groupPageLayout = 2131231714;
+			
+			public const int groups_content = 2131231715;
+			
+			public const int groupsFilter_layout = 2131231716;
+			
+			public const int groupsList = 2131231717;
+			
+			public const int header_rowTextView = 2131231718;
+			
+			public const int headerMenubtn = 2131231719;
+			
+			public const int HiddenStoragePath = 2131231720;
+			
+			public const int HideFilename = 2131231721;
+			
+			public const int HM_info = 2131231722;
+			
+			public const int homepage_submenu_layout = 2131231723;
+			
+			public const int homework_completedtgle = 2131231724;
+			
+			public const int homeworkAll = 2131231725;
+			
+			public const int homeworkAlltxt = 2131231726;
+			
+			public const int homeworkCompletedtxt = 2131231727;
+			
+			public const int homeworkCurrent = 2131231728;
+			
+			public const int homeworkCurrenttxt = 2131231729;
+			
+			public const int homewrokCompleted = 2131231730;
+			
+			public const int HScrollView1 = 2131231731;
+			
+			public const int icon_Image = 2131231732;
+			
+			public const int iconMenuChange = 2131231733;
+			
+			public const int image_book = 2131231734;
+			
+			public const int imageContainer = 2131231735;
+			
+			public const int imageicon = 2131231736;
+			
+			public const int imageViewLogo = 2131231737;
+			
+			public const int img_Close = 2131231738;
+			
+			public const int img_p_gallery = 2131231739;
+			
+			public const int img_shortcut = 2131231740;
+			
+			public const int imgAppLogo = 2131231741;
+			
+			public const int imgArrow = 2131231742;
+			
+			public const int imgBad = 2131231743;
+			
+			public const int imgCollapse = 2131231744;
+			
+			public const int imgcontainer = 2131231745;
+			
+			public const int imgdropdown = 2131231746;
+			
+			public const int imgGalleryItem = 2131231747;
+			
+			public const int imgIcon = 2131231748;
+			
+			public const int imgmenu = 2131231749;
+			
+			public const int imgMessagesTopLogo = 2131231750;
+			
+			public const int imgofflinemenuID = 2131231751;
+			
+			public const int imgPb = 2131231752;
+			
+			public const int imgPhoto = 2131231753;
+			
+			public const int imgsync = 2131231754;
+			
+			public const int imgtext = 2131231755;
+			
+			public const int importicon = 2131231756;
+			
+			public const int include20 = 2131231757;
+			
+			public const int include25 = 2131231758;
+			
+			public const int innermarkslayout = 2131231759;
+			
+			public const int ItemsList = 2131231760;
+			
+			public const int iv_cls_avg = 2131231761;
+			
+			public const int iv_nextbtn_1 = 2131231762;
+			
+			public const int iv_nextbtn_2 = 2131231763;
+			
+			public const int iv_previousbtn_1 = 2131231764;
+			
+			public const int iv_previousbtn_2 = 2131231765;
+			
+			public const int ivmenu = 2131231766;
+			
+			public const int joinGroup_names = 2131231767;
+			
+			public const int keepMeLoggedIn = 2131231768;
+			
+			public const int keepMeLoggedINCheckbox = 2131231769;
+			
+			public const int layout_detail_home = 2131231770;
+			
+			public const int layout_replacable = 2131231771;
+			
+			public const int layout_sub_menu_email = 2131231772;
+			
+			public const int layout_sub_menu_eportfolio = 2131231773;
+			
+			public const int layoutSearch_groups = 2131231774;
+			
+			public const int layoutWidthSetter = 2131231775;
+			
+			public const int learningGuide = 2131231776;
+			
+			public const int leftArrowbtn = 2131231777;
+			
+			public const int LeftArrowBtn = 2131231778;
+			
+			public const int leftmenu = 2131231779;
+			
+			public const int lessonAct = 2131231780;
+			
+			public const int lessonActivity = 2131231781;
+			
+			public const int lessoncnt = 2131231782;
+			
+			public const int lessondetail_list = 2131231783;
+			
+			public const int lessondetail_page = 2131231784;
+			
+			public const int lessonDig = 2131231785;
+			
+			public const int lessonDigres = 2131231786;
+			
+			public const int lessonname = 2131231787;
+			
+			public const int lessonPlanUnitsLayout = 2131231788;
+			
+			public const int lessonSks = 2131231789;
+			
+			public const int lessonSkst = 2131231790;
+			
+			public const int lessonSum = 2131231791;
+			
+			public const int lessonSummary = 2131231792;
+			
+			public const int linearFilesCalEvent = 2131231793;
+			
+			public const int linearlayout = 2131231794;
+			
+			public const int linearLayOut = 2131231795;
+			
+			public const int LinearLayout2 = 2131231796;
+			
+			public const int linearlayoutatta = 2131231797;
+			
+			public const int linearSearch = 2131231798;
+			
+			public const int linesImg = 2131231799;
+			
+			public const int link_calendarEvent = 2131231800;
+			
+			public const int link_fileImg = 2131231801;
+			
+			public const int linkdetail = 2131231802;
+			
+			public const int linked_filesf = 2131231803;
+			
+			public const int linkLayouts = 2131231804;
+			
+			public const int linksandfilesLinearLayout1 = 2131231805;
+			
+			public const int linksfilesrow_secondRowText = 2131231806;
+			
+			public const int linksNFilesLayout = 2131231807;
+			
+			public const int linksNFilesRow = 2131231808;
+			
+			public const int list_btn_detail_image = 2131231809;
+			
+			public const int list_dashboard_info = 2131231810;
+			
+			public const int list_HM_Info = 2131231811;
+			
+			public const int list_tv_detail_name = 2131231812;
+			
+			public const int listwithheading = 2131231813;
+			
+			public const int llabsense = 2131231814;
+			
+			public const int lLCheckBox_Inbox = 2131231815;
+			
+			public const int lltardy = 2131231816;
+			
+			public const int lnrTCRebatelayout = 2131231817;
+			
+			public const int load_file_layout = 2131231818;
+			
+			public const int loadback = 2131231819;
+			
+			public const int loadFilesWebView = 2131231820;
+			
+			public const int loadingImage = 2131231821;
+			
+			public const int loadingLayout = 2131231822;
+			
+			public const int login_offline = 2131231823;
+			
+			public const int login_offline_1 = 2131231824;
+			
+			public const int loginmainmenu = 2131231825;
+			
+			public const int loginname = 2131231826;
+			
+			public const int lstFiles = 2131231827;
+			
+			public const int lstView = 2131231828;
+			
+			public const int lw_layout = 2131231829;
+			
+			public const int main_layout = 2131231830;
+			
+			public const int main_r2c1 = 2131231831;
+			
+			public const int mainmenunovigation = 2131231832;
+			
+			public const int marks_child_text = 2131231833;
+			
+			public const int membersWebview = 2131231834;
+			
+			public const int menShrtcut = 2131231835;
+			
+			public const int menShrtcutImg = 2131231836;
+			
+			public const int menShrtcutTxt = 2131231837;
+			
+			public const int menu = 2131231838;
+			
+			public const int menu_backnav = 2131231839;
+			
+			public const int menu_backnav_eportfolio = 2131231840;
+			
+			public const int menu_button = 2131231841;
+			
+			public const int menu_group = 2131231842;
+			
+			public const int menu_inbox_layout = 2131231843;
+			
+			public const int menu_item = 2131231844;
+			
+			public const int menu_item_calendar = 2131231845;
+			
+			public const int menu_item_directory = 2131231846;
+			
+			public const int menu_item_email = 2131231847;
+			
+			public const int menu_item_linksandfiles = 2131231848;
+			
+			public const int menu_item_onlineforms = 2131231849;
+			
+			public const int menu_item_portfolio = 2131231850;
+			
+			public const int menu_item_progress_reports_link = 2131231851;
+			
+			public const int menu_item_school_announcements = 2131231852;
+			
+			public const int menu_school_view = 2131231853;
+			
+			public const int menuButton = 2131231854;
+			
+			public const int Menuhomepage = 2131231855;
+			
+			public const int menuImgShrtCutBtn = 2131231856;
+			
+			public const int menuitem_backpack = 2131231857;
+			
+			public const int menuname = 2131231858;
+			
+			public const int menuProgh = 2131231859;
+			
+			public const int menuresourse = 2131231860;
+			
+			public const int menuTxtShrtCutBtn = 2131231861;
+			
+			public const int mess_menu = 2131231862;
+			
+			public const int message_details = 2131231863;
+			
+			public const int message_Header = 2131231864;
+			
+			public const int message_LinearLayout1 = 2131231865;
+			
+			public const int message_regularTextView1 = 2131231866;
+			
+			public const int mlistviewport = 2131231867;
+			
+			public const int mMenu = 2131231868;
+			
+			public const int mnuClasses = 2131231869;
+			
+			public const int mnusCut = 2131231870;
+			
+			public const int mnusCutImg = 2131231871;
+			
+			public const int mnusCutName = 2131231872;
+			
+			public const int mnuStu = 2131231873;
+			
+			public const int mohlTic = 2131231874;
+			
+			public const int MonthClndr = 2131231875;
+			
+			public const int moQaText = 2131231876;
+			
+			public const int more = 2131231877;
+			
+			public const int morelayout = 2131231878;
+			
+			public const int moreSubmenu = 2131231879;
+			
+			public const int morewalkImg = 2131231880;
+			
+			public const int mp_row = 2131231881;
+			
+			public const int mp_text = 2131231882;
+			
+			public const int mp_text_r = 2131231883;
+			
+			public const int MPMenu = 2131231884;
+			
+			public const int mScoreRecent = 2131231885;
+			
+			public const int msg_rec_admin = 2131231886;
+			
+			public const int msg_rec_staff = 2131231887;
+			
+			public const int msgview = 2131231888;
+			
+			public const int mydemo = 2131231889;
+			
+			public const int myemailly = 2131231890;
+			
+			public const int myGallery = 2131231891;
+			
+			public const int myGallerymenu = 2131231892;
+			
+			public const int mygallerymenu = 2131231893;
+			
+			public const int myschedulely = 2131231894;
+			
+			public const int myScrollRC = 2131231895;
+			
+			public const int nameoftext = 2131231896;
+			
+			public const int nameswitchview = 2131231897;
+			
+			public const int ncnt = 2131231898;
+			
+			public const int new_img = 2131231899;
+			
+			public const int news_cnt = 2131231900;
+			
+			public const int newsfeed_btn = 2131231901;
+			
+			public const int newsFeedMenu = 2131231902;
+			
+			public const int nextImage = 2131231903;
+			
+			public const int nextSection = 2131231904;
+			
+			public const int noDataErrorText = 2131231905;
+			
+			public const int noDataLayout = 2131231906;
+			
+			public const int NoInfo_CustomGrid_lbl = 2131231907;
+			
+			public const int notiCount = 2131231908;
+			
+			public const int noticount = 2131231909;
+			
+			public const int notif = 2131231910;
+			
+			public const int notifCount = 2131231911;
+			
+			public const int notifcount = 2131231912;
+			
+			public const int notificationbox = 2131231913;
+			
+			public const int notify_count = 2131231914;
+			
+			public const int number_layout = 2131231915;
+			
+			public const int ok_btn = 2131231916;
+			
+			public const int openfromMenu = 2131231917;
+			
+			public const int openMsgs = 2131231918;
+			
+			public const int overflow = 2131231919;
+			
+			public const int pageTitle = 2131231920;
+			
+			public const int PanelReCal = 2131231921;
+			
+			public const int panelViewDescription = 2131231922;
+			
+			public const int parent_stu = 2131231923;
+			
+			public const int parentName = 2131231924;
+			
+			public const int parentname = 2131231925;
+			
+			public const int parentNameinMenu = 2131231926;
+			
+			public const int parentstu = 2131231927;
+			
+			public const int Password = 2131231928;
+			
+			public const int path = 2131231929;
+			
+			public const int path_status = 2131231930;
+			
+			public const int pbmain = 2131231931;
+			
+			public const int pdEndTimeText = 2131231932;
+			
+			public const int pdfstatus = 2131231933;
+			
+			public const int pending_no = 2131231934;
+			
+			public const int perionTextView = 2131231935;
+			
+			public const int photo = 2131231936;
+			
+			public const int photo_hLayout = 2131231937;
+			
+			public const int pictureBox1 = 2131231938;
+			
+			public const int placeHolder = 2131231939;
+			
+			public const int popup_cls = 2131231940;
+			
+			public const int popup_window_button_close1 = 2131231941;
+			
+			public const int popupClose_btn = 2131231942;
+			
+			public const int popupClosebtn = 2131231943;
+			
+			public const int popuplistitemIcon = 2131231944;
+			
+			public const int popuplistitemname = 2131231945;
+			
+			public const int popuplistitemName = 2131231946;
+			
+			public const int popuplistitemPath = 2131231947;
+			
+			public const int popupProgress = 2131231948;
+			
+			public const int popupStatus = 2131231949;
+			
+			public const int portfolioLinksAndFilesLyt = 2131231950;
+			
+			public const int portfolioSubmenu = 2131231951;
+			
+			public const int possibleTextView = 2131231952;
+			
+			public const int power_title = 2131231953;
+			
+			public const int prevSection = 2131231954;
+			
+			public const int profiletabs_radiogr = 2131231955;
+			
+			public const int progress = 2131231956;
+			
+			public const int progress_gif = 2131231957;
+			
+			public const int progressbar = 2131231958;
+			
+			public const int progressBarLayout = 2131231959;
+			
+			public const int progressll = 2131231960;
+			
+			public const int progresspage = 2131231961;
+			
+			public const int progressrc = 2131231962;
+			
+			public const int progressReportSpinners = 2131231963;
+			
+			public const int pupulstask_icon_LinearLayout_gallery = 2131231964;
+			
+			public const int pw_download_layout = 2131231965;
+			
+			public const int pwdShowHide = 2131231966;
+			
+			public const int quizname = 2131231967;
+			
+			public const int quiznametag = 2131231968;
+			
+			public const int radio_daytype_selector = 2131231969;
+			
+			public const int radio_tab_swipe = 2131231970;
+			
+			public const int radiobtnScrl = 2131231971;
+			
+			public const int radiobutton_keepme = 2131231972;
+			
+			public const int radiobutton_password = 2131231973;
+			
+			public const int radioGroup = 2131231974;
+			
+			public const int radiogroup_password = 2131231975;
+			
+			public const int radioGroupNew = 2131231976;
+			
+			public const int radiogrp = 2131231977;
+			
+			public const int radioGrp = 2131231978;
+			
+			public const int rb1 = 2131231979;
+			
+			public const int rb2 = 2131231980;
+			
+			public const int rbHorizontal = 2131231981;
+			
+			public const int rbtnParents = 2131231982;
+			
+			public const int rbtnStaff = 2131231983;
+			
+			public const int rbtnStudents = 2131231984;
+			
+			public const int reasonTextView = 2131231985;
+			
+			public const int refresh_button_layout = 2131231986;
+			
+			public const int refreshbutton = 2131231987;
+			
+			public const int reply_Layoutid = 2131231988;
+			
+			public const int resizeStudentHeader = 2131231989;
+			
+			public const int rl_p_gallery_studentname = 2131231990;
+			
+			public const int rlg = 2131231991;
+			
+			public const int roationblock = 2131231992;
+			
+			public const int RoomTxt = 2131231993;
+			
+			public const int roomtxtview = 2131231994;
+			
+			public const int root_container = 2131231995;
+			
+			public const int rotationBlock = 2131231996;
+			
+			public const int rowone = 2131231997;
+			
+			public const int rubric_dayscheduletxt = 2131231998;
+			
+			public const int rubric_dayscheduletxt1 = 2131231999;
+			
+			public const int rubric_dayscheduletxt2 = 2131232000;
+			
+			public const int rubric_descLetter = 2131232001;
+			
+			public const int rubric_desctxt = 2131232002;
+			
+			public const int rubric_letter = 2131232003;
+			
+			public const int rubric_schedule = 2131232004;
+			
+			public const int rubric_score1 = 2131232005;
+			
+			public const int rubric_score2 = 2131232006;
+			
+			public const int rubric_score3 = 2131232007;
+			
+			public const int rubric_scoreletter = 2131232008;
+			
+			public const int rubric_scoreletter1 = 2131232009;
+			
+			public const int rubric_scoreletter1temp = 2131232010;
+			
+			public const int rubricTextView = 2131232011;
+			
+			public const int rumtxttView = 2131232012;
+			
+			public const int sccview = 2131232013;
+			
+			public const int scdList = 2131232014;
+			
+			public const int school_info_icon = 2131232015;
+			
+			public const int school_logo = 2131232016;
+			
+			public const int SchoolListView = 2131232017;
+			
+			public const int score1temp = 2131232018;
+			
+			public const int score_lavel1 = 2131232019;
+			
+			public const int scoreLabelTextView = 2131232020;
+			
+			public const int scoresprogress_averagetext = 2131232021;
+			
+			public const int scoresprogress_averagetext1 = 2131232022;
+			
+			public const int scoresprogress_desctext = 2131232023;
+			
+			public const int scoresprogress_gradetext = 2131232024;
+			
+			public const int scoresprogress_gradetext1 = 2131232025;
+			
+			public const int scoresRestriction_webview = 2131232026;
+			
+			public const int scoresspinner = 2131232027;
+			
+			public const int scoretemplatetv = 2131232028;
+			
+			public const int scoreTextView = 2131232029;
+			
+			public const int scroller = 2131232030;
+			
+			public const int scrollsection = 2131232031;
+			
+			public const int ScrollSections = 2131232032;
+			
+			public const int scrollView2 = 2131232033;
+			
+			public const int scView = 2131232034;
+			
+			public const int seachtxt = 2131232035;
+			
+			public const int SearchByNameView = 2131232036;
+			
+			public const int searchMask = 2131232037;
+			
+			public const int searchOption = 2131232038;
+			
+			public const int searchrecipentlayout = 2131232039;
+			
+			public const int searchTxt = 2131232040;
+			
+			public const int section_block = 2131232041;
+			
+			public const int sectionBlock = 2131232042;
+			
+			public const int sectionfile_description = 2131232043;
+			
+			public const int sectionfile_heading = 2131232044;
+			
+			public const int SeduleDate = 2131232045;
+			
+			public const int sendImg = 2131232046;
+			
+			public const int settings_int = 2131232047;
+			
+			public const int sfile = 2131232048;
+			
+			public const int shiv = 2131232049;
+			
+			public const int shortCut = 2131232050;
+			
+			public const int shortcut_layout = 2131232051;
+			
+			public const int ShortCutBar = 2131232052;
+			
+			public const int ShortCutImage = 2131232053;
+			
+			public const int shortCutImg = 2131232054;
+			
+			public const int shortcutLayout = 2131232055;
+			
+			public const int ShortCutName = 2131232056;
+			
+			public const int shortcutName = 2131232057;
+			
+			public const int shortCutName = 2131232058;
+			
+			public const int shortCutText = 2131232059;
+			
+			public const int shortcutview = 2131232060;
+			
+			public const int shortname = 2131232061;
+			
+			public const int showhidetextview = 2131232062;
+			
+			public const int shownfrom = 2131232063;
+			
+			public const int shrtcut = 2131232064;
+			
+			public const int side_menu_item_detail_list = 2131232065;
+			
+			public const int singlename = 2131232066;
+			
+			public const int sl3 = 2131232067;
+			
+			public const int SlideRec = 2131232068;
+			
+			public const int spc_item_img = 2131232069;
+			
+			public const int spc_item_txt = 2131232070;
+			
+			public const int spcImage = 2131232071;
+			
+			public const int spinner1 = 2131232072;
+			
+			public const int spinnerSchool = 2131232073;
+			
+			public const int staff = 2131232074;
+			
+			public const int staff_addrec_search_filter_text = 2131232075;
+			
+			public const int staff_text_tl1 = 2131232076;
+			
+			public const int staff_tl1 = 2131232077;
+			
+			public const int stdceupdatelayout = 2131232078;
+			
+			public const int stdname = 2131232079;
+			
+			public const int stdnametag = 2131232080;
+			
+			public const int storageFilepath = 2131232081;
+			
+			public const int storagename = 2131232082;
+			
+			public const int stsImageStatus = 2131232083;
+			
+			public const int student_image1 = 2131232084;
+			
+			public const int studentName = 2131232085;
+			
+			public const int studentProfilelayout = 2131232086;
+			
+			public const int stuImg = 2131232087;
+			
+			public const int stulayout = 2131232088;
+			
+			public const int stuMenuName = 2131232089;
+			
+			public const int stuName = 2131232090;
+			
+			public const int stuname = 2131232091;
+			
+			public const int stuName_layout = 2131232092;
+			
+			public const int StuPic = 2131232093;
+			
+			public const int stuRef = 2131232094;
+			
+			public const int sturef = 2131232095;
+			
+			public const int stusettingsname = 2131232096;
+			
+			public const int subject = 2131232097;
+			
+			public const int subjectEdit = 2131232098;
+			
+			public const int submen = 2131232099;
+			
+			public const int submenu = 2131232100;
+			
+			public const int submenuemail = 2131232101;
+			
+			public const int submenuMessages = 2131232102;
+			
+			public const int submenuName = 2131232103;
+			
+			public const int submenuReportCards = 2131232104;
+			
+			public const int tab = 2131232105;
+			
+			public const int tab_radio_btn = 2131232106;
+			
+			public const int tablayoutt = 2131232107;
+			
+			public const int tabName = 2131232108;
+			
+			public const int TabName = 2131232109;
+			
+			public const int tabParName = 2131232110;
+			
+			public const int tagfilename = 2131232111;
+			
+			public const int TeacherTxt = 2131232112;
+			
+			public const int teachertxtView = 2131232113;
+			
+			public const int templatetv = 2131232114;
+			
+			public const int tempText = 2131232115;
+			
+			public const int text_isAllDayevent = 2131232116;
+			
+			public const int textLUnitsTitle = 2131232117;
+			
+			public const int textScoreTitle = 2131232118;
+			
+			public const int textspinner = 2131232119;
+			
+			public const int textStatusView = 2131232120;
+			
+			public const int textViewMessageContent = 2131232121;
+			
+			public const int textViewMessageDate = 2131232122;
+			
+			public const int textViewMessageFrom = 2131232123;
+			
+			public const int textViewMessageSubject = 2131232124;
+			
+			public const int textViewMessageTo = 2131232125;
+			
+			public const int title_txtCalfileNames = 2131232126;
+			
+			public const int title_txtCalheader = 2131232127;
+			
+			public const int titlename = 2131232128;
+			
+			public const int toAddress = 2131232129;
+			
+			public const int toBtn = 2131232130;
+			
+			public const int ToDelete_SelectAll_Block = 2131232131;
+			
+			public const int ttsCardWebView = 2131232132;
+			
+			public const int tv_cancel = 2131232133;
+			
+			public const int tv_eportfolio_lv_category = 2131232134;
+			
+			public const int tv_eportfolio_lv_day = 2131232135;
+			
+			public const int tv_eportfolio_lv_description = 2131232136;
+			
+			public const int tv_eportfolio_lv_remarks = 2131232137;
+			
+			public const int tv_eportfolio_lv_year = 2131232138;
+			
+			public const int tv_list_nodata = 2131232139;
+			
+			public const int tv_mp_name = 2131232140;
+			
+			public const int tv_settings = 2131232141;
+			
+			public const int tv_settings_name = 2131232142;
+			
+			public const int tv_student_name = 2131232143;
+			
+			public const int Tv_subject_name = 2131232144;
+			
+			public const int tvDate = 2131232145;
+			
+			public const int tvMessagesTitle = 2131232146;
+			
+			public const int tvMessagesTopTitle = 2131232147;
+			
+			public const int tvNwrdate = 2131232148;
+			
+			public const int tvOldDate = 2131232149;
+			
+			public const int tvTime = 2131232150;
+			
+			public const int txt_anounce_cnt = 2131232151;
+			
+			public const int txt_CalendarTitle = 2131232152;
+			
+			public const int txt_filename = 2131232153;
+			
+			public const int txt_header_label = 2131232154;
+			
+			public const int txt_no_results = 2131232155;
+			
+			public const int txt_notif_cnt = 2131232156;
+			
+			public const int txt_p_gallery_studentname = 2131232157;
+			
+			public const int txt_parentname = 2131232158;
+			
+			public const int txt_search_tl1 = 2131232159;
+			
+			public const int txt_shortcut = 2131232160;
+			
+			public const int txtAllDayEvent = 2131232161;
+			
+			public const int txtAssignmentbySwipe = 2131232162;
+			
+			public const int txtattdate = 2131232163;
+			
+			public const int txtattmonth = 2131232164;
+			
+			public const int txtClassName = 2131232165;
+			
+			public const int txtcm = 2131232166;
+			
+			public const int txtCollegeArticle = 2131232167;
+			
+			public const int txtCopyRights = 2131232168;
+			
+			public const int txtCoursename = 2131232169;
+			
+			public const int txtEmailreceiveddate = 2131232170;
+			
+			public const int txtEmailreceivedtime = 2131232171;
+			
+			public const int txtEmailTitle = 2131232172;
+			
+			public const int txteventdate = 2131232173;
+			
+			public const int txtEventSummary = 2131232174;
+			
+			public const int txtEventTitle = 2131232175;
+			
+			public const int txtFileName = 2131232176;
+			
+			public const int txtFromDate = 2131232177;
+			
+			public const int txtGalleryItem = 2131232178;
+			
+			public const int txtGrade = 2131232179;
+			
+			public const int txtItem = 2131232180;
+			
+			public const int txtleft1_child = 2131232181;
+			
+			public const int txtLHSTXT = 2131232182;
+			
+			public const int txtLink = 2131232183;
+			
+			public const int txtLocation = 2131232184;
+			
+			public const int txtname = 2131232185;
+			
+			public const int txtnewsfeed = 2131232186;
+			
+			public const int txtOpenInBrowser = 2131232187;
+			
+			public const int txtOpenInBrowser2 = 2131232188;
+			
+			public const int txtOverallbySwipe = 2131232189;
+			
+			public const int txtPassword = 2131232190;
+			
+			public const int txtPasswordShowHide = 2131232191;
+			
+			public const int txtPb = 2131232192;
+			
+			public const int txtPriority = 2131232193;
+			
+			public const int txtRHSTXT = 2131232194;
+			
+			public const int txtRightCircle = 2131232195;
+			
+			public const int txtSchoolCode = 2131232196;
+			
+			public const int txtScroll = 2131232197;
+			
+			public const int txtSenderName = 2131232198;
+			
+			public const int txtspctitle = 2131232199;
+			
+			public const int txtStandardDescription = 2131232200;
+			
+			public const int txtStandardsubCode = 2131232201;
+			
+			public const int txtTeachername = 2131232202;
+			
+			public const int txttitle = 2131232203;
+			
+			public const int txtTitle = 2131232204;
+			
+			public const int txtToDate = 2131232205;
+			
+			public const int txtUsername = 2131232206;
+			
+			public const int unitName = 2131232207;
+			
+			public const int upperview = 2131232208;
+			
+			public const int Username1 = 2131232209;
+			
+			public const int valueText = 2131232210;
+			
+			public const int webView = 2131232211;
+			
+			public const int webview = 2131232212;
+			
+			public const int webView3 = 2131232213;
+			
+			public const int WeekClndr = 2131232214;
+			
+			public const int weklTic = 2131232215;
+			
+			public const int weQaText = 2131232216;
+			
+			public const int widget_shrtcut = 2131232217;
+			
+			public const int your_ContentLayout = 2131232218;
+			
+			public const int yourBtn = 2131232219;
+			
+			public const int btn_close_lesson_detail = 2131232220;
+			
+			public const int btn_home = 2131232221;
+			
+			public const int btn_more = 2131232222;
+			
+			public const int btn_new_message = 2131232223;
+			
+			public const int btn_search = 2131232224;
+			
+			public const int btn_search_clear = 2131232225;
+			
+			public const int menu_item_dashboard = 2131232226;
+			
+			public const int menu_item_logout = 2131232227;
+			
+			public const int menu_item_message = 2131232228;
+			
+			public const int menu_item_portfolio_documents = 2131232229;
+			
+			public const int menu_item_settings = 2131232230;
+			
+			public const int menu_item_shortcut = 2131232231;
+			
+			public const int menu_item_switchschool = 2131232232;
+			
+			public const int menu_filter_drafts = 2131232233;
+			
+			public const int menu_filter_inbox = 2131232234;
+			
+			public const int menu_filter_sent = 2131232235;
+			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}

@@ -652,6 +652,459 @@ namespace StudentPlus_Android {
 			// aapt resource value: 2131362004
 			public const int two_line_list_item = 2131362004;
 			
+			// aapt resource value: 2131362005
+			public const int _home_screen_student_view_class = 2131362005;
+			
+			// aapt resource value: 2131362006
+			public const int _pp = 2131362006;
+			
+			// aapt resource value: 2131362007
+			public const int active_student_class_view = 2131362007;
+			
+			// aapt resource value: 2131362008
+			public const int active_student_homescreen_view = 2131362008;
+			
+			// aapt resource value: 2131362009
+			public const int activity_app_login = 2131362009;
+			
+			// aapt resource value: 2131362010
+			public const int activity_E_Portfolio = 2131362010;
+			
+			// aapt resource value: 2131362011
+			public const int AdapterGroupLinks_AlertNAnnoun = 2131362011;
+			
+			// aapt resource value: 2131362012
+			public const int AdapterGroupMembers = 2131362012;
+			
+			// aapt resource value: 2131362013
+			public const int AdapterGroupsList = 2131362013;
+			
+			// aapt resource value: 2131362014
+			public const int addmessage_recipients_item = 2131362014;
+			
+			// aapt resource value: 2131362015
+			public const int AddRecipients = 2131362015;
+			
+			// aapt resource value: 2131362016
+			public const int adradio_item = 2131362016;
+			
+			// aapt resource value: 2131362017
+			public const int alert_loadingscreen = 2131362017;
+			
+			// aapt resource value: 2131362018
+			public const int AllgradeDetails = 2131362018;
+			
+			// aapt resource value: 2131362019
+			public const int AllGradesGroup2 = 2131362019;
+			
+			// aapt resource value: 2131362020
+			public const int AllGradesGroup2last = 2131362020;
+			
+			// aapt resource value: 2131362021
+			public const int anouncementreadmail_layout = 2131362021;
+			
+			// aapt resource value: 2131362022
+			public const int AttachmentLink = 2131362022;
+			
+			// aapt resource value: 2131362023
+			public const int AttendanceDateGroup = 2131362023;
+			
+			// aapt resource value: 2131362024
+			public const int Calendar = 2131362024;
+			
+			// aapt resource value: 2131362025
+			public const int calendaradapter = 2131362025;
+			
+			// aapt resource value: 2131362026
+			public const int CalendarRow = 2131362026;
+			
+			// aapt resource value: 2131362027
+			public const int caTreeViewMessage_layout = 2131362027;
+			
+			// aapt resource value: 2131362028
+			public const int class_page = 2131362028;
+			
+			// aapt resource value: 2131362029
+			public const int class_resultpage_items = 2131362029;
+			
+			// aapt resource value: 2131362030
+			public const int ClassActivity = 2131362030;
+			
+			// aapt resource value: 2131362031
+			public const int classdigest_item = 2131362031;
+			
+			// aapt resource value: 2131362032
+			public const int classfiles_item = 2131362032;
+			
+			// aapt resource value: 2131362033
+			public const int classhomework2_item = 2131362033;
+			
+			// aapt resource value: 2131362034
+			public const int classlinkspage_item = 2131362034;
+			
+			// aapt resource value: 2131362035
+			public const int classquizze_item = 2131362035;
+			
+			// aapt resource value: 2131362036
+			public const int CLSAlertDetail = 2131362036;
+			
+			// aapt resource value: 2131362037
+			public const int CLSFiles = 2131362037;
+			
+			// aapt resource value: 2131362038
+			public const int CLSFilesDetail = 2131362038;
+			
+			// aapt resource value: 2131362039
+			public const int CLSHomeWorkDetail = 2131362039;
+			
+			// aapt resource value: 2131362040
+			public const int clshw_item = 2131362040;
+			
+			// aapt resource value: 2131362041
+			public const int courseheadingdropdown = 2131362041;
+			
+			// aapt resource value: 2131362042
+			public const int custom_spinner = 2131362042;
+			
+			// aapt resource value: 2131362043
+			public const int custom_spinner_item = 2131362043;
+			
+			// aapt resource value: 2131362044
+			public const int CustomGrid_NoData = 2131362044;
+			
+			// aapt resource value: 2131362045
+			public const int CustomGrid_UnitLesPlnDetail = 2131362045;
+			
+			// aapt resource value: 2131362046
+			public const int CustomGrid_UnitLessonPlanDetails = 2131362046;
+			
+			// aapt resource value: 2131362047
+			public const int custommenuphotogrid = 2131362047;
+			
+			// aapt resource value: 2131362048
+			public const int CustomSpinnerSchool = 2131362048;
+			
+			// aapt resource value: 2131362049
+			public const int dailyatt_item = 2131362049;
+			
+			// aapt resource value: 2131362050
+			public const int dailyattCollapsed = 2131362050;
+			
+			// aapt resource value: 2131362051
+			public const int DailyAttGroup2 = 2131362051;
+			
+			// aapt resource value: 2131362052
+			public const int daywisetabmain = 2131362052;
+			
+			// aapt resource value: 2131362053
+			public const int demographics_item = 2131362053;
+			
+			// aapt resource value: 2131362054
+			public const int Directory = 2131362054;
+			
+			// aapt resource value: 2131362055
+			public const int directoryList_layout = 2131362055;
+			
+			// aapt resource value: 2131362056
+			public const int discipline_item = 2131362056;
+			
+			// aapt resource value: 2131362057
+			public const int disciplinedetail_item = 2131362057;
+			
+			// aapt resource value: 2131362058
+			public const int disciplinedetail_itemlbl = 2131362058;
+			
+			// aapt resource value: 2131362059
+			public const int downloadingLayout = 2131362059;
+			
+			// aapt resource value: 2131362060
+			public const int DynamicScrollButtons = 2131362060;
+			
+			// aapt resource value: 2131362061
+			public const int e_portfolio_listview_layout = 2131362061;
+			
+			// aapt resource value: 2131362062
+			public const int email_detail_layout = 2131362062;
+			
+			// aapt resource value: 2131362063
+			public const int email_view_list = 2131362063;
+			
+			// aapt resource value: 2131362064
+			public const int emailactivity_fragment = 2131362064;
+			
+			// aapt resource value: 2131362065
+			public const int EmailDatesGroup2 = 2131362065;
+			
+			// aapt resource value: 2131362066
+			public const int emailinbox = 2131362066;
+			
+			// aapt resource value: 2131362067
+			public const int EmailInboxChild = 2131362067;
+			
+			// aapt resource value: 2131362068
+			public const int event_detail_layout = 2131362068;
+			
+			// aapt resource value: 2131362069
+			public const int EventDetails_Groups = 2131362069;
+			
+			// aapt resource value: 2131362070
+			public const int eventinfo1_child = 2131362070;
+			
+			// aapt resource value: 2131362071
+			public const int expandable_child_pftransaction = 2131362071;
+			
+			// aapt resource value: 2131362072
+			public const int expandable_group_pftransaction = 2131362072;
+			
+			// aapt resource value: 2131362073
+			public const int feed = 2131362073;
+			
+			// aapt resource value: 2131362074
+			public const int File_links_items = 2131362074;
+			
+			// aapt resource value: 2131362075
+			public const int file_list_view = 2131362075;
+			
+			// aapt resource value: 2131362076
+			public const int fileDetail = 2131362076;
+			
+			// aapt resource value: 2131362077
+			public const int forgot_page = 2131362077;
+			
+			// aapt resource value: 2131362078
+			public const int fragment_groupcontent = 2131362078;
+			
+			// aapt resource value: 2131362079
+			public const int fragment_groupmembers = 2131362079;
+			
+			// aapt resource value: 2131362080
+			public const int Fragment_SentToRecipients = 2131362080;
+			
+			// aapt resource value: 2131362081
+			public const int FragmentGroupList = 2131362081;
+			
+			// aapt resource value: 2131362082
+			public const int FragmentNewMessage = 2131362082;
+			
+			// aapt resource value: 2131362083
+			public const int frm_gallery_item = 2131362083;
+			
+			// aapt resource value: 2131362084
+			public const int frmCustomLinksNfilesPopup = 2131362084;
+			
+			// aapt resource value: 2131362085
+			public const int frmHomeworkAssignment = 2131362085;
+			
+			// aapt resource value: 2131362086
+			public const int frmLinksNFiles = 2131362086;
+			
+			// aapt resource value: 2131362087
+			public const int frmNotificationAlert = 2131362087;
+			
+			// aapt resource value: 2131362088
+			public const int frmPA_MorePopup = 2131362088;
+			
+			// aapt resource value: 2131362089
+			public const int gallderyItem = 2131362089;
+			
+			// aapt resource value: 2131362090
+			public const int gallderyItemmenu = 2131362090;
+			
+			// aapt resource value: 2131362091
+			public const int gallery_item = 2131362091;
+			
+			// aapt resource value: 2131362092
+			public const int gridImg = 2131362092;
+			
+			// aapt resource value: 2131362093
+			public const int GroupFilesPopUp = 2131362093;
+			
+			// aapt resource value: 2131362094
+			public const int GroupPageScreen = 2131362094;
+			
+			// aapt resource value: 2131362095
+			public const int Groups = 2131362095;
+			
+			// aapt resource value: 2131362096
+			public const int header_list = 2131362096;
+			
+			// aapt resource value: 2131362097
+			public const int header_row = 2131362097;
+			
+			// aapt resource value: 2131362098
+			public const int home_gallery_item = 2131362098;
+			
+			// aapt resource value: 2131362099
+			public const int home_screen_student_view = 2131362099;
+			
+			// aapt resource value: 2131362100
+			public const int home_workspace_early_view = 2131362100;
+			
+			// aapt resource value: 2131362101
+			public const int homeScreen_adapter = 2131362101;
+			
+			// aapt resource value: 2131362102
+			public const int HomeWorkFilesList_Groups = 2131362102;
+			
+			// aapt resource value: 2131362103
+			public const int imagegallery_layout = 2131362103;
+			
+			// aapt resource value: 2131362104
+			public const int layout_gallery_insert = 2131362104;
+			
+			// aapt resource value: 2131362105
+			public const int layoutComposeEmail = 2131362105;
+			
+			// aapt resource value: 2131362106
+			public const int lesson_filepop = 2131362106;
+			
+			// aapt resource value: 2131362107
+			public const int lesson_quizpop = 2131362107;
+			
+			// aapt resource value: 2131362108
+			public const int lesson_stdpop = 2131362108;
+			
+			// aapt resource value: 2131362109
+			public const int linksandfiles_item = 2131362109;
+			
+			// aapt resource value: 2131362110
+			public const int linksNFilesRow_without_desc = 2131362110;
+			
+			// aapt resource value: 2131362111
+			public const int list_nodata = 2131362111;
+			
+			// aapt resource value: 2131362112
+			public const int loading_indicator = 2131362112;
+			
+			// aapt resource value: 2131362113
+			public const int LockAccountLayout = 2131362113;
+			
+			// aapt resource value: 2131362114
+			public const int menstuimgs = 2131362114;
+			
+			// aapt resource value: 2131362115
+			public const int menu_gallery_item = 2131362115;
+			
+			// aapt resource value: 2131362116
+			public const int Message = 2131362116;
+			
+			// aapt resource value: 2131362117
+			public const int message_layout = 2131362117;
+			
+			// aapt resource value: 2131362118
+			public const int MessageChild = 2131362118;
+			
+			// aapt resource value: 2131362119
+			public const int MessageDateGroup = 2131362119;
+			
+			// aapt resource value: 2131362120
+			public const int mid_LHSATTendanceMaster = 2131362120;
+			
+			// aapt resource value: 2131362121
+			public const int myqprogress_item = 2131362121;
+			
+			// aapt resource value: 2131362122
+			public const int notifiticationAndAlert_popup = 2131362122;
+			
+			// aapt resource value: 2131362123
+			public const int Password = 2131362123;
+			
+			// aapt resource value: 2131362124
+			public const int PC_AttachedFile_items = 2131362124;
+			
+			// aapt resource value: 2131362125
+			public const int photobord = 2131362125;
+			
+			// aapt resource value: 2131362126
+			public const int popup = 2131362126;
+			
+			// aapt resource value: 2131362127
+			public const int portfoliolinkslayout = 2131362127;
+			
+			// aapt resource value: 2131362128
+			public const int qdisciplinedetail_item = 2131362128;
+			
+			// aapt resource value: 2131362129
+			public const int radio_right_layout = 2131362129;
+			
+			// aapt resource value: 2131362130
+			public const int radio_right_layout_1 = 2131362130;
+			
+			// aapt resource value: 2131362131
+			public const int rc_comments_item = 2131362131;
+			
+			// aapt resource value: 2131362132
+			public const int recentscore_item = 2131362132;
+			
+			// aapt resource value: 2131362133
+			public const int row_linear_layout = 2131362133;
+			
+			// aapt resource value: 2131362134
+			public const int schAnnouncmentsPopup = 2131362134;
+			
+			// aapt resource value: 2131362135
+			public const int schedule_item = 2131362135;
+			
+			// aapt resource value: 2131362136
+			public const int school_add_item = 2131362136;
+			
+			// aapt resource value: 2131362137
+			public const int SchoolAnnouncements = 2131362137;
+			
+			// aapt resource value: 2131362138
+			public const int schoolRegister = 2131362138;
+			
+			// aapt resource value: 2131362139
+			public const int scoresCAVG_item = 2131362139;
+			
+			// aapt resource value: 2131362140
+			public const int scoresprogress_item = 2131362140;
+			
+			// aapt resource value: 2131362141
+			public const int scoresSectionScores_item = 2131362141;
+			
+			// aapt resource value: 2131362142
+			public const int SendEmails_Main_fragment = 2131362142;
+			
+			// aapt resource value: 2131362143
+			public const int settings_list = 2131362143;
+			
+			// aapt resource value: 2131362144
+			public const int side_tab_custom = 2131362144;
+			
+			// aapt resource value: 2131362145
+			public const int simple_spinner_dropdown_item = 2131362145;
+			
+			// aapt resource value: 2131362146
+			public const int simple_spinner_item = 2131362146;
+			
+			// aapt resource value: 2131362147
+			public const int simple_spinner_student_item = 2131362147;
+			
+			// aapt resource value: 2131362148
+			public const int staffortherrow = 2131362148;
+			
+			// aapt resource value: 2131362149
+			public const int student_name = 2131362149;
+			
+			// aapt resource value: 2131362150
+			public const int student_sch_yr = 2131362150;
+			
+			// aapt resource value: 2131362151
+			public const int stugalleryitem = 2131362151;
+			
+			// aapt resource value: 2131362152
+			public const int stugallerymenu = 2131362152;
+			
+			// aapt resource value: 2131362153
+			public const int teacher_comment_popup = 2131362153;
+			
+			// aapt resource value: 2131362154
+			public const int TempView = 2131362154;
+			
+			// aapt resource value: 2131362155
+			public const int ticker_DetailLayout = 2131362155;
+			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -668,6 +1121,9 @@ namespace StudentPlus_Android {
 			// aapt resource value: 2131427328
 			public const int popup_menu = 2131427328;
 			
+			// aapt resource value: 2131427329
+			public const int email_filteritems = 2131427329;
+			
 			static Menu() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -683,6 +1139,12 @@ namespace StudentPlus_Android {
 			
 			// aapt resource value: 2131492864
 			public const int tormeto_luncher = 2131492864;
+			
+			// aapt resource value: 2131492865
+			public const int back = 2131492865;
+			
+			// aapt resource value: 2131492866
+			public const int next = 2131492866;
 			
 			static Mipmap() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -871,11 +1333,257 @@ namespace StudentPlus_Android {
 			// aapt resource value: 2131558457
 			public const int status_bar_notification_info_overflow = 2131558457;
 			
+			// aapt resource value: 2131558458
+			public const int ApiKeyExpiredMessage = 2131558458;
+			
+			// aapt resource value: 2131558459
+			public const int authTokenError_message = 2131558459;
+			
+			// aapt resource value: 2131558460
+			public const int changedPasswordNavMsg = 2131558460;
+			
+			// aapt resource value: 2131558461
+			public const int connectionerror = 2131558461;
+			
+			// aapt resource value: 2131558462
+			public const int conntectionError = 2131558462;
+			
+			// aapt resource value: 2131558463
+			public const int error = 2131558463;
+			
+			// aapt resource value: 2131558464
+			public const int error_avoid = 2131558464;
+			
+			// aapt resource value: 2131558465
+			public const int ErrorWhileLoading = 2131558465;
+			
+			// aapt resource value: 2131558466
+			public const int exceptionMsg = 2131558466;
+			
+			// aapt resource value: 2131558467
+			public const int expiredPasswordNavMsg = 2131558467;
+			
+			// aapt resource value: 2131558468
+			public const int generalerrormsg = 2131558468;
+			
+			// aapt resource value: 2131558469
+			public const int gurukul_error_msg = 2131558469;
+			
+			// aapt resource value: 2131558470
+			public const int information = 2131558470;
+			
+			// aapt resource value: 2131558471
+			public const int internet_error = 2131558471;
+			
+			// aapt resource value: 2131558472
+			public const int invalid_user = 2131558472;
+			
+			// aapt resource value: 2131558473
+			public const int Login_error = 2131558473;
+			
+			// aapt resource value: 2131558474
+			public const int MintGreen = 2131558474;
+			
+			// aapt resource value: 2131558475
+			public const int msg_nav = 2131558475;
+			
+			// aapt resource value: 2131558476
+			public const int msg_pr = 2131558476;
+			
+			// aapt resource value: 2131558477
+			public const int Networkerrormessage = 2131558477;
+			
+			// aapt resource value: 2131558478
+			public const int No_Hw_Info = 2131558478;
+			
+			// aapt resource value: 2131558479
+			public const int no_info = 2131558479;
+			
+			// aapt resource value: 2131558480
+			public const int no_item_available = 2131558480;
+			
+			// aapt resource value: 2131558481
+			public const int no_sections = 2131558481;
+			
+			// aapt resource value: 2131558482
+			public const int nodata = 2131558482;
+			
+			// aapt resource value: 2131558483
+			public const int noinfoavailable = 2131558483;
+			
+			// aapt resource value: 2131558484
+			public const int NoReport = 2131558484;
+			
+			// aapt resource value: 2131558485
+			public const int PasswordChanged = 2131558485;
+			
+			// aapt resource value: 2131558486
+			public const int sectionClassFileDownload = 2131558486;
+			
+			// aapt resource value: 2131558487
+			public const int server_error = 2131558487;
+			
+			// aapt resource value: 2131558488
+			public const int servicenotavailable = 2131558488;
+			
+			// aapt resource value: 2131558489
+			public const int sessionTimeOut_message = 2131558489;
+			
+			// aapt resource value: 2131558490
+			public const int soap_error = 2131558490;
+			
+			// aapt resource value: 2131558491
+			public const int socketErorString = 2131558491;
+			
+			// aapt resource value: 2131558492
+			public const int somethingelse = 2131558492;
+			
+			// aapt resource value: 2131558493
+			public const int somethingswrong = 2131558493;
+			
+			// aapt resource value: 2131558494
+			public const int ssd_generic_error = 2131558494;
+			
+			// aapt resource value: 2131558495
+			public const int ssd_msg_no_records = 2131558495;
+			
+			// aapt resource value: 2131558496
+			public const int string_no_data_found = 2131558496;
+			
+			// aapt resource value: 2131558497
+			public const int TextMessage = 2131558497;
+			
+			// aapt resource value: 2131558498
+			public const int Token_Network = 2131558498;
+			
+			// aapt resource value: 2131558499
+			public const int txtInvalidResponse = 2131558499;
+			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
 			
 			private String() {
+			}
+		}
+		
+		/// <summary>
+		/// Auto generated class from resource file [animation]
+		/// </summary>
+		public class Animation {
+			
+			// aapt resource value: 2130771968
+			public const int right_to_left_enter = 2130771968;
+			
+			// aapt resource value: 2130771969
+			public const int right_to_left_exit = 2130771969;
+			
+			static Animation() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Animation() {
+			}
+		}
+		
+		/// <summary>
+		/// Auto generated class from resource file [color]
+		/// </summary>
+		public class Color {
+			
+			// aapt resource value: 2131034112
+			public const int black_text = 2131034112;
+			
+			// aapt resource value: 2131034113
+			public const int blue = 2131034113;
+			
+			// aapt resource value: 2131034114
+			public const int blue_bg = 2131034114;
+			
+			// aapt resource value: 2131034115
+			public const int common_tab_white = 2131034115;
+			
+			// aapt resource value: 2131034116
+			public const int commonbgcolor = 2131034116;
+			
+			// aapt resource value: 2131034117
+			public const int darkblue = 2131034117;
+			
+			// aapt resource value: 2131034118
+			public const int darkblue_screenheader = 2131034118;
+			
+			// aapt resource value: 2131034119
+			public const int header_text = 2131034119;
+			
+			// aapt resource value: 2131034120
+			public const int initialbackgrnd_pl_color = 2131034120;
+			
+			// aapt resource value: 2131034121
+			public const int learningGuidePopupUrl = 2131034121;
+			
+			// aapt resource value: 2131034122
+			public const int lightBg_lighterblue = 2131034122;
+			
+			// aapt resource value: 2131034123
+			public const int link_blue_color = 2131034123;
+			
+			// aapt resource value: 2131034124
+			public const int linkscolor = 2131034124;
+			
+			// aapt resource value: 2131034125
+			public const int LinkTextColor = 2131034125;
+			
+			// aapt resource value: 2131034126
+			public const int red_tab = 2131034126;
+			
+			// aapt resource value: 2131034127
+			public const int TabBackgroundColor = 2131034127;
+			
+			// aapt resource value: 2131034128
+			public const int TabBackgroundColorUnselected = 2131034128;
+			
+			// aapt resource value: 2131034129
+			public const int tabSelected = 2131034129;
+			
+			// aapt resource value: 2131034130
+			public const int TabTextColor = 2131034130;
+			
+			// aapt resource value: 2131034131
+			public const int TabTextColorUnselected = 2131034131;
+			
+			// aapt resource value: 2131034132
+			public const int tabTextSelected = 2131034132;
+			
+			// aapt resource value: 2131034133
+			public const int tabTextUnSelected = 2131034133;
+			
+			// aapt resource value: 2131034134
+			public const int tabUnSelected = 2131034134;
+			
+			// aapt resource value: 2131034135
+			public const int white = 2131034135;
+			
+			static Color() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Color() {
+			}
+		}
+		
+		/// <summary>
+		/// Auto generated class from resource file [style]
+		/// </summary>
+		public class Style {
+			
+			// aapt resource value: 2131689472
+			public const int dialog = 2131689472;
+			
+			static Style() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private Style() {
 			}
 		}
 	}

@@ -38,6 +38,7 @@ namespace StudentPlus_Android
         public static int lastSeenStu;
         public static string ShrtCutName = "";
         public static int ShrtCutImgForMenu;
+        public static int imgOFFLINE;
         /// <summary>
         /// Holds "fail" until some other code writes a different value to it.
         /// </summary>
@@ -256,6 +257,16 @@ namespace StudentPlus_Android
             {
                 generalInsight(ex, "reusables", MethodBase.GetCurrentMethod().Name);
             }
+        }
+
+        public static void navigate(Context context, String windowname)
+        {
+            navigate(context, windowname, null, 0);
+        }
+
+        public static void navigate(Context context, String windowname, String argsname)
+        {
+            navigate(context, windowname, argsname, 0);
         }
 
         /// <summary>
@@ -653,6 +664,8 @@ namespace StudentPlus_Android
         /// At most one loading dialog is tracked. A new one replaces the reference to the old one.
         /// </summary>
         private static AlertDialog alert;
+
+        public static void ShowProgressDialog(Context context) => ShowProgressDialog(context as Activity);
 
         public static void ShowProgressDialog(Activity activity)
         {

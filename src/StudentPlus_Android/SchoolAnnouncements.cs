@@ -55,7 +55,7 @@ namespace StudentPlus_Android
         string Title, description;
         NotificationAlertFilesInfo[] FilestoShow;
         private List<string> currentFiles;
-        private global::reusables.LinksInfo linksInfo;
+        private reusables.LinksInfo linksInfo;
         int RowID;
         private ScrollView scView;
         private Boolean popupOpened,linkClicked;
@@ -73,14 +73,14 @@ namespace StudentPlus_Android
                 myGallerymenu = FindViewById<LinearLayout>(Resource.Id.mygallerymenu);
 
                 LinearLayout shrtCutLayout = (LinearLayout)FindViewById(Resource.Id.shortCut);
-                if (global::reusables.ShrtCutImg == -1)
+                if (reusables.ShrtCutImg == -1)
                 {
                     shrtCutLayout.Visibility = ViewStates.Gone;
                 }
                 else
                 {
-                    shrtCutLayout.FindViewById<ImageView>(Resource.Id.img_shortcut).SetImageResource(global::reusables.ShrtCutImgForMenu);
-                    shrtCutLayout.FindViewById<TextView>(Resource.Id.txt_shortcut).Text = global::reusables.ShrtCutName;
+                    shrtCutLayout.FindViewById<ImageView>(Resource.Id.img_shortcut).SetImageResource(reusables.ShrtCutImgForMenu);
+                    shrtCutLayout.FindViewById<TextView>(Resource.Id.txt_shortcut).Text = reusables.ShrtCutName;
                 }
 
                 ((ImageView)FindViewById(Resource.Id.imgsync)).SetImageResource(Resource.Drawable.sync50x50);
@@ -94,9 +94,9 @@ namespace StudentPlus_Android
                 btnmenu.Click += delegate
                 {
                     menu.AnimatedOpened = !menu.AnimatedOpened;
-                    global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                    reusables.TimerReset(this); // Added for Session out when menu is pressed
                 };
-                global::reusables.menuPermissions(this);
+                reusables.menuPermissions(this);
                 _announcebtn = FindViewById<Button>(Resource.Id.ann);
                 _alertbtn = FindViewById<Button>(Resource.Id.alert);
                 _notifbtn = FindViewById<Button>(Resource.Id.notif);
@@ -133,7 +133,7 @@ namespace StudentPlus_Android
                         newsFeedText = "School Announcements, " + newsFeedText;
                     }
                 }
-                if (PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.NewYearTransitionEnabled && global::reusables.isDemographics)
+                if (PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.NewYearTransitionEnabled && reusables.isDemographics)
                 {
                     ((LinearLayout)FindViewById(Resource.Id.learningGuide)).Visibility = ViewStates.Gone;
                 }
@@ -283,12 +283,12 @@ namespace StudentPlus_Android
                 // logged but the rest of the screen stays.
                 menuStudents();
 
-                global::reusables.TimerReset(this);
+                reusables.TimerReset(this);
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -342,14 +342,14 @@ namespace StudentPlus_Android
                     }
                 }
                 // To check whether the link details were already downloaded or not.
-                if (global::reusables.LinksInformation == null)
+                if (reusables.LinksInformation == null)
                 {
-                    global::reusables.LinksInformation = new List<global::reusables.LinksInfo>();
+                    reusables.LinksInformation = new List<reusables.LinksInfo>();
                 }
-                global::reusables.LinksInfo link = null;
+                reusables.LinksInfo link = null;
                 // Link details are cached per item ID for the whole app session. A hit skips the
                 // network and opens the popup at once.
-                link = global::reusables.LinksInformation.Find(r => r.ID == id);
+                link = reusables.LinksInformation.Find(r => r.ID == id);
                 if (link == null)
                 {
 
@@ -360,7 +360,7 @@ namespace StudentPlus_Android
                         // The request runs through CommunicationService and the result comes back
                         // through downloadComplete with ServiceTag.NotificationAlertDetailInfo.
                         // The popup opens there, not here.
-                        CommunicationService stuService = new CommunicationService(ServiceTag.NotificationAlertDetailInfo, this);
+                        VelbeTix.CommunicationService stuService = new VelbeTix.CommunicationService(ServiceTag.NotificationAlertDetailInfo, this);
                         stuService.downloadNotificationAlertDetails(id);
                     }
                     else
@@ -387,7 +387,7 @@ namespace StudentPlus_Android
             }
             catch (Exception ex)
             {
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
                 // A failure clears the detail info and then runs the normal completion path. That
                 // path sees no detail, hides the progress dialog and opens nothing.
                 PlusPortals.plusPortals().student.NotificationAlertDetailInfo = null;
@@ -405,13 +405,13 @@ namespace StudentPlus_Android
                 if (menu.Opened)
                 {
                     menu.Opened = false;
-                    global::reusables.navigate(this, "ClassActivity", "stuRef", 0);
-                    global::reusables.handlingProgressReportNavigation = "PROGRESSREPORTS";
+                    reusables.navigate(this, "ClassActivity", "stuRef", 0);
+                    reusables.handlingProgressReportNavigation = "PROGRESSREPORTS";
                 }
             }
             catch (Exception ex)
             {
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -424,18 +424,18 @@ namespace StudentPlus_Android
                 FlyOutContainer menu = FindViewById<FlyOutContainer>(Resource.Id.flyOutContainer);
                 if (menu.Opened && tag == "frmMenu")
                 {
-                    global::reusables.navigate(this, "ClassActivity", "stuRef", 0);
+                    reusables.navigate(this, "ClassActivity", "stuRef", 0);
                     menu.Opened = false;
                 }
                 else if (tag != "frmMenu")
                 {
                     menu.Opened = false;
-                    global::reusables.navigate(this, "HomeActivity", null, 0);
+                    reusables.navigate(this, "HomeActivity", null, 0);
                 }
             }
             catch (Exception ex)
             {
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -447,7 +447,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 FlyOutContainer menu = FindViewById<FlyOutContainer>(Resource.Id.flyOutContainer);
                 if (menu.Opened)
                 {
@@ -456,7 +456,7 @@ namespace StudentPlus_Android
                 }
                 else
                 {
-                    global::reusables.navigate(this, "HomeActivity", null, 0);
+                    reusables.navigate(this, "HomeActivity", null, 0);
                     menu.Opened = false;
                     return;
                 }
@@ -464,7 +464,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -485,15 +485,15 @@ namespace StudentPlus_Android
 
 
 
-                if (global::reusables.DirStudentImgs == null)
+                if (reusables.DirStudentImgs == null)
                 {
-                    global::reusables.DirStudentImgs = new List<global::reusables.GUID_IMG>();
+                    reusables.DirStudentImgs = new List<reusables.GUID_IMG>();
                 }
 
                 foreach (StudentInfo student in StudInfo)
                 {
                     Bitmap img = null;
-                    var x = global::reusables.DirStudentImgs.Where(r => r.GUID == student.Guid && r.ID == student.StudentID).ToArray();
+                    var x = reusables.DirStudentImgs.Where(r => r.GUID == student.Guid && r.ID == student.StudentID).ToArray();
                     if (x.Length > 0)
                     {
                         img = x[0].IMG;
@@ -507,11 +507,11 @@ namespace StudentPlus_Android
                             // cached even when it is a fallback avatar, so a later real photo is
                             // not fetched in this session.
                             img = getImageStudentId(student.StudentID, student.Guid);
-                            global::reusables.GUID_IMG data = new global::reusables.GUID_IMG();
+                            reusables.GUID_IMG data = new reusables.GUID_IMG();
                             data.IMG = img;
                             data.ID = student.StudentID;
                             data.GUID = student.Guid;
-                            global::reusables.DirStudentImgs.Add(data);
+                            reusables.DirStudentImgs.Add(data);
                         }
                         else
                         {
@@ -533,12 +533,12 @@ namespace StudentPlus_Android
                     cnt++;
                 }
 
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -590,13 +590,13 @@ namespace StudentPlus_Android
 
                 // The tile width is capped at 500 pixels, for example a screen-based value of 720
                 // becomes 500.
-                if (global::reusables.StudImgWidth_ScreenBased > 500)
+                if (reusables.StudImgWidth_ScreenBased > 500)
                 {
                     imgcontainer.LayoutParameters = new RelativeLayout.LayoutParams(500, ViewGroup.LayoutParams.WrapContent);
                 }
                 else
                 {
-                    imgcontainer.LayoutParameters = new RelativeLayout.LayoutParams(global::reusables.StudImgWidth_ScreenBased, ViewGroup.LayoutParams.WrapContent);
+                    imgcontainer.LayoutParameters = new RelativeLayout.LayoutParams(reusables.StudImgWidth_ScreenBased, ViewGroup.LayoutParams.WrapContent);
                 }
 
                 view.FindViewById<TextView>(Resource.Id.imgtext).Text = name;
@@ -610,7 +610,7 @@ namespace StudentPlus_Android
                 {
                     view.FindViewById<ImageView>(Resource.Id.img).SetBackgroundDrawable(bmd);
                 }
-                if (global::reusables.RegisteredSchool == "MIS")
+                if (reusables.RegisteredSchool == "MIS")
                 {
                     view.FindViewById<ImageView>(Resource.Id.img).SetImageResource(Resource.Drawable.border2);
                 }
@@ -624,11 +624,11 @@ namespace StudentPlus_Android
                 view.Tag = tag;
                 view.Click += delegate
                 {
-                    global::reusables.TimerReset(this);
+                    reusables.TimerReset(this);
 
                     // During the new-year transition, students are only selectable when
                     // isDemographics is set. Otherwise the user gets a notice instead.
-                    if (PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.NewYearTransitionEnabled && !global::reusables.isDemographics)
+                    if (PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.NewYearTransitionEnabled && !reusables.isDemographics)
                     {
                         Android.App.AlertDialog.Builder builder1 = new Android.App.AlertDialog.Builder(this);
                         builder1.SetTitle("Alert");
@@ -649,7 +649,7 @@ namespace StudentPlus_Android
                             // Sections are cleared so ClassActivity loads the chosen student's
                             // sections rather than showing the previous ones.
                             PlusPortals.plusPortals().student.sections = null;
-                            global::reusables.navigate(this, "ClassActivity", "stuRef", tag);
+                            reusables.navigate(this, "ClassActivity", "stuRef", tag);
                         }
                     }
 
@@ -658,7 +658,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
             return view;
         }
@@ -673,7 +673,7 @@ namespace StudentPlus_Android
                 // submenu is expanded.
                 scView.ScrollTo(5, 1000);
                 ((LinearLayout)FindViewById(Resource.Id.submenuMessages)).Visibility = ViewStates.Gone;
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 FlyOutContainer menu = FindViewById<FlyOutContainer>(Resource.Id.flyOutContainer);
                 if (menu.Opened)
                 {
@@ -682,12 +682,12 @@ namespace StudentPlus_Android
                     if (layout.Visibility == ViewStates.Gone)
                     {
                         layout.Visibility = ViewStates.Visible;
-                        global::reusables.isEportfolioSubmenu = true;
+                        reusables.isEportfolioSubmenu = true;
                     }
                     else
                     {
                         layout.Visibility = ViewStates.Gone;
-                        global::reusables.isEportfolioSubmenu = false;
+                        reusables.isEportfolioSubmenu = false;
                     }
                     menu.SetOpened(true, true);
                 }
@@ -695,7 +695,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -706,7 +706,7 @@ namespace StudentPlus_Android
             {
                 scView.ScrollTo(5, 1000);
                 ((LinearLayout)FindViewById(Resource.Id.submenuReportCards)).Visibility = ViewStates.Gone;
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 // The "frompage" preference is cleared before leaving so the next screen does not
                 // act on a stale message.
                 ISharedPreferencesEditor editore = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext).Edit();
@@ -721,21 +721,21 @@ namespace StudentPlus_Android
                     if (layout.Visibility == ViewStates.Gone)
                     {
                         layout.Visibility = ViewStates.Visible;
-                        global::reusables.isSubmenu = true;
+                        reusables.isSubmenu = true;
                     }
                     else
                     {
                         layout.Visibility = ViewStates.Gone;
-                        global::reusables.isSubmenu = false;
+                        reusables.isSubmenu = false;
                     }
                     menu.SetOpened(true, true);
-                    global::reusables.menuPermissions(this);
+                    reusables.menuPermissions(this);
                 }
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -744,7 +744,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 ISharedPreferencesEditor editore = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext).Edit();
                 // below used to remove the previous message used to notify sections from other page
                 editore.PutString("frompage", "");
@@ -753,13 +753,13 @@ namespace StudentPlus_Android
                 if (menu.Opened)
                 {
                     menu.Opened = false;
-                    global::reusables.navigate(this, "OpenEmail", null, 0);
+                    reusables.navigate(this, "OpenEmail", null, 0);
                 }
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -768,7 +768,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 ISharedPreferencesEditor editore = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext).Edit();
                 // below used to remove the previous message used to notify sections from other page
                 editore.PutString("frompage", "");
@@ -777,13 +777,13 @@ namespace StudentPlus_Android
                 if (menu.Opened)
                 {
                     menu.Opened = false;
-                    global::reusables.navigate(this, "OpenMessage", null, 0);
+                    reusables.navigate(this, "OpenMessage", null, 0);
                 }
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -792,7 +792,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 ISharedPreferencesEditor editore = PreferenceManager.GetDefaultSharedPreferences(ApplicationContext).Edit();
                 // below used to remove the previous message used to notify sections from other page
                 editore.PutString("frompage", "");
@@ -801,13 +801,13 @@ namespace StudentPlus_Android
                 if (menu.Opened)
                 {
                     menu.Opened = false;
-                    global::reusables.navigate(this, "OpenPortfolio", null, 0);
+                    reusables.navigate(this, "OpenPortfolio", null, 0);
                 }
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -816,45 +816,45 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 FlyOutContainer menu = (FlyOutContainer)FindViewById(Resource.Id.flyOutContainer);
                 // Tag values come from the layout. Unknown tags navigate nowhere but still close
                 // the menu.
                 string Tag = v.Tag.ToString();
                 if (Tag.Equals("Newsfeed"))
                 {
-                    global::reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 4);
+                    reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 4);
                 }
                 else if (Tag.Equals("Homework"))
                 {
-                    global::reusables.navigate(this, "Homework", "stuRef", global::reusables.lastSeenStu);
+                    reusables.navigate(this, "Homework", "stuRef", reusables.lastSeenStu);
                 }
                 else if (Tag.Equals("0"))
                 {
-                    global::reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 0);
+                    reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 0);
                 }
                 else if (Tag.Equals("1"))
                 {
-                    global::reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 1);
+                    reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 1);
                 }
                 else if (Tag.Equals("2"))
                 {
-                    global::reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 2);
+                    reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 2);
                 }
                 else if (Tag.Equals("directory"))
                 {
-                    global::reusables.navigate(this, "Directory", null, 0);
+                    reusables.navigate(this, "Directory", null, 0);
                 }
                 else if (Tag.Equals("LinksAndFiles"))
                 {
-                    global::reusables.navigate(this, "LinksAndFiles", null, 0);
+                    reusables.navigate(this, "LinksAndFiles", null, 0);
                 }
                 menu.Opened = false;
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -863,7 +863,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 Intent intent = new Intent(this, typeof(HomeActivity));
                 // Each SetFlags call replaces the flags set before it, so only BroughtToFront is
                 // in effect.
@@ -877,7 +877,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -887,13 +887,13 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 FlyOutContainer menu = FindViewById<FlyOutContainer>(Resource.Id.flyOutContainer);
                 if (menu.Opened)
                 {
                     if (v.Tag.ToString().Equals("Calendar"))
                     {
-                        global::reusables.navigate(this, "CalendarActivity", null, 0);
+                        reusables.navigate(this, "CalendarActivity", null, 0);
                     }
                 }
                 menu.Opened = false;
@@ -901,7 +901,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -911,19 +911,19 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 FlyOutContainer menu = FindViewById<FlyOutContainer>(Resource.Id.flyOutContainer);
                 if (menu.Opened)
                 {
                     menu.Opened = false;
-                    global::reusables.navigate(this, "HomeActivity", null, 0);
+                    reusables.navigate(this, "HomeActivity", null, 0);
 
                 }
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -934,11 +934,11 @@ namespace StudentPlus_Android
             {
                 FlyOutContainer menu = FindViewById<FlyOutContainer>(Resource.Id.flyOutContainer);
                 menu.Opened = false;
-                global::reusables.navigate(this, "SettingsActivity", null, 0);
+                reusables.navigate(this, "SettingsActivity", null, 0);
             }
             catch (Exception ex)
             {
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -951,14 +951,14 @@ namespace StudentPlus_Android
                 if (menu.Opened)
                 {
                     menu.AnimatedOpened = !menu.AnimatedOpened;
-                    global::reusables.logoutPro(this);
+                    reusables.logoutPro(this);
 
                 }
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -969,12 +969,12 @@ namespace StudentPlus_Android
             {
                 FlyOutContainer menu = FindViewById<FlyOutContainer>(Resource.Id.flyOutContainer);
                 menu.Opened = false;
-                global::reusables.navigate(this, "GroupsActivity", null, 0);
+                reusables.navigate(this, "GroupsActivity", null, 0);
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -996,7 +996,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
                 string id = v.Tag.ToString();
                 FlyOutContainer menu = FindViewById<FlyOutContainer>(Resource.Id.flyOutContainer);
                 if (menu.Opened)
@@ -1080,7 +1080,7 @@ namespace StudentPlus_Android
             }
             catch (Exception ex)
             {
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -1100,7 +1100,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -1114,7 +1114,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                reusables.TimerReset(this); // Added for Session out when menu is pressed
 
                 if (tag == ServiceTag.NotificationAlertDetailInfo)
                 {
@@ -1132,7 +1132,7 @@ namespace StudentPlus_Android
                     if (detail)
                     {
 
-                        global::reusables.LinksInfo outdata = new global::reusables.LinksInfo();
+                        reusables.LinksInfo outdata = new reusables.LinksInfo();
 
                         // Only rows with non-empty LinkText count as links. The "From" row is
                         // picked out separately by its Title.
@@ -1147,16 +1147,16 @@ namespace StudentPlus_Android
                         {
                             outdata.from = fromList.ElementAt(0);
                         }
-                        if (global::reusables.LinksInformation == null)
+                        if (reusables.LinksInformation == null)
                         {
-                            global::reusables.LinksInformation = new List<global::reusables.LinksInfo>();
+                            reusables.LinksInformation = new List<reusables.LinksInfo>();
                         }
                         linksInfo = outdata;
                         // The entry is added to the app-wide cache, so reopening the same item
                         // later is served from memory. Nothing here removes entries, so a second
                         // add for the same ID would leave duplicates, and Find would return the
                         // first one.
-                        global::reusables.LinksInformation.Add(outdata);
+                        reusables.LinksInformation.Add(outdata);
 
                         openpopup();
                     }
@@ -1188,7 +1188,7 @@ namespace StudentPlus_Android
                             layout.FindViewById<TextView>(Resource.Id.path_status).Text = "yet to download";
                             layout.FindViewById<RelativeLayout>(Resource.Id.progress).Visibility = ViewStates.Gone;
 
-                            global::reusables.FileRef sen = new global::reusables.FileRef();
+                            reusables.FileRef sen = new reusables.FileRef();
                             sen.downloading = false;
                             sen.found = false;
                             sen.StorageFileName = info.StorageFileName;
@@ -1212,7 +1212,7 @@ namespace StudentPlus_Android
                                 throw new System.IO.IOException("Invalid file name: " + info.StorageFileName);
                             }
 
-                            global::reusables.FileRef sen = new global::reusables.FileRef();
+                            reusables.FileRef sen = new reusables.FileRef();
                             sen.downloading = false;
                             sen.found = true;
                             sen.StorageFileName = info.StorageFileName;
@@ -1247,7 +1247,7 @@ namespace StudentPlus_Android
             }
             catch (Exception ex)
             {
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
                 dilogHide();
             }
         }
@@ -1256,21 +1256,21 @@ namespace StudentPlus_Android
         /// Keeps at most one cache entry per storage file name by replacing any earlier one, so
         /// lookups by name see only the latest state.
         /// </summary>
-        public void updateStorageFileRef(global::reusables.FileRef data)
+        public void updateStorageFileRef(reusables.FileRef data)
         {
             try
             {
-                if (global::reusables.StorageFilesRef == null)
+                if (reusables.StorageFilesRef == null)
                 {
-                    global::reusables.StorageFilesRef = new List<global::reusables.FileRef>();
+                    reusables.StorageFilesRef = new List<reusables.FileRef>();
                 }
-                global::reusables.StorageFilesRef.RemoveAll(r => r.StorageFileName == data.StorageFileName);
-                global::reusables.StorageFilesRef.Add(data);
+                reusables.StorageFilesRef.RemoveAll(r => r.StorageFileName == data.StorageFileName);
+                reusables.StorageFilesRef.Add(data);
             }
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -1279,11 +1279,11 @@ namespace StudentPlus_Android
         /// </summary>
         public Boolean StorageFileStatus(string filename)
         {
-            if (global::reusables.StorageFilesRef == null)
+            if (reusables.StorageFilesRef == null)
             {
-                global::reusables.StorageFilesRef = new List<global::reusables.FileRef>();
+                reusables.StorageFilesRef = new List<reusables.FileRef>();
             }
-            if (global::reusables.StorageFilesRef.Find(r => r.StorageFileName == filename && r.downloading == true) == null)
+            if (reusables.StorageFilesRef.Find(r => r.StorageFileName == filename && r.downloading == true) == null)
             {
                 return false;
             }
@@ -1311,14 +1311,14 @@ namespace StudentPlus_Android
                     // here, so a file finishing after its popup closed is not opened unless the
                     // new popup lists it.
                     currentFiles = new List<string>();
-                    global::reusables.TimerReset(this); // Added for Session out when menu is pressed
+                    reusables.TimerReset(this); // Added for Session out when menu is pressed
                     LayoutInflater layoutInflater = (LayoutInflater)GetSystemService(LayoutInflaterService);
                     View popupView = layoutInflater.Inflate(Resource.Layout.schAnnouncmentsPopup, null);
                     RelativeLayout layout = (RelativeLayout)popupView;
                     popupWindow_layout = layout;
-                    if (global::reusables.StorageFilesRef == null)
+                    if (reusables.StorageFilesRef == null)
                     {
-                        global::reusables.StorageFilesRef = new List<global::reusables.FileRef>();
+                        reusables.StorageFilesRef = new List<reusables.FileRef>();
                     }
                     //event name header
                     popupView.FindViewById<TextView>(Resource.Id.txttitle).Text = Title;
@@ -1349,7 +1349,7 @@ namespace StudentPlus_Android
                             // said otherwise.
                             if (System.IO.File.Exists(path + FilestoShow[i].StorageFileName))
                             {
-                                global::reusables.FileRef sen = new global::reusables.FileRef();
+                                reusables.FileRef sen = new reusables.FileRef();
                                 sen.downloading = false;
                                 sen.found = true;
                                 sen.StorageFileName = FilestoShow[i].StorageFileName;
@@ -1368,7 +1368,7 @@ namespace StudentPlus_Android
                                 }
                                 else
                                 {
-                                    global::reusables.FileRef sen = new global::reusables.FileRef();
+                                    reusables.FileRef sen = new reusables.FileRef();
                                     sen.downloading = false;
                                     sen.found = false;
                                     sen.StorageFileName = FilestoShow[i].StorageFileName;
@@ -1377,7 +1377,7 @@ namespace StudentPlus_Android
                                 }
                             }
 
-                            if (global::reusables.RegisteredSchool == "MIS")
+                            if (reusables.RegisteredSchool == "MIS")
                             {
                                 layout2.FindViewById<ImageView>(Resource.Id.icon_Image).SetBackgroundResource(Resource.Drawable.file2);
                             }
@@ -1391,7 +1391,7 @@ namespace StudentPlus_Android
                             // with an error.
                             layout2.Click += delegate (object send, EventArgs e)
                             {
-                                global::reusables.TimerReset(this);
+                                reusables.TimerReset(this);
                                 if (!linkClicked)
                                 {
                                     linkClicked = true;
@@ -1417,7 +1417,7 @@ namespace StudentPlus_Android
                                         });
                                         dialog.SetNegativeButton("Download Again", delegate
                                         {
-                                            global::reusables.FileRef sendData1 = new global::reusables.FileRef();
+                                            reusables.FileRef sendData1 = new reusables.FileRef();
                                             sendData1.downloading = true;
                                             sendData1.found = false;
                                             sendData1.StorageFileName = getfile;
@@ -1471,7 +1471,7 @@ namespace StudentPlus_Android
                                     }
                                     else if (clicklayout.FindViewById<TextView>(Resource.Id.path_status).Text == "yet to download")
                                     {
-                                        global::reusables.FileRef sendData = new global::reusables.FileRef();
+                                        reusables.FileRef sendData = new reusables.FileRef();
                                         sendData.downloading = true;
                                         sendData.found = false;
                                         sendData.StorageFileName = getfile;
@@ -1557,10 +1557,10 @@ namespace StudentPlus_Android
                     {
                         popupOpened = false;
                         // This resets a shared marker that is kept outside this class.
-                        global::reusables.LinkedFilerefNumber = -1;
+                        reusables.LinkedFilerefNumber = -1;
                         pwindo.Dismiss();
                          
-                        global::reusables.TimerReset(this);
+                        reusables.TimerReset(this);
 
                     };
                 }
@@ -1572,7 +1572,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 popupOpened = false;
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
                 dilogHide();
             }
             dilogHide();
@@ -1674,7 +1674,7 @@ namespace StudentPlus_Android
             }
             catch (Exception ex)
             {
-               global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+               reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
                 dilogHide();
             }
         }
@@ -1691,7 +1691,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
 
@@ -1713,7 +1713,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
         public void socketError(string msg)
@@ -1734,7 +1734,7 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
         /// <summary>
@@ -1757,12 +1757,12 @@ namespace StudentPlus_Android
             catch (Exception ex)
             {
                 dilogHide();
-                global::reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                reusables.generalInsight(ex, GetType().Name, MethodBase.GetCurrentMethod().Name);
             }
         }
         public void dilogshow()
         {
-            global::reusables.ShowProgressDialog(this);
+            reusables.ShowProgressDialog(this);
         }
 
         /// <summary>
@@ -1780,7 +1780,7 @@ namespace StudentPlus_Android
 
         public void dilogHide()
         {
-            global::reusables.HideProgressDialog();
+            reusables.HideProgressDialog();
         }
     }
 }

@@ -54,7 +54,7 @@ namespace StudentPlus_Android
                 // explicitly log out. Either flag failing skips the network call entirely.
                 if ((isCheckedOrNot && !isLogout))
                 {
-                    DataAccessLayer.SharedPreferencesDataLayer sharedPreferencesDataLayer = new DataAccessLayer.SharedPreferencesDataLayer();
+                    VelbeTix.DataAccessLayer.SharedPreferencesDataLayer sharedPreferencesDataLayer = new VelbeTix.DataAccessLayer.SharedPreferencesDataLayer();
                     // A false return is the case that continues with the stored session. A true
                     // return sends the user to login.
                     bool returnStatus = sharedPreferencesDataLayer.UpdateUserDeatailsInfo();
@@ -88,7 +88,7 @@ namespace StudentPlus_Android
                     //work offline check
                     if ((isCheckedOrNot && !isLogout))
                     {
-                        DataAccessLayer.SharedPreferencesDataLayer sharedPreferencesDataLayer = new DataAccessLayer.SharedPreferencesDataLayer();
+                        VelbeTix.DataAccessLayer.SharedPreferencesDataLayer sharedPreferencesDataLayer = new VelbeTix.DataAccessLayer.SharedPreferencesDataLayer();
                         // Same stored-details check as the online path. False again means the
                         // remembered user can be restored.
                         bool returnStatus = sharedPreferencesDataLayer.UpdateUserDeatailsInfo();

@@ -45,6 +45,7 @@ namespace StudentPlus_Android
         bool isSelectAll;
 
         View view;
+        public general_adapter_1(Activity context, int stu_ref, string arg_tag) : this(context, stu_ref, arg_tag, null) { }
         public general_adapter_1(Activity context, int stu_ref, string arg_tag, System.Collections.Generic.List<string> DisDtil)
         {
             try

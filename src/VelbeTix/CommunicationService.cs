@@ -476,9 +476,9 @@ namespace VelbeTix
             }
             try
             {
-                // The service's success flag is read but not passed on. Completion is reported
-                // whether it is true or false.
-                bool isEmailSaved = args.SaveDraftEmailResult;
+                // The service's result is read but not passed on. Completion is reported
+                // whatever it is.
+                int isEmailSaved = args.SaveDraftEmailResult;
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)
@@ -780,9 +780,9 @@ namespace VelbeTix
                     ((iPlusPortalService)serviceDelegate).socketError();
                     return;
                 }
-                // The new message id is read but not stored, so callers cannot get it from this
-                // class.
-                Int32 messageId = args.AddNewMessageResult;
+                // The service's success flag is read but not stored, so callers cannot get it
+                // from this class.
+                bool messageId = args.AddNewMessageResult;
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)
@@ -808,8 +808,8 @@ namespace VelbeTix
                     return;
                 }
 
-                // The id of the reply is likewise read and dropped. Only completion is reported.
-                Int32 messageId = args.AddReplyedMessageResult;
+                // The reply's success flag is likewise read and dropped. Only completion is reported.
+                bool messageId = args.AddReplyedMessageResult;
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)

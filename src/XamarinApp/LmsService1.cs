@@ -1,4 +1,3 @@
-namespace XamarinApp {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -528,4 +527,3 @@ namespace XamarinApp {
             }
         }
     }
-}

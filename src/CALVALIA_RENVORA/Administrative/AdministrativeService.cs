@@ -1,4 +1,3 @@
-namespace CALVALIA_RENVORA.Administrative {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -562,4 +561,3 @@ namespace CALVALIA_RENVORA.Administrative {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace ClassLibrary1.StaffService {
     using System.Xml.Serialization;
     using System;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -451,4 +450,3 @@ namespace ClassLibrary1.StaffService {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace DataControllerLibrary.LmsService {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -404,6 +403,5 @@ namespace DataControllerLibrary.LmsService {
             base.CancelAsync(userState);
         }
     }
-}
 
 #pragma warning restore 1591

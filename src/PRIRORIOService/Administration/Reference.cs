@@ -1,4 +1,3 @@
-namespace PRIRORIOService.Administration {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -280,4 +279,3 @@ namespace PRIRORIOService.Administration {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIOService.GradeBook {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -106,4 +105,3 @@ namespace PRIRORIOService.GradeBook {
             }
         }
     }
-}

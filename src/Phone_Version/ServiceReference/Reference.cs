@@ -1,4 +1,3 @@
-namespace Phone_Version.ServiceReference {
     using System;
     
     
@@ -42,7 +41,7 @@ namespace Phone_Version.ServiceReference {
         
         private bool ModifiedByFieldSpecified;
         
-        private Phone_Version.ServiceReference.NotificationAlertFilesInfo[] NotificationFilesField;
+        private NotificationAlertFilesInfo[] NotificationFilesField;
         
         private bool ReadStatusField;
         
@@ -217,7 +216,7 @@ namespace Phone_Version.ServiceReference {
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts." +
             "Communication")]
-        public Phone_Version.ServiceReference.NotificationAlertFilesInfo[] NotificationFiles {
+        public NotificationAlertFilesInfo[] NotificationFiles {
             get {
                 return this.NotificationFilesField;
             }
@@ -485,7 +484,7 @@ namespace Phone_Version.ServiceReference {
         "GradeBook")]
     public partial class StudentCourseSkillInfo {
         
-        private Phone_Version.ServiceReference.StudentGradeInfo[] CourseGradesField;
+        private StudentGradeInfo[] CourseGradesField;
 
         private int CourseIdField;
         
@@ -493,12 +492,12 @@ namespace Phone_Version.ServiceReference {
         
         private string CourseNameField;
         
-        private Phone_Version.ServiceReference.TupleOfstringstring[] SkillDetailsField;
+        private TupleOfstringstring[] SkillDetailsField;
         
-        private Phone_Version.ServiceReference.SkillGradeInfo[] SkillsField;
+        private SkillGradeInfo[] SkillsField;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Phone_Version.ServiceReference.StudentGradeInfo[] CourseGrades {
+        public StudentGradeInfo[] CourseGrades {
             get {
                 return this.CourseGradesField;
             }
@@ -538,7 +537,7 @@ namespace Phone_Version.ServiceReference {
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/System")]
-        public Phone_Version.ServiceReference.TupleOfstringstring[] SkillDetails {
+        public TupleOfstringstring[] SkillDetails {
             get {
                 return this.SkillDetailsField;
             }
@@ -548,7 +547,7 @@ namespace Phone_Version.ServiceReference {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Phone_Version.ServiceReference.SkillGradeInfo[] Skills {
+        public SkillGradeInfo[] Skills {
             get {
                 return this.SkillsField;
             }
@@ -864,7 +863,7 @@ namespace Phone_Version.ServiceReference {
         
         private string DescriptionField;
         
-        private Phone_Version.ServiceReference.SectionHomeworkFilesInfo[] HomeworkFilesField;
+        private SectionHomeworkFilesInfo[] HomeworkFilesField;
         
         private int HomeworkFilesCountField;
         
@@ -924,7 +923,7 @@ namespace Phone_Version.ServiceReference {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public Phone_Version.ServiceReference.SectionHomeworkFilesInfo[] HomeworkFiles {
+        public SectionHomeworkFilesInfo[] HomeworkFiles {
             get {
                 return this.HomeworkFilesField;
             }
@@ -1021,4 +1020,3 @@ namespace Phone_Version.ServiceReference {
             }
         }
     }
-}

@@ -5,8 +5,6 @@ using System.Web.Services.Protocols;
 using System.Diagnostics;
 using System.ComponentModel;
 
-namespace Plus.ParentAccessWindowsService
-{
 	[GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
 	[SerializableAttribute()]
 	[DebuggerStepThroughAttribute()]
@@ -1191,4 +1189,3 @@ namespace Plus.ParentAccessWindowsService
 			}
 		}
 	}
-}

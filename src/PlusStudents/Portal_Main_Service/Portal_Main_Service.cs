@@ -5,7 +5,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
-namespace PlusStudents.Portal_Main_Service  {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -1298,4 +1297,3 @@ namespace PlusStudents.Portal_Main_Service  {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.ADPv1_9 {
 
     ///<remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -1689,4 +1688,3 @@ namespace StudentPlus.ADPv1_9 {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus.APWebReference_Student_New {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -226,6 +225,5 @@ namespace StudentPlus.APWebReference_Student_New {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace StudentPlus.Administrative {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -577,4 +576,3 @@ namespace StudentPlus.Administrative {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.AdministrativeService {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -563,4 +562,3 @@ namespace StudentPlus.AdministrativeService {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.AdministrativeServiceTest1 {
     
     
     /// <remarks/>
@@ -557,4 +556,3 @@ namespace StudentPlus.AdministrativeServiceTest1 {
             return ((SendGridEventInfo[])(results[0]));
         }
     }
-}

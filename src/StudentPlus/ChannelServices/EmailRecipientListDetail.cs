@@ -1,4 +1,3 @@
-namespace StudentPlus.ChannelServices {
     using System.Xml.Serialization;
     using System;
     using System.Diagnostics;
@@ -347,4 +346,3 @@ namespace StudentPlus.ChannelServices {
             }
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace StudentPlus.Communication
-{
     using System.Xml.Serialization;
     using System;
     using System.Xml;
@@ -586,5 +584,4 @@ namespace StudentPlus.Communication
             this.DeleteCalendarEventLinkAsync(linkId, linkIdSpecified, context, null);
         }
     }
-}
 #pragma warning restore 1591

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus.CommunicationService {
     public partial class CommunicationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <summary>
         /// Only the callback is cached here; the completion arrives through the SendOrPostCallback
@@ -509,6 +508,5 @@ namespace StudentPlus.CommunicationService {
             this.SaveCalendarCustomizedEmailAsync(newCalEvent, context, null);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace StudentPlus.CourseRequestsServices {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -1919,4 +1918,3 @@ namespace StudentPlus.CourseRequestsServices {
             base.CancelAsync(userState);
         }
     }
-}

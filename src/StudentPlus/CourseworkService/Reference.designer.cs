@@ -1,4 +1,3 @@
-namespace StudentPlus.CourseworkService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -909,4 +908,3 @@ namespace StudentPlus.CourseworkService {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.DemographicsService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -101,4 +100,3 @@ namespace StudentPlus.DemographicsService {
             }
         }
     }
-}

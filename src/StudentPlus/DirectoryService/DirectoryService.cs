@@ -1,4 +1,3 @@
-namespace StudentPlus.DirectoryService {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -602,4 +601,3 @@ namespace StudentPlus.DirectoryService {
             base.CancelAsync(userState);
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace StudentPlus.ELockerService
-{
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1363,4 +1361,3 @@ namespace StudentPlus.ELockerService
             base.CancelAsync(userState);
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace StudentPlus.EPortfolioService
-{
     using System.Xml.Serialization;
 
 
@@ -1784,4 +1782,3 @@ namespace StudentPlus.EPortfolioService
             }
         }
     }
-}

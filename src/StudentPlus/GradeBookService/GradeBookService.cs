@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus.GradeBookService {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -562,6 +561,5 @@ namespace StudentPlus.GradeBookService {
             }
         }
     }
-}
 
 #pragma warning restore 1591

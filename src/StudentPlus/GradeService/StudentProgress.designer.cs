@@ -1,4 +1,3 @@
-namespace StudentPlus.GradeService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -219,4 +218,3 @@ namespace StudentPlus.GradeService {
             }
         }
     }
-}

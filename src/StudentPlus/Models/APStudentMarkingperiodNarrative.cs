@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System;
 
-namespace StudentPlus.Models
-{
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -292,4 +290,3 @@ namespace StudentPlus.Models
             }
         }
     }
-}

@@ -3,8 +3,6 @@ using SQLite;
 using System;
 using System.Xml.Serialization;
 
-namespace StudentPlus.Models
-{
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -263,4 +261,3 @@ namespace StudentPlus.Models
 			}
 		}
 	}
-}

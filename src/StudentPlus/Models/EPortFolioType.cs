@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 
-namespace StudentPlus.Models
-{
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
 	[System.SerializableAttribute()]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -303,4 +301,3 @@ namespace StudentPlus.Models
 			}
 		}
 	}
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.ObveNo {
     
     
     /// <remarks/>
@@ -1337,4 +1336,3 @@ namespace StudentPlus.ObveNo {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus.PLUSPortalService {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1021,6 +1020,5 @@ namespace StudentPlus.PLUSPortalService {
             }
         }
     }
-}
 
 #pragma warning restore 1591

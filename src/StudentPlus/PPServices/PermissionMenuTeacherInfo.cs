@@ -1,4 +1,3 @@
-namespace StudentPlus.PPServices {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1340,4 +1339,3 @@ namespace StudentPlus.PPServices {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.PRIRORIOServiceReference {
     using System;
     
     
@@ -1727,4 +1726,3 @@ namespace StudentPlus.PRIRORIOServiceReference {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.Plus {
     using System;
     using System.Diagnostics;
     using System.Web.Services;
@@ -1320,4 +1319,3 @@ namespace StudentPlus.Plus {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus.PortalPlusService {
     using System.Diagnostics;
     using System.Web.Services;
     using System.ComponentModel;
@@ -592,6 +591,5 @@ namespace StudentPlus.PortalPlusService {
                         context}, this.GetUserByUsernameOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace StudentPlus.Proxies {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -628,4 +627,3 @@ namespace StudentPlus.Proxies {
             this.GetGroupAlertNNotificationAsync(groupId, groupIdSpecified, isGroupHead, isGroupHeadSpecified, context, null);
         }
     }
-}

@@ -1,5 +1,3 @@
-namespace StudentPlus.Resources
-{
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -2104,4 +2102,3 @@ namespace StudentPlus.Resources
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.SchoolServices {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1327,4 +1326,3 @@ namespace StudentPlus.SchoolServices {
             }
         }
     }
-}

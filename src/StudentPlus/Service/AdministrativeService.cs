@@ -1,4 +1,3 @@
-namespace StudentPlus.Service {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -655,4 +654,3 @@ namespace StudentPlus.Service {
         
         public event GetGroupLinkNFileCompletedEventHandler GetGroupLinkNFileCompleted;
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.Service {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -14,19 +13,12 @@ namespace StudentPlus.Service {
         /// variant. SaveNewCalendarEvent has no field here because it is offered only synchronously
         /// and through Begin.
         /// </summary>
-        private System.Threading.SendOrPostCallback GetCalendarEventByAdminOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetCalendarEventsByAdminUserOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetCalendarEventsByAdminOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetCalendarEventsForStudentOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetStudentCalendarEventsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetCalendarEventsForParentOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetCalendarEventsForStaffOperationCompleted;
                         
         /// <summary>
         /// A parameter marked XmlIgnore and named like another with a Specified suffix follows the
@@ -570,4 +562,3 @@ namespace StudentPlus.Service {
                         context}, callback, asyncState);
         }
     }
-}

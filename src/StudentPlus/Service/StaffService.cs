@@ -1,4 +1,3 @@
-namespace StudentPlus.Service {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -612,4 +611,3 @@ namespace StudentPlus.Service {
                         pageNumberSpecified}, callback, asyncState);
         }
     }
-}

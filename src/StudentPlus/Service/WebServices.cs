@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Schema;
-namespace StudentPlus.Service {
     using System.Diagnostics;
     using System.Xml.Serialization;
     
@@ -1532,4 +1531,3 @@ namespace StudentPlus.Service {
             }
         }
     }
-}

@@ -4,10 +4,7 @@ using System.ComponentModel;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
-using static StudentPlus.Modals.Announcement;
 
-namespace StudentPlus.Services
-{
 #pragma warning restore 1591
     /// <remarks/>
     public partial class AdministrativeService : SoapHttpClientProtocol
@@ -675,4 +672,3 @@ namespace StudentPlus.Services
                     context}, callback, asyncState);
         }
     }
-}

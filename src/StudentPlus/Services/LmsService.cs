@@ -1,4 +1,3 @@
-namespace StudentPlus.Services {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -573,4 +572,3 @@ namespace StudentPlus.Services {
             this.GetLessonPlanUnitsAndLessonsForStudentsAsync(sectionId, sectionIdSpecified, context, null);
         }
     }
-}

@@ -1,7 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 
-namespace StudentPlus.Services
-{
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -694,4 +692,3 @@ namespace StudentPlus.Services
             return ((SectionClassFileInfo)(results[0]));
         }
     }
-}

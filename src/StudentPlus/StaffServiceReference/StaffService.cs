@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus.StaffServiceReference {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -533,6 +532,5 @@ namespace StudentPlus.StaffServiceReference {
             base.CancelAsync(userState);
         }
     }
-}
 
 #pragma warning restore 1591

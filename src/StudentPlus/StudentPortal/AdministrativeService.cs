@@ -1,4 +1,3 @@
-namespace StudentPlus.StudentPortal {
     public partial class AdministrativeService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public void GetStudentsByStudentIdAsync(ApplicationContext context, int[] grades, int[] sections) {
@@ -536,4 +535,3 @@ namespace StudentPlus.StudentPortal {
             this.EditPortalAdminUserAsync(userInfo, context, null);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.Students {
     using System;
     using System.Diagnostics;
     using System.Web.Services;
@@ -7,35 +6,21 @@ namespace StudentPlus.Students {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IStaffService", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(Attribute))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(MemberInfo))]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(DiscussionTopicModel[]))]
     public partial class StaffService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetSectionClassFileOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSectionClassLinkOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSectionClassLinksOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSectionClassLinksFromLibOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSectionClassFilesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSectionClassFilesFromLibOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetHomeWorkOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetGBHomeworkDetailsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback DeletehomeworkOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSectionsForStaffOperationCompleted;
 
 
         public System.IAsyncResult BeginGetSectionClassFile(int Id, bool IdSpecified, ApplicationContext context, System.AsyncCallback callback, object asyncState) {
@@ -502,4 +487,3 @@ namespace StudentPlus.Students {
             }
         }
     }
-}

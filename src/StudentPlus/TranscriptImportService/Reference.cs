@@ -1,4 +1,3 @@
-namespace StudentPlus.TranscriptImportService {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -1436,4 +1435,3 @@ namespace StudentPlus.TranscriptImportService {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.VelbeTixMobiilePlusWebserver {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1519,4 +1518,3 @@ namespace StudentPlus.VelbeTixMobiilePlusWebserver {
             }
         }
     }
-}

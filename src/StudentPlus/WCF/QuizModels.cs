@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
 
-namespace StudentPlus.WCF
-{
     [Serializable]
     [GeneratedCode("wsdl", "4.8.3928.0")]
     [DebuggerStepThrough]
@@ -761,4 +759,3 @@ namespace StudentPlus.WCF
         {
         }
     }
-}

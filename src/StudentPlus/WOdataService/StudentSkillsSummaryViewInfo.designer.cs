@@ -1,4 +1,3 @@
-namespace StudentPlus.WOdataService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -89,4 +88,3 @@ namespace StudentPlus.WOdataService {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.WebServices {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1408,4 +1407,3 @@ namespace StudentPlus.WebServices {
             }
         }
     }
-}

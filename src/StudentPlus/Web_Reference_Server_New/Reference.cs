@@ -1,4 +1,3 @@
-namespace StudentPlus.Web_Reference_Server_New {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -1446,4 +1445,3 @@ namespace StudentPlus.Web_Reference_Server_New {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlusAndroid.AdministrativeService {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;
@@ -634,4 +633,3 @@ namespace StudentPlusAndroid.AdministrativeService {
             }
         }
     }
-}

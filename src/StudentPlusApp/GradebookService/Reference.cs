@@ -1,4 +1,3 @@
-namespace StudentPlusApp.GradebookService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1311,4 +1310,3 @@ namespace StudentPlusApp.GradebookService {
             }
         }
     }
-}

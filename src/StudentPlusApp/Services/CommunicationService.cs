@@ -1,5 +1,3 @@
-namespace StudentPlusApp.Services
-{
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -568,4 +566,3 @@ namespace StudentPlusApp.Services
             return ((MessageDetailsInfo)(results[0]));
         }        
     } 
-}

@@ -46,7 +46,7 @@ namespace StudentPlus_Android.Activities
             }
             catch (Exception e)
             {
-                StudentPlus_Android.Utility.reusables.generalInsight(e, $"{GetType().Name}", $"{MethodBase.GetCurrentMethod().Name}");
+                StudentPlus_Android.reusables.generalInsight(e, $"{GetType().Name}", $"{MethodBase.GetCurrentMethod().Name}");
             }
         }
 
@@ -59,7 +59,7 @@ namespace StudentPlus_Android.Activities
         {
             if (e.IsChecked == true)
             {
-                StudentPlus_Android.Utility.reusables.TimerReset(this);
+                StudentPlus_Android.reusables.TimerReset(this);
 
                 ISharedPreferencesEditor prefsEditor = prefs.Edit();
                 prefsEditor.PutBoolean("UsernameKeepMe", false);
@@ -71,7 +71,7 @@ namespace StudentPlus_Android.Activities
         {
             if (e.IsChecked == true)
             {
-                StudentPlus_Android.Utility.reusables.TimerReset(this);
+                StudentPlus_Android.reusables.TimerReset(this);
 
                 ISharedPreferencesEditor prefsEditor = prefs.Edit();
                 prefsEditor.PutBoolean("UsernameKeepMe", true);

@@ -20,7 +20,7 @@ using Android.Views;
 using Android.Support.V4.Content;
 using Android.Support.V4.App;
 using StudentPlus_Android.Adapter;
-using static reusables;
+using static StudentPlus_Android.reusables;
 using VelbeTix.ServiceLayer;
 
 namespace StudentPlus_Android.Activities

@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
-using reusables = StudentPlus_Android.Utility.reusables;
+using reusables = StudentPlus_Android.reusables;
 
 namespace StudentPlus_Android.Adapter
 {

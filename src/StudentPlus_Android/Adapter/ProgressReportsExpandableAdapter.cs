@@ -63,7 +63,7 @@ namespace StudentPlus_Android.Adapter
             }
             catch (Exception e)
             {
-                StudentPlus_Android.Utility.reusables.generalInsight(e, $"{GetType().Name}", $"{MethodBase.GetCurrentMethod().Name}");
+                StudentPlus_Android.reusables.generalInsight(e, $"{GetType().Name}", $"{MethodBase.GetCurrentMethod().Name}");
             }
             return CCount;
         }

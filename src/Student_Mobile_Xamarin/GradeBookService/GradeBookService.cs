@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace Student_Mobile_Xamarin.GradeBookService {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -661,6 +660,5 @@ namespace Student_Mobile_Xamarin.GradeBookService {
             this.GetAllAssignmentCategoryAsync(staffId, staffIdSpecified, sectionId, sectionIdSpecified, context, null);
         }
     }
-}
 
 #pragma warning restore 1591

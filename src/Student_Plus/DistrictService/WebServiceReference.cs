@@ -1,4 +1,3 @@
-namespace Student_Plus.DistrictService {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -1434,4 +1433,3 @@ namespace Student_Plus.DistrictService {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace UnitPlanService.UnitPlanServiceReference {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -665,4 +664,3 @@ namespace UnitPlanService.UnitPlanServiceReference {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace BELRIREX.StudentPlus.Services {
     using System.Xml.Serialization;
     
     
@@ -330,7 +329,7 @@ namespace BELRIREX.StudentPlus.Services {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.CrossCutting.Common")]
-    public class ApplicationContext {
+    public partial class ApplicationContext {
         
         private string aPRecordGUIDk__BackingFieldField;
         
@@ -616,4 +615,3 @@ namespace BELRIREX.StudentPlus.Services {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace BraraTra.Droid.WebSvcPlus {
     public partial class LmsService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         /// <remarks/>
         public System.IAsyncResult BeginDeleteQuizResponseFiles(string storageFileName, ApplicationContext context, System.AsyncCallback callback, object asyncState) {
@@ -590,6 +589,5 @@ namespace BraraTra.Droid.WebSvcPlus {
                         context}, this.GetQuizResponseMultipleChoiceByQuestionIDOperationCompleted, userState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace EvteTiaMobileClient.Android.AccountWCF {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -1306,4 +1305,3 @@ namespace EvteTiaMobileClient.Android.AccountWCF {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace Mobile.Droid.CommunicationService {
     public partial class CommunicationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         public void EndSaveNewCalendarEvent(System.IAsyncResult asyncResult, out bool SaveNewCalendarEventResult, out bool SaveNewCalendarEventResultSpecified) {
@@ -538,5 +537,4 @@ namespace Mobile.Droid.CommunicationService {
             }
         }
     }
-}
 #pragma warning restore 1591

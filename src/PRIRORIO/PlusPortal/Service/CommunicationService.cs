@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service {
     using System.Web.Services;
     using System.ComponentModel;
     using System.Web.Services.Protocols;
@@ -559,4 +558,3 @@ namespace PRIRORIO.PlusPortal.Service {
                         context}, this.GetNotificationFileDetailsOperationCompleted, userState);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1002,4 +1001,3 @@ namespace PRIRORIO.PlusPortal.Service {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service {
     using System;
     
     
@@ -1101,4 +1100,3 @@ namespace PRIRORIO.PlusPortal.Service {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.WebService {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1122,4 +1121,3 @@ namespace PRIRORIO.PlusPortal.WebService {
             }
         }
     }
-}

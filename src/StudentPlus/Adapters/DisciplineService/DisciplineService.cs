@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus.Adapters.DisciplineService {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -2079,6 +2078,5 @@ namespace StudentPlus.Adapters.DisciplineService {
             base.CancelAsync(userState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace StudentPlus.Service.Servicesijse5fml {
     using System;
     
     
@@ -545,4 +544,3 @@ namespace StudentPlus.Service.Servicesijse5fml {
             this.GetCustomGroupHeadsByUserIDAsync(userId, userIdSpecified, context, null);
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.Shared.Service {
     using System.Xml.Serialization;
 
     
@@ -103,4 +102,3 @@ namespace StudentPlus.Shared.Service {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.Shared.Service {
     using System.Xml.Serialization;
 
     
@@ -912,4 +911,3 @@ namespace StudentPlus.Shared.Service {
             }
         }
     }
-}

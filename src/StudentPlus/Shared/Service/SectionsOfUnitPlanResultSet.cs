@@ -1,4 +1,3 @@
-namespace StudentPlus.Shared.Service {
     using System.Xml.Serialization;
 
     
@@ -244,4 +243,3 @@ namespace StudentPlus.Shared.Service {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.Shared.Service {
     using System.Xml.Serialization;
 
     
@@ -221,4 +220,3 @@ namespace StudentPlus.Shared.Service {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace StudentPlus.StudentPortalWebService.Portal {
     using System.Web.Services;
     using System.Diagnostics;
     using System.ComponentModel;
@@ -1363,4 +1362,3 @@ namespace StudentPlus.StudentPortalWebService.Portal {
             }
         }
     }
-}

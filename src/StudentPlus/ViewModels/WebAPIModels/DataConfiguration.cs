@@ -1,9 +1,6 @@
-using Java.Lang;
 using System;
 
 
-namespace StudentPlus.ViewModels.WebAPIModels
-{
     [System.Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1699,4 +1696,3 @@ namespace StudentPlus.ViewModels.WebAPIModels
             }
         }
     }
-}

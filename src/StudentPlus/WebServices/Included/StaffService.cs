@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace StudentPlus.WebServices.Included {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -668,6 +667,5 @@ namespace StudentPlus.WebServices.Included {
         }
 
     }
-}
 
 #pragma warning restore 1591

@@ -11,7 +11,6 @@ using System.Xml.Serialization;
 
 #pragma warning disable 1591
 
-namespace XamarinForms.VelvoTro.Droid {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -1546,6 +1545,5 @@ namespace XamarinForms.VelvoTro.Droid {
             }
         }
     }
-}
 
 #pragma warning restore 1591

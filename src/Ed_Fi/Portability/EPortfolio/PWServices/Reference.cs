@@ -1,4 +1,3 @@
-namespace Ed_Fi.Portability.EPortfolio.PWServices {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -871,4 +870,3 @@ namespace Ed_Fi.Portability.EPortfolio.PWServices {
             }
         }
     }
-}

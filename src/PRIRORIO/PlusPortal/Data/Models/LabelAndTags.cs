@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Data.Models {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -315,4 +314,3 @@ namespace PRIRORIO.PlusPortal.Data.Models {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Data.Models {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -123,4 +122,3 @@ namespace PRIRORIO.PlusPortal.Data.Models {
             }
         }
     }
-}

@@ -2,7 +2,6 @@ using System.Diagnostics;
 using System.Xml.Serialization;
 using System;
 
-namespace Prirorio.Plusportal.Data.Models {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
@@ -1664,4 +1663,3 @@ namespace Prirorio.Plusportal.Data.Models {
             }
         }
     }
-}

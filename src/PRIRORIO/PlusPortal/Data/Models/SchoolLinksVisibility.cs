@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Data.Models {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -273,4 +272,3 @@ namespace PRIRORIO.PlusPortal.Data.Models {
             }
         }
     }
-}

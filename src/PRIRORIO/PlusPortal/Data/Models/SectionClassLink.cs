@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Data.Models {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -352,4 +351,3 @@ namespace PRIRORIO.PlusPortal.Data.Models {
             }
         }
     }
-}

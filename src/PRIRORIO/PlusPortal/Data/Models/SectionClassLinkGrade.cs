@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Data.Models {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -160,4 +159,3 @@ namespace PRIRORIO.PlusPortal.Data.Models {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Data.Models {
     using System.Xml.Serialization;
 
     /// <remarks/>
@@ -261,4 +260,3 @@ namespace PRIRORIO.PlusPortal.Data.Models {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace PRIRORIO.PlusPortal.Data.Models {
     using System.Xml.Serialization;
     
     
@@ -381,6 +380,5 @@ namespace PRIRORIO.PlusPortal.Data.Models {
             }
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service.AdminService {
     using System;
     using System.ComponentModel;
     using System.Diagnostics;
@@ -6,34 +5,19 @@ namespace PRIRORIO.PlusPortal.Service.AdminService {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IAdministrativeService", Namespace="http://tempuri.org/")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(HqBaseInfo))]
     public partial class AdministrativeService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetAcceptanceTermsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetStaffGroupsDetailsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetNewYearTransitionModeForStaffOperationCompleted;
         
-        private System.Threading.SendOrPostCallback DeletePortalSpecificationOperationCompleted;
         
-        private System.Threading.SendOrPostCallback HealthQuestionnaireReportOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetHeathQuestionnaireSectionsAndQuestionsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback SendHQEmailNotificationOperationCompleted;
         
-        private System.Threading.SendOrPostCallback IsHQGroupOrAllUsersModeOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetHqEnabledGroupsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback CanReplyOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetUserManageAccountOperationCompleted;
         
         /// <remarks/>
         public void GetAcceptanceTermsAsync(AcceptanceTerms model, ApplicationContext context) {
@@ -520,4 +504,3 @@ namespace PRIRORIO.PlusPortal.Service.AdminService {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace PRIRORIO.PlusPortal.Service.Service_Reference {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
@@ -607,5 +606,4 @@ namespace PRIRORIO.PlusPortal.Service.Service_Reference {
             }
         }
     }
-}
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Xamarin.PortalWebSvcForPreLive {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
@@ -1469,4 +1468,3 @@ namespace PRIRORIO.PlusPortal.Xamarin.PortalWebSvcForPreLive {
             }
         }
     }
-}

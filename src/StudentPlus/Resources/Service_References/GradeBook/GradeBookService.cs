@@ -6,30 +6,16 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Data;
 
-namespace StudentPlus.Resources.Service_References.GradeBook {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IGradeBookService", Namespace="http://tempuri.org/")]
     public partial class GradeBookService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private System.Threading.SendOrPostCallback GetProgressReportsDetailsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetCombinedReportsDetailsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetPerformanceStandardsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetGradeBookSpecificationsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSectionSpecificationOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetGradeLevelInfoOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetAllAbsentAndTardyStudentsOperationCompleted;
         
-        private System.Threading.SendOrPostCallback ShowAbsenceDatesOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetAllCoursesOperationCompleted;
 
         private void OnGetReportParametersOperationCompleted(object arg) {
             if ((this.GetReportParametersCompleted != null)) {
@@ -479,4 +465,3 @@ namespace StudentPlus.Resources.Service_References.GradeBook {
             }
         }
     }
-}

@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace System.Web.Services.Protocols {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -612,6 +611,5 @@ namespace System.Web.Services.Protocols {
             this.UserHasPermissionAsync(moduleList, context, null);
         }
     }
-}
 
 #pragma warning restore 1591

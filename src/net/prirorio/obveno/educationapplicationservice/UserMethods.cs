@@ -8,8 +8,6 @@ using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 
 
-namespace net.prirorio.obveno.educationapplicationservice
-{
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1109,4 +1107,3 @@ namespace net.prirorio.obveno.educationapplicationservice
         }
     }
 
-}

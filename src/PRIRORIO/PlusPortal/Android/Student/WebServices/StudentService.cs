@@ -1,6 +1,5 @@
 #pragma warning disable 1591
 
-namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -373,7 +372,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.G" +
             "radeBook")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentProgress[] GetSectionGrades(int sectionId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sectionIdSpecified, int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)] int[] markingPeriodList) {
+        public StudentProgress[] GetSectionGrades(int sectionId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sectionIdSpecified, int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)] int[] markingPeriodList) {
             object[] results = this.Invoke("GetSectionGrades", new object[] {
                         sectionId,
                         sectionIdSpecified,
@@ -381,7 +380,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         studentIdSpecified,
                         context,
                         markingPeriodList});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentProgress[])(results[0]));
+            return ((StudentProgress[])(results[0]));
         }
         
         /// <remarks/>
@@ -396,9 +395,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentProgress[] EndGetSectionGrades(System.IAsyncResult asyncResult) {
+        public StudentProgress[] EndGetSectionGrades(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentProgress[])(results[0]));
+            return ((StudentProgress[])(results[0]));
         }
         
         /// <remarks/>
@@ -432,7 +431,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.G" +
             "radeBook")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentProgress[] GetStudentProgressByMarkingPeriod(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, int apMarkingPeriodId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool apMarkingPeriodIdSpecified, bool isGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isGroupSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public StudentProgress[] GetStudentProgressByMarkingPeriod(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, int apMarkingPeriodId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool apMarkingPeriodIdSpecified, bool isGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isGroupSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentProgressByMarkingPeriod", new object[] {
                         studentId,
                         studentIdSpecified,
@@ -441,7 +440,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         isGroup,
                         isGroupSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentProgress[])(results[0]));
+            return ((StudentProgress[])(results[0]));
         }
         
         /// <remarks/>
@@ -457,9 +456,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentProgress[] EndGetStudentProgressByMarkingPeriod(System.IAsyncResult asyncResult) {
+        public StudentProgress[] EndGetStudentProgressByMarkingPeriod(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentProgress[])(results[0]));
+            return ((StudentProgress[])(results[0]));
         }
         
         /// <remarks/>
@@ -656,7 +655,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.Co" +
             "mmunication")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.AlertInfo[] GetStudentUnReadCommunicationDetails(int pageIndex, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageIndexSpecified, int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string showtype, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userType, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public AlertInfo[] GetStudentUnReadCommunicationDetails(int pageIndex, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageIndexSpecified, int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string showtype, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userType, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentUnReadCommunicationDetails", new object[] {
                         pageIndex,
                         pageIndexSpecified,
@@ -665,7 +664,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         showtype,
                         userType,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.AlertInfo[])(results[0]));
+            return ((AlertInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -681,9 +680,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.AlertInfo[] EndGetStudentUnReadCommunicationDetails(System.IAsyncResult asyncResult) {
+        public AlertInfo[] EndGetStudentUnReadCommunicationDetails(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.AlertInfo[])(results[0]));
+            return ((AlertInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -716,7 +715,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetStudentDashboard", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDashboardInfo GetStudentDashboard(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, int apCurrentMarkingPeriodId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool apCurrentMarkingPeriodIdSpecified, bool isGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isGroupSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public StudentDashboardInfo GetStudentDashboard(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, int apCurrentMarkingPeriodId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool apCurrentMarkingPeriodIdSpecified, bool isGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isGroupSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentDashboard", new object[] {
                         studentId,
                         studentIdSpecified,
@@ -725,7 +724,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         isGroup,
                         isGroupSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDashboardInfo)(results[0]));
+            return ((StudentDashboardInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -741,9 +740,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDashboardInfo EndGetStudentDashboard(System.IAsyncResult asyncResult) {
+        public StudentDashboardInfo EndGetStudentDashboard(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDashboardInfo)(results[0]));
+            return ((StudentDashboardInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -778,14 +777,14 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.G" +
             "radeBook")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentInfo[] GetStudentsByParentId(int parentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool parentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, bool isFromElocker, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isFromElockerSpecified) {
+        public StudentInfo[] GetStudentsByParentId(int parentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool parentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, bool isFromElocker, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isFromElockerSpecified) {
             object[] results = this.Invoke("GetStudentsByParentId", new object[] {
                         parentId,
                         parentIdSpecified,
                         context,
                         isFromElocker,
                         isFromElockerSpecified});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentInfo[])(results[0]));
+            return ((StudentInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -799,9 +798,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentInfo[] EndGetStudentsByParentId(System.IAsyncResult asyncResult) {
+        public StudentInfo[] EndGetStudentsByParentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentInfo[])(results[0]));
+            return ((StudentInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -834,12 +833,12 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.G" +
             "radeBook")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentInfo[] GetStudentInfoByStudentId(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public StudentInfo[] GetStudentInfoByStudentId(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentInfoByStudentId", new object[] {
                         studentId,
                         studentIdSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentInfo[])(results[0]));
+            return ((StudentInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -851,9 +850,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentInfo[] EndGetStudentInfoByStudentId(System.IAsyncResult asyncResult) {
+        public StudentInfo[] EndGetStudentInfoByStudentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentInfo[])(results[0]));
+            return ((StudentInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -882,12 +881,12 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetAttendanceOverviewByStudentId", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.AttendanceSummary GetAttendanceOverviewByStudentId(int studentID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIDSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public AttendanceSummary GetAttendanceOverviewByStudentId(int studentID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIDSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetAttendanceOverviewByStudentId", new object[] {
                         studentID,
                         studentIDSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.AttendanceSummary)(results[0]));
+            return ((AttendanceSummary)(results[0]));
         }
         
         /// <remarks/>
@@ -899,9 +898,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.AttendanceSummary EndGetAttendanceOverviewByStudentId(System.IAsyncResult asyncResult) {
+        public AttendanceSummary EndGetAttendanceOverviewByStudentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.AttendanceSummary)(results[0]));
+            return ((AttendanceSummary)(results[0]));
         }
         
         /// <remarks/>
@@ -930,7 +929,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetAttendanceDetailsByStudentId", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentAttendance GetAttendanceDetailsByStudentId(int studentID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIDSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, int pageIndex, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageIndexSpecified, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified) {
+        public StudentAttendance GetAttendanceDetailsByStudentId(int studentID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIDSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, int pageIndex, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageIndexSpecified, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified) {
             object[] results = this.Invoke("GetAttendanceDetailsByStudentId", new object[] {
                         studentID,
                         studentIDSpecified,
@@ -939,7 +938,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         pageIndexSpecified,
                         pageSize,
                         pageSizeSpecified});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentAttendance)(results[0]));
+            return ((StudentAttendance)(results[0]));
         }
         
         /// <remarks/>
@@ -955,9 +954,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentAttendance EndGetAttendanceDetailsByStudentId(System.IAsyncResult asyncResult) {
+        public StudentAttendance EndGetAttendanceDetailsByStudentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentAttendance)(results[0]));
+            return ((StudentAttendance)(results[0]));
         }
         
         /// <remarks/>
@@ -992,7 +991,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.G" +
             "radeBook")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.DirectoryInfoDetails[] GetStudentAddressInfoByStudentId(int StudentID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool StudentIDSpecified, int SchoolID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool SchoolIDSpecified, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)] int[] FieldNumber, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public DirectoryInfoDetails[] GetStudentAddressInfoByStudentId(int StudentID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool StudentIDSpecified, int SchoolID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool SchoolIDSpecified, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)] int[] FieldNumber, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentAddressInfoByStudentId", new object[] {
                         StudentID,
                         StudentIDSpecified,
@@ -1000,7 +999,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         SchoolIDSpecified,
                         FieldNumber,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.DirectoryInfoDetails[])(results[0]));
+            return ((DirectoryInfoDetails[])(results[0]));
         }
         
         /// <remarks/>
@@ -1015,9 +1014,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.DirectoryInfoDetails[] EndGetStudentAddressInfoByStudentId(System.IAsyncResult asyncResult) {
+        public DirectoryInfoDetails[] EndGetStudentAddressInfoByStudentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.DirectoryInfoDetails[])(results[0]));
+            return ((DirectoryInfoDetails[])(results[0]));
         }
         
         /// <remarks/>
@@ -1151,12 +1150,12 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetStudentDetailsByStudentId", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDetailsInfo GetStudentDetailsByStudentId(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public StudentDetailsInfo GetStudentDetailsByStudentId(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentDetailsByStudentId", new object[] {
                         studentId,
                         studentIdSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDetailsInfo)(results[0]));
+            return ((StudentDetailsInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1168,9 +1167,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDetailsInfo EndGetStudentDetailsByStudentId(System.IAsyncResult asyncResult) {
+        public StudentDetailsInfo EndGetStudentDetailsByStudentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDetailsInfo)(results[0]));
+            return ((StudentDetailsInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1201,13 +1200,13 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.C" +
             "ommunication")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.InDetailInfo[] GetStudentDisciplineDetails(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string showtype, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public InDetailInfo[] GetStudentDisciplineDetails(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string showtype, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentDisciplineDetails", new object[] {
                         studentId,
                         studentIdSpecified,
                         showtype,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.InDetailInfo[])(results[0]));
+            return ((InDetailInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1220,9 +1219,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.InDetailInfo[] EndGetStudentDisciplineDetails(System.IAsyncResult asyncResult) {
+        public InDetailInfo[] EndGetStudentDisciplineDetails(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.InDetailInfo[])(results[0]));
+            return ((InDetailInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1254,11 +1253,11 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.G" +
             "radeBook")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.ContactInfo[] GetContactsByStudents([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)] int[] students, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public ContactInfo[] GetContactsByStudents([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)] int[] students, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetContactsByStudents", new object[] {
                         students,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.ContactInfo[])(results[0]));
+            return ((ContactInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1269,9 +1268,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.ContactInfo[] EndGetContactsByStudents(System.IAsyncResult asyncResult) {
+        public ContactInfo[] EndGetContactsByStudents(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.ContactInfo[])(results[0]));
+            return ((ContactInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1299,12 +1298,12 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetStudentGPA", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentGPAInfo GetStudentGPA(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public StudentGPAInfo GetStudentGPA(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentGPA", new object[] {
                         studentId,
                         studentIdSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentGPAInfo)(results[0]));
+            return ((StudentGPAInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1316,9 +1315,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentGPAInfo EndGetStudentGPA(System.IAsyncResult asyncResult) {
+        public StudentGPAInfo EndGetStudentGPA(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentGPAInfo)(results[0]));
+            return ((StudentGPAInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1349,7 +1348,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.A" +
             "dministration")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.AddressFieldsInfo[] GetStudentDemographics(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string role, bool editMode, [System.Xml.Serialization.XmlIgnoreAttribute()] bool editModeSpecified, out bool showEdit, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool showEditSpecified) {
+        public AddressFieldsInfo[] GetStudentDemographics(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string role, bool editMode, [System.Xml.Serialization.XmlIgnoreAttribute()] bool editModeSpecified, out bool showEdit, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool showEditSpecified) {
             object[] results = this.Invoke("GetStudentDemographics", new object[] {
                         studentId,
                         studentIdSpecified,
@@ -1359,7 +1358,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         editModeSpecified});
             showEdit = ((bool)(results[1]));
             showEditSpecified = ((bool)(results[2]));
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.AddressFieldsInfo[])(results[0]));
+            return ((AddressFieldsInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1374,11 +1373,11 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.AddressFieldsInfo[] EndGetStudentDemographics(System.IAsyncResult asyncResult, out bool showEdit, out bool showEditSpecified) {
+        public AddressFieldsInfo[] EndGetStudentDemographics(System.IAsyncResult asyncResult, out bool showEdit, out bool showEditSpecified) {
             object[] results = this.EndInvoke(asyncResult);
             showEdit = ((bool)(results[1]));
             showEditSpecified = ((bool)(results[2]));
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.AddressFieldsInfo[])(results[0]));
+            return ((AddressFieldsInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1412,14 +1411,14 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.A" +
             "dministration")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.AddressFieldsInfo[] GetStudentDemographicsByGroups(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, int groupId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool groupIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)] ApplicationContext context) {
+        public AddressFieldsInfo[] GetStudentDemographicsByGroups(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, int groupId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool groupIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentDemographicsByGroups", new object[] {
                         studentId,
                         studentIdSpecified,
                         groupId,
                         groupIdSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.AddressFieldsInfo[])(results[0]));
+            return ((AddressFieldsInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1433,9 +1432,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.AddressFieldsInfo[] EndGetStudentDemographicsByGroups(System.IAsyncResult asyncResult) {
+        public AddressFieldsInfo[] EndGetStudentDemographicsByGroups(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.AddressFieldsInfo[])(results[0]));
+            return ((AddressFieldsInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1466,7 +1465,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetParentDemographics", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.ParentDemographicsInfo GetParentDemographics(int parentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool parentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string role, bool editMode, [System.Xml.Serialization.XmlIgnoreAttribute()] bool editModeSpecified, out bool showEdit, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool showEditSpecified) {
+        public ParentDemographicsInfo GetParentDemographics(int parentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool parentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string role, bool editMode, [System.Xml.Serialization.XmlIgnoreAttribute()] bool editModeSpecified, out bool showEdit, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool showEditSpecified) {
             object[] results = this.Invoke("GetParentDemographics", new object[] {
                         parentId,
                         parentIdSpecified,
@@ -1476,7 +1475,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         editModeSpecified});
             showEdit = ((bool)(results[1]));
             showEditSpecified = ((bool)(results[2]));
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.ParentDemographicsInfo)(results[0]));
+            return ((ParentDemographicsInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1491,11 +1490,11 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.ParentDemographicsInfo EndGetParentDemographics(System.IAsyncResult asyncResult, out bool showEdit, out bool showEditSpecified) {
+        public ParentDemographicsInfo EndGetParentDemographics(System.IAsyncResult asyncResult, out bool showEdit, out bool showEditSpecified) {
             object[] results = this.EndInvoke(asyncResult);
             showEdit = ((bool)(results[1]));
             showEditSpecified = ((bool)(results[2]));
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.ParentDemographicsInfo)(results[0]));
+            return ((ParentDemographicsInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1621,12 +1620,12 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.G" +
             "radeBook")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.ContactInfo[] GetContactDetailsByStudentId(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public ContactInfo[] GetContactDetailsByStudentId(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetContactDetailsByStudentId", new object[] {
                         studentId,
                         studentIdSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.ContactInfo[])(results[0]));
+            return ((ContactInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1638,9 +1637,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.ContactInfo[] EndGetContactDetailsByStudentId(System.IAsyncResult asyncResult) {
+        public ContactInfo[] EndGetContactDetailsByStudentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.ContactInfo[])(results[0]));
+            return ((ContactInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1671,12 +1670,12 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.D" +
             "emographics")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDetailsInfo[] GetStudentsForParent(int ParentID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool ParentIDSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public StudentDetailsInfo[] GetStudentsForParent(int ParentID, [System.Xml.Serialization.XmlIgnoreAttribute()] bool ParentIDSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentsForParent", new object[] {
                         ParentID,
                         ParentIDSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDetailsInfo[])(results[0]));
+            return ((StudentDetailsInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1688,9 +1687,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDetailsInfo[] EndGetStudentsForParent(System.IAsyncResult asyncResult) {
+        public StudentDetailsInfo[] EndGetStudentsForParent(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentDetailsInfo[])(results[0]));
+            return ((StudentDetailsInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1767,7 +1766,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/StudentIndex", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentIndexInfo StudentIndex([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, bool isGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isGroupSpecified, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] specGroup, int id, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSpecified, bool isFromWeb, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isFromWebSpecified, int quizId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool quizIdSpecified) {
+        public StudentIndexInfo StudentIndex([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, bool isGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isGroupSpecified, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] specGroup, int id, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSpecified, bool isFromWeb, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isFromWebSpecified, int quizId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool quizIdSpecified) {
             object[] results = this.Invoke("StudentIndex", new object[] {
                         context,
                         isGroup,
@@ -1779,7 +1778,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         isFromWebSpecified,
                         quizId,
                         quizIdSpecified});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentIndexInfo)(results[0]));
+            return ((StudentIndexInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1798,9 +1797,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentIndexInfo EndStudentIndex(System.IAsyncResult asyncResult) {
+        public StudentIndexInfo EndStudentIndex(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentIndexInfo)(results[0]));
+            return ((StudentIndexInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1836,7 +1835,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetStudentSkills", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentSkillsAndStandardsInfo GetStudentSkills(int sectionId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sectionIdSpecified, int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, int mpId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool mpIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public StudentSkillsAndStandardsInfo GetStudentSkills(int sectionId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool sectionIdSpecified, int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, int mpId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool mpIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetStudentSkills", new object[] {
                         sectionId,
                         sectionIdSpecified,
@@ -1845,7 +1844,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         mpId,
                         mpIdSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentSkillsAndStandardsInfo)(results[0]));
+            return ((StudentSkillsAndStandardsInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1861,9 +1860,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentSkillsAndStandardsInfo EndGetStudentSkills(System.IAsyncResult asyncResult) {
+        public StudentSkillsAndStandardsInfo EndGetStudentSkills(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentSkillsAndStandardsInfo)(results[0]));
+            return ((StudentSkillsAndStandardsInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -1898,12 +1897,12 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.C" +
             "ommunication")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.InDetailInfo[] LoadAttendanceDetailsByStudentId(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public InDetailInfo[] LoadAttendanceDetailsByStudentId(int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("LoadAttendanceDetailsByStudentId", new object[] {
                         studentId,
                         studentIdSpecified,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.InDetailInfo[])(results[0]));
+            return ((InDetailInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1915,9 +1914,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.InDetailInfo[] EndLoadAttendanceDetailsByStudentId(System.IAsyncResult asyncResult) {
+        public InDetailInfo[] EndLoadAttendanceDetailsByStudentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.InDetailInfo[])(results[0]));
+            return ((InDetailInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -1948,13 +1947,13 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.G" +
             "radeBook")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.SectionClassLinksNFiles[] GetSchoolLinksAndFilesByGradeLevel([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> labelTagId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool labelTagIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string gradeLevels) {
+        public SectionClassLinksNFiles[] GetSchoolLinksAndFilesByGradeLevel([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<int> labelTagId, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool labelTagIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string gradeLevels) {
             object[] results = this.Invoke("GetSchoolLinksAndFilesByGradeLevel", new object[] {
                         labelTagId,
                         labelTagIdSpecified,
                         context,
                         gradeLevels});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.SectionClassLinksNFiles[])(results[0]));
+            return ((SectionClassLinksNFiles[])(results[0]));
         }
         
         /// <remarks/>
@@ -1967,9 +1966,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.SectionClassLinksNFiles[] EndGetSchoolLinksAndFilesByGradeLevel(System.IAsyncResult asyncResult) {
+        public SectionClassLinksNFiles[] EndGetSchoolLinksAndFilesByGradeLevel(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.SectionClassLinksNFiles[])(results[0]));
+            return ((SectionClassLinksNFiles[])(results[0]));
         }
         
         /// <remarks/>
@@ -1999,7 +1998,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetCourseworkDetailsByStudentId", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentCoursework GetCourseworkDetailsByStudentId([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] StudentCourseworkInfo coursework, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string sortField, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string sortOrder, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> discussionEndDate, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool discussionEndDateSpecified) {
+        public StudentCoursework GetCourseworkDetailsByStudentId([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] StudentCourseworkInfo coursework, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, int pageNumber, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageNumberSpecified, int pageSize, [System.Xml.Serialization.XmlIgnoreAttribute()] bool pageSizeSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string sortField, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string sortOrder, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] System.Nullable<System.DateTime> discussionEndDate, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] [System.Xml.Serialization.XmlIgnoreAttribute()] bool discussionEndDateSpecified) {
             object[] results = this.Invoke("GetCourseworkDetailsByStudentId", new object[] {
                         coursework,
                         context,
@@ -2011,7 +2010,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         sortOrder,
                         discussionEndDate,
                         discussionEndDateSpecified});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentCoursework)(results[0]));
+            return ((StudentCoursework)(results[0]));
         }
         
         /// <remarks/>
@@ -2030,9 +2029,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentCoursework EndGetCourseworkDetailsByStudentId(System.IAsyncResult asyncResult) {
+        public StudentCoursework EndGetCourseworkDetailsByStudentId(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentCoursework)(results[0]));
+            return ((StudentCoursework)(results[0]));
         }
         
         /// <remarks/>
@@ -2068,12 +2067,12 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetCourseworkPermissions", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.CourseworkPermissions GetCourseworkPermissions([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified) {
+        public CourseworkPermissions GetCourseworkPermissions([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, int studentId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool studentIdSpecified) {
             object[] results = this.Invoke("GetCourseworkPermissions", new object[] {
                         context,
                         studentId,
                         studentIdSpecified});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.CourseworkPermissions)(results[0]));
+            return ((CourseworkPermissions)(results[0]));
         }
         
         /// <remarks/>
@@ -2085,9 +2084,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.CourseworkPermissions EndGetCourseworkPermissions(System.IAsyncResult asyncResult) {
+        public CourseworkPermissions EndGetCourseworkPermissions(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.CourseworkPermissions)(results[0]));
+            return ((CourseworkPermissions)(results[0]));
         }
         
         /// <remarks/>
@@ -2116,11 +2115,11 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetClassDetailsPermissions", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentClassDetailsPermissions GetClassDetailsPermissions([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userGroup, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public StudentClassDetailsPermissions GetClassDetailsPermissions([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userGroup, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetClassDetailsPermissions", new object[] {
                         userGroup,
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentClassDetailsPermissions)(results[0]));
+            return ((StudentClassDetailsPermissions)(results[0]));
         }
         
         /// <remarks/>
@@ -2131,9 +2130,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentClassDetailsPermissions EndGetClassDetailsPermissions(System.IAsyncResult asyncResult) {
+        public StudentClassDetailsPermissions EndGetClassDetailsPermissions(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentClassDetailsPermissions)(results[0]));
+            return ((StudentClassDetailsPermissions)(results[0]));
         }
         
         /// <remarks/>
@@ -2204,10 +2203,10 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetDiscussionSettings", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.DiscussionSettings GetDiscussionSettings([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
+        public DiscussionSettings GetDiscussionSettings([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
             object[] results = this.Invoke("GetDiscussionSettings", new object[] {
                         context});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.DiscussionSettings)(results[0]));
+            return ((DiscussionSettings)(results[0]));
         }
         
         /// <remarks/>
@@ -2217,9 +2216,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.DiscussionSettings EndGetDiscussionSettings(System.IAsyncResult asyncResult) {
+        public DiscussionSettings EndGetDiscussionSettings(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.DiscussionSettings)(results[0]));
+            return ((DiscussionSettings)(results[0]));
         }
         
         /// <remarks/>
@@ -2246,7 +2245,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IStudentService/GetStudentDetails", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentIndexInfo GetStudentDetails([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, bool isGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isGroupSpecified, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] specGroup, int id, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSpecified, bool isFromWeb, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isFromWebSpecified, int quizId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool quizIdSpecified) {
+        public StudentIndexInfo GetStudentDetails([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, bool isGroup, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isGroupSpecified, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] specGroup, int id, [System.Xml.Serialization.XmlIgnoreAttribute()] bool idSpecified, bool isFromWeb, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isFromWebSpecified, int quizId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool quizIdSpecified) {
             object[] results = this.Invoke("GetStudentDetails", new object[] {
                         context,
                         isGroup,
@@ -2258,7 +2257,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         isFromWebSpecified,
                         quizId,
                         quizIdSpecified});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentIndexInfo)(results[0]));
+            return ((StudentIndexInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -2277,9 +2276,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentIndexInfo EndGetStudentDetails(System.IAsyncResult asyncResult) {
+        public StudentIndexInfo EndGetStudentDetails(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentIndexInfo)(results[0]));
+            return ((StudentIndexInfo)(results[0]));
         }
         
         /// <remarks/>
@@ -2317,7 +2316,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.D" +
             "emographics")]
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentContactInfo[] GetStudentContactDetails([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)] int[] sectionIds, bool isStudentSelected, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isStudentSelectedSpecified, bool isParentSelected, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isParentSelectedSpecified) {
+        public StudentContactInfo[] GetStudentContactDetails([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays", IsNullable=false)] int[] sectionIds, bool isStudentSelected, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isStudentSelectedSpecified, bool isParentSelected, [System.Xml.Serialization.XmlIgnoreAttribute()] bool isParentSelectedSpecified) {
             object[] results = this.Invoke("GetStudentContactDetails", new object[] {
                         context,
                         sectionIds,
@@ -2325,7 +2324,7 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
                         isStudentSelectedSpecified,
                         isParentSelected,
                         isParentSelectedSpecified});
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentContactInfo[])(results[0]));
+            return ((StudentContactInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -2340,9 +2339,9 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
         }
         
         /// <remarks/>
-        public PRIRORIO.PlusPortal.Android.Student.WebServices.StudentContactInfo[] EndGetStudentContactDetails(System.IAsyncResult asyncResult) {
+        public StudentContactInfo[] EndGetStudentContactDetails(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
-            return ((PRIRORIO.PlusPortal.Android.Student.WebServices.StudentContactInfo[])(results[0]));
+            return ((StudentContactInfo[])(results[0]));
         }
         
         /// <remarks/>
@@ -2376,6 +2375,5 @@ namespace PRIRORIO.PlusPortal.Android.Student.WebServices {
             base.CancelAsync(userState);
         }
     }
-}
 
 #pragma warning restore 1591

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Data.Models.Services {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -1547,4 +1546,3 @@ namespace PRIRORIO.PlusPortal.Data.Models.Services {
             }
         }
     }
-}

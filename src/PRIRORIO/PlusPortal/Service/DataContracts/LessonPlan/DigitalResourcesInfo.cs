@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -114,4 +113,3 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
             }
         }
     }
-}

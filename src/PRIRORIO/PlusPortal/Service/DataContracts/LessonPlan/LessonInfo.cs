@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -9,7 +8,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         "lan")]
     public class LessonInfo {
         
-        private PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.DigitalResourcesInfo[] digitalResoucesField;
+        private DigitalResourcesInfo[] digitalResoucesField;
         
         private System.DateTime endDateField;
         
@@ -19,7 +18,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         
         private bool isPublicFieldSpecified;
         
-        private PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.LessonActivityInfo[] lessonActivityField;
+        private LessonActivityInfo[] lessonActivityField;
         
         private int lessonIdField;
         
@@ -43,7 +42,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         
         private string sectionNameField;
         
-        private PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.StandardInfo[] standardsField;
+        private StandardInfo[] standardsField;
         
         private System.DateTime startDateField;
         
@@ -64,7 +63,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         private bool yearIDFieldSpecified;
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.DigitalResourcesInfo[] DigitalResouces {
+        public DigitalResourcesInfo[] DigitalResouces {
             get {
                 return this.digitalResoucesField;
             }
@@ -112,7 +111,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         }
 
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.LessonActivityInfo[] LessonActivity {
+        public LessonActivityInfo[] LessonActivity {
             get {
                 return this.lessonActivityField;
             }
@@ -229,7 +228,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.StandardInfo[] Standards {
+        public StandardInfo[] Standards {
             get {
                 return this.standardsField;
             }
@@ -324,4 +323,3 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
             }
         }
     }
-}

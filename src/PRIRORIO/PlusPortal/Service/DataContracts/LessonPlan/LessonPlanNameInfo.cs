@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -27,11 +26,11 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         
         private string lessonNameField;
         
-        private PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.LessonActivityInfo[] lessonPlanActivitiesField;
+        private LessonActivityInfo[] lessonPlanActivitiesField;
 
-        private PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.DigitalResourcesInfo[] lessonPlanResourcesField;
+        private DigitalResourcesInfo[] lessonPlanResourcesField;
         
-        private PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.LessonPlanLessonStandardInfo[] lessonPlanStandardsField;
+        private LessonPlanLessonStandardInfo[] lessonPlanStandardsField;
         
         private int lessonResourceCountField;
         
@@ -138,7 +137,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         }
 
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.LessonActivityInfo[] LessonPlanActivities {
+        public LessonActivityInfo[] LessonPlanActivities {
             get {
                 return this.lessonPlanActivitiesField;
             }
@@ -148,7 +147,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.DigitalResourcesInfo[] LessonPlanResources {
+        public DigitalResourcesInfo[] LessonPlanResources {
             get {
                 return this.lessonPlanResourcesField;
             }
@@ -158,7 +157,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.LessonPlanLessonStandardInfo[] LessonPlanStandards {
+        public LessonPlanLessonStandardInfo[] LessonPlanStandards {
             get {
                 return this.lessonPlanStandardsField;
             }
@@ -254,4 +253,3 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
             }
         }
     }
-}

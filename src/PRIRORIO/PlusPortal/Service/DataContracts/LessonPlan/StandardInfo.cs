@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -33,4 +32,3 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -11,7 +10,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         
         private bool isAdminCreatedField;
         private bool isAdminCreatedFieldSpecified;
-        private PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.LessonPlanNameInfo[] lessonsField;
+        private LessonPlanNameInfo[] lessonsField;
         private int orderField;
         private bool orderFieldSpecified;
         private int sectionIDField;
@@ -47,7 +46,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
         }
         
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
-        public PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan.LessonPlanNameInfo[] Lessons {
+        public LessonPlanNameInfo[] Lessons {
             get {
                 return this.lessonsField;
             }
@@ -192,4 +191,3 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.LessonPlan {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service.DataContracts.Quiz {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -15,7 +14,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.Quiz {
         
         private string lessonNameField;
         
-        private PRIRORIO.PlusPortal.Service.DataContracts.Quiz.QuizCategoryInfo[] quizCategoryField;
+        private QuizCategoryInfo[] quizCategoryField;
         
         private string quizDescriptionField;
         
@@ -63,7 +62,7 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.Quiz {
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts" +
             ".LessonPlan")]
-        public PRIRORIO.PlusPortal.Service.DataContracts.Quiz.QuizCategoryInfo[] QuizCategory {
+        public QuizCategoryInfo[] QuizCategory {
             get {
                 return this.quizCategoryField;
             }
@@ -140,4 +139,3 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.Quiz {
             }
         }
     }
-}

@@ -1,4 +1,3 @@
-namespace PRIRORIO.PlusPortal.Service.DataContracts.Quiz {
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
@@ -68,4 +67,3 @@ namespace PRIRORIO.PlusPortal.Service.DataContracts.Quiz {
             }
         }
     }
-}

@@ -1,33 +1,18 @@
 #pragma warning disable 1591
 
-namespace PRIRORIO.PlusPortal.Service.Proxy.GradeBookServiceReference {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IGradeBookService", Namespace="http://tempuri.org/")]
     public partial class GradeBookService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
 
-        private System.Threading.SendOrPostCallback GetAllAssignmentCategoryOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetClassAttendanceTrendChartOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetClassAttendanceTrendByMonthAndYearOperationCompleted;
         
-        private System.Threading.SendOrPostCallback SaveSectionCatalogOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetSectionStudentListOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetSectionHomeWorksOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetAllSectionHomeWorksOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetFilterdSectionHomeWorksOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetMarkingPeriodListOperationCompleted;
         
-        private System.Threading.SendOrPostCallback GetStudentEdlineFileOperationCompleted;
         
         /// <remarks/>
         public void GetAllAssignmentCategoryAsync(int staffId, bool staffIdSpecified, int sectionId, bool sectionIdSpecified, ApplicationContext context, object userState) {
@@ -603,6 +588,5 @@ namespace PRIRORIO.PlusPortal.Service.Proxy.GradeBookServiceReference {
             }
         }
     }
-}
 
 #pragma warning restore 1591
