@@ -8,19 +8,26 @@ using Device;
 using PortalServer;
 using StandIn;
 using StudentPlus_Android;
+using VelbeTix;
 using VelbeTix.DataAccessLayer;
+using Xunit;
 
 namespace StudentPlus.Tests
 {
     public abstract class AppTest : IDisposable
     {
         static readonly string Bin = Path.GetDirectoryName(typeof(AppTest).Assembly.Location);
-        protected readonly Server Server = new Server(Path.Combine(Bin, "data", "school.xml"), Server.FreePort());
         protected readonly Phone Phone = new Phone();
         readonly string dataDir = Path.Combine(Path.GetTempPath(), "studentplus-test-" + Guid.NewGuid().ToString("N"));
 
-        protected AppTest()
+        protected readonly Server Server;
+
+        /// <summary>The shipped data set of the server stand-in, for the screens behind the licence gate.</summary>
+        protected const string Shipped = "school.xml";
+
+        protected AppTest(string data = "data/school.xml")
         {
+            Server = new Server(Path.Combine(Bin, data), Server.FreePort());
             Server.Start();
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Server.Port);
             Host.NetworkOn = true;
@@ -35,6 +42,40 @@ namespace StudentPlus.Tests
         protected static string Top => Host.Current?.GetType().Name;
 
         protected static string Alert(string message) => "message \"" + message.Replace("\n", "\\n") + "\"";
+
+        /// <summary>
+        /// Begins behind the licence gate: signs in through the app's own AccountService (as the login does), then sets
+        /// the session fields that LoginActivity_MIS.downloadComplete sets once the gate is passed.
+        /// </summary>
+        protected void SignIn(string user, string password, string campus = "pcaupper")
+        {
+            var done = new Listener();
+            Host.Loop.Invoke(() => new AccountService(ServiceTag.Login, done).downloadUserInfo(user, password, campus));
+            Host.Loop.WaitIdle(TimeSpan.FromSeconds(30));
+            Assert.Equal(ServiceTag.Login, done.Tag);
+            Host.Loop.Invoke(() =>
+            {
+                var portals = PlusPortals.plusPortals();
+                UserLoginInfo userInfo = portals.userDetailsInfo.UserDetails.UserLoginInfo;
+                portals.userContactInfo = userInfo;
+                portals.isDashboardInfoServiceCalled = false;
+                portals.context.APRecordIdk__BackingField = userInfo.APRecordID;
+                portals.context.APRecordGUIDk__BackingField = userInfo.UserGUID;
+                portals.context.UserIdk__BackingField = userInfo.UserID;
+                portals.context.SelectedStudentIdk__BackingField = userInfo.APRecordID;
+                portals.UserNameForInsights = userInfo.UserFullName;
+                portals.UserLoginIDForInsights = userInfo.UserLoginID;
+                portals.SchoolDBNameForInsights = userInfo.SchoolName;
+            });
+        }
+
+        class Listener : iPlusPortalService
+        {
+            public ServiceTag? Tag;
+            public void downloadComplete(ServiceTag tag) => Tag = tag;
+            public void socketError() { }
+            public void error() { }
+        }
 
         public void Dispose()
         {
