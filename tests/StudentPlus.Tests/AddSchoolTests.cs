@@ -1,0 +1,72 @@
+// Job 8 (add a school by username, the old login with its school spinner, the old splash that falls back to add-school).
+using System;
+using System.IO;
+using System.Linq;
+using StandIn;
+using VelbeTix;
+using Xunit;
+
+namespace StudentPlus.Tests
+{
+    public class AddSchoolTests : AppTest
+    {
+        public AddSchoolTests() : base(Shipped)
+        {
+            // The app keeps its schools in one SQLite file in its Personal folder, which the whole test run shares: start empty.
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "ParentPlus.db"));
+        }
+
+        static string[] Stored() => new SchoolInfoDataLayer().GetSchoolInfoOnLoginDetails().ToList().Select(s => s.SchoolLink).ToArray();
+
+        /// <summary>On the add-school screen: search the username, tap the first school, Register, then the password popup.</summary>
+        string Register(string user, string password) =>
+            Do("type txtSchoolCode " + user, "tap searchIcon", "item SchoolListView 0", "tap registerBtn", "type Password " + password, "tap btn_login");
+
+        [Theory]
+        [InlineData("", null, "Username cannot be empty")]
+        [InlineData("alice", "", "Password cannot be empty")]
+        [InlineData("alice", "not-her-password", "The credentials you entered are not valid. Please try again or contact your school for assistance.")]
+        public void MissingOrWrongCredentialsAreRefused(string user, string password, string message)
+        {
+            Do("start SplashScreenActivity");
+            Assert.Equal("AddSchoolActivity", Top);
+            var screen = password == null ? Do("type txtSchoolCode " + user, "tap searchIcon") : Register(user, password);
+            Assert.Contains(Alert(message), screen);
+            Assert.Equal("AddSchoolActivity", Top);
+            Assert.Empty(Stored());
+        }
+
+        [Fact]
+        public void RightPasswordStoresTheSchoolForTheOldLoginAndStopsAtTheGate()
+        {
+            Do("start AddSchoolActivity");
+            var screen = Register("alice", "alice-pass-1");
+            Assert.Equal(new[] { "pcaupper" }, Stored());
+            Assert.Equal("Alice Brown", PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.UserFullName);
+            Assert.False(PlusPortals.mobileContext.ParentMobileAppLicense);
+            Assert.Equal("AddSchoolActivity", Top);
+            Assert.DoesNotContain(Host.Activities, a => a.GetType().Name == "HomeActivity");
+
+            screen = Do("start LoginActivity");
+            Assert.Contains("*[0] \"Senior Campus\"", screen);
+            Assert.Contains("txtUsername EditText \"alice\"", screen);
+            // Add School again from the old login: the school is there already.
+            Do("tap addSchoolBtn");
+            Assert.Contains(Alert("School(s) associated with this user is already registered."), Register("alice", "alice-pass-1"));
+            Assert.Equal(new[] { "pcaupper" }, Stored());
+        }
+
+        [Fact]
+        public void OldLoginSignsInOnTheStoredSchoolsCampus()
+        {
+            // Chloe has her account on the Junior Campus only, and it is locked.
+            Do("start AddSchoolActivity");
+            Register("chloe", "chloe-pass-3");
+            Assert.Equal(new[] { "pcalower" }, Stored());
+            var screen = Do("start LoginActivity");
+            Assert.Contains("*[0] \"Junior Campus\"", screen);
+            Do("type txtPassword chloe-pass-3", "tap btnLogin");
+            Assert.Equal("LockAccountWebView", Top);
+        }
+    }
+}
