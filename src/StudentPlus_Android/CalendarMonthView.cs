@@ -9,7 +9,8 @@ namespace StudentPlus_Android
 {
     /// <summary>
     /// Month calendar of CalendarActivity: a header with the month and its arrows above a grid of
-    /// the month's days. Days outside the month move to their month.
+    /// the month's days. Days outside the month move to their month. The arrows and the header have the ids 110, 111
+    /// and 112 (the week view's are 100 to 102).
     /// </summary>
     class CalendarMonthView : LinearLayout
     {
@@ -36,12 +37,12 @@ namespace StudentPlus_Android
                 this.adapter.OnNextMonthItemClick = (date) => this.SetDate(date, true);
 
                 LinearLayout header = new LinearLayout(context) { Orientation = Orientation.Horizontal };
-                Button btnPrevMonth = new Button(context);
+                Button btnPrevMonth = new Button(context) { Id = 110 };
                 btnPrevMonth.SetBackgroundResource(Resource.Mipmap.back);
                 btnPrevMonth.Click += (sender, e) => this.SetDate(adapter.GetDate().AddMonths(-1), false);
-                HeaderTextView = new TextView(context) { Gravity = GravityFlags.Center };
+                HeaderTextView = new TextView(context) { Gravity = GravityFlags.Center, Id = 111 };
                 HeaderTextView.Click += (sender, e) => this.SetDate(DateTime.Now, true);
-                Button btnNextMonth = new Button(context);
+                Button btnNextMonth = new Button(context) { Id = 112 };
                 btnNextMonth.SetBackgroundResource(Resource.Mipmap.next);
                 btnNextMonth.Click += (sender, e) => this.SetDate(adapter.GetDate().AddMonths(1), false);
                 header.AddView(btnPrevMonth);

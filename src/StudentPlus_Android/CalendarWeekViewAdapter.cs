@@ -76,9 +76,9 @@ namespace StudentPlus_Android
                 cell.SetTextColor(Color.Gray);
             else if (HighlightWeekend && WeekendDays.Contains(day.DayOfWeek))
                 cell.SetTextColor(WeekendColor);
-            // Days with events are marked.
+            // Days with events are marked with a dot under the day.
             if (IsDateAvailable != null && IsDateAvailable(day))
-                cell.SetBackgroundColor(Color.ParseColor("#36BDC9"));
+                cell.Text += "\n\u2022";
             cell.Click += (sender, e) =>
             {
                 if (day.Month != date.Month)

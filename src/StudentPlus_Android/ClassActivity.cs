@@ -108,6 +108,7 @@ namespace StudentPlus_Android
                         myGallery = FindViewById<LinearLayout>(Resource.Id.myGallery);
                         myGallerymenu = FindViewById<LinearLayout>(Resource.Id.myGallerymenu);
                         GPA = (HorizontalScrollView)FindViewById(Resource.Id.GPA);
+                        tabDetail = FindViewById<LinearLayout>(Resource.Id.myScrollRC);
                         tabName = FindViewById<TextView>(Resource.Id.textView2); // tabName
                         Exp_list = FindViewById<ExpandableListView>(Resource.Id.ExpandList);
 
@@ -203,6 +204,7 @@ namespace StudentPlus_Android
                     mMenu = (LinearLayout)this.FindViewById(Resource.Id.Menuhomepage);
                     scoresSpinner = (LinearLayout)FindViewById(Resource.Id.progressReportSpinners);
                     sectionBlock = FindViewById(Resource.Id.sectionBlock);
+                    schedulerdaystabs = FindViewById<LinearLayout>(Resource.Id.DaySelect);
                     Exp_heading = FindViewById(Resource.Id.Expandheading_main);
                     progressview = (LinearLayout)FindViewById(Resource.Id.progresspage);
                     rotationBlock = FindViewById(Resource.Id.rotationBlock);

@@ -40,6 +40,8 @@ namespace StudentPlus_Android
 			fromClassView = Intent.GetBooleanExtra("fromClassView", false);
 			RequestWindowFeature(WindowFeatures.NoTitle);
 			SetContentView(Resource.Layout.home_workspace_early_view);
+			var menu = FindViewById<FlyOutContainer>(Resource.Id.flyout_container);
+			FindViewById(Resource.Id.btn_open_right_menu).Click += (sender, e) => { menu.AnimatedOpened = !menu.AnimatedOpened; reusables.TimerReset(this); };
 
 		}
 
@@ -64,8 +66,6 @@ namespace StudentPlus_Android
 
 				reusables.deviceHeightPixal = this.Resources.DisplayMetrics.HeightPixels;
 				((ImageView)FindViewById(Resource.Id.btn_shrtcut_start)).SetImageResource(reusables.ShrtCutImg);
-				var menu = FindViewById<FlyOutContainer>(Resource.Id.flyout_container);
-				FindViewById(Resource.Id.btn_open_right_menu).Click += (sender, e) => { menu.AnimatedOpened = !menu.AnimatedOpened; reusables.TimerReset(this); };
 
 				FindViewById<LinearLayout>(Resource.Id.layout_sub_menu_email).Visibility = ViewStates.Gone;
 				reusables.menuPermissions(this);

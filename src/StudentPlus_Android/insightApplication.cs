@@ -15,6 +15,7 @@ namespace StudentPlus_Android
     /// Application class. It sends unhandled managed exceptions to the insight log and tracks
     /// whether an activity is visible.
     /// </summary>
+    [Application]
     public class insightApplication : Application
     {
         static bool activityVisible;

@@ -73,7 +73,7 @@ namespace Device
             int N(int i) => int.Parse(a[i]);
             switch (cmd)
             {
-                case "tap": Touch(a[0]).PerformClick(); break;
+                case "tap": Tap(a); break;
                 case "type": ((TextView)Touch(a[0])).Text = rest.Length > a[0].Length ? rest.Substring(a[0].Length + 1) : ""; break;
                 case "check": ((CompoundButton)Touch(a[0])).PerformClick(); break;
                 case "select": ((Spinner)Touch(a[0])).SetSelection(N(1)); break;
@@ -96,6 +96,28 @@ namespace Device
             return v;
         }
 
+        /// <summary>
+        /// "tap ID [N]": the first (or the Nth, from 0) shown view with the id, list rows included. A view that takes no clicks passes the
+        /// tap to its nearest parent that does, as Android's touch dispatch does (a row's label inside a clickable row).
+        /// </summary>
+        void Tap(string[] a)
+        {
+            var root = Host.Dialogs.LastOrDefault()?.ContentView ?? Host.Current?.ContentView;
+            View v = a.Length < 2 && root?.FindViewById(Id(a[0])) != null ? Touch(a[0]) : Shown(root, Id(a[0])).ElementAtOrDefault(a.Length < 2 ? 0 : int.Parse(a[1]))
+                ?? throw new ArgumentException("no view " + string.Join(" ", a));
+            for (View p = v; !v.HasOnClickListeners && (p = p.Parent as View) != null;) if (p.HasOnClickListeners) { v = p; break; }
+            v.PerformClick();
+        }
+
+        static IEnumerable<View> Shown(View v, int id)
+        {
+            if (v == null || v.Visibility != ViewStates.Visible) yield break;
+            if (v.Id == id) yield return v;
+            // The rows of a list, as its adapter makes them (a toggle or button inside a row).
+            if (AdapterOf(v) is IAdapter ad) for (int i = 0; i < ad.Count; i++) foreach (var c in Shown(ad.GetView(i, null, (ViewGroup)v), id)) yield return c;
+            else if (v is ViewGroup g) for (int i = 0; i < g.ChildCount; i++) foreach (var c in Shown(g.GetChildAt(i), id)) yield return c;
+        }
+
         static IAdapter AdapterOf(View v) => v is ExpandableListView ? null : (v as AdapterView)?.RawAdapter;
 
         static void Item(View v, int n, int child, bool longClick)
@@ -107,10 +129,18 @@ namespace Device
                 else e.PerformChildClick(n, child);
                 return;
             }
-            var list = (AdapterView)v;
+            // A view that holds a list or grid (a calendar view) passes the tap on to it.
+            var list = v as AdapterView ?? Lists(v).FirstOrDefault(l => l.IsShown) ?? throw new ArgumentException("no list in " + v.GetType().Name);
             if (n < 0 || n >= list.Count) throw new ArgumentException("no row " + n);
             if (longClick) list.PerformItemLongClick(null, n, list.GetItemIdAtPosition(n));
-            else list.PerformItemClick(null, n, list.GetItemIdAtPosition(n));
+            // A row that answers its own click takes the tap, as on Android.
+            else if (!list.PerformItemClick(null, n, list.GetItemIdAtPosition(n)) && list.Row(n) is View row && row.HasOnClickListeners) row.PerformClick();
+        }
+
+        static IEnumerable<AdapterView> Lists(View v)
+        {
+            if (v is AdapterView a) { yield return a; yield break; }
+            if (v is ViewGroup g) for (int i = 0; i < g.ChildCount; i++) foreach (var l in Lists(g.GetChildAt(i))) yield return l;
         }
 
         static void Dialog(string which)
@@ -213,7 +243,7 @@ namespace Device
 
         static string Describe(View v)
         {
-            string s = v is CompoundButton c ? (c.Checked ? " [x]" : " [ ]") : "";
+            string s = v is CompoundButton c ? (c.Checked ? " [x]" : " [ ]") : v.Selected ? " (selected)" : "";
             if (v is EditText e) return " \"" + Flat(e.Text) + "\"" + (string.IsNullOrEmpty(e.Text) && !string.IsNullOrEmpty(e.Hint) ? " hint \"" + e.Hint + "\"" : "");
             if (v is TextView t && !string.IsNullOrEmpty(t.Text)) return " \"" + Flat(t.Text) + "\"" + s;
             if (s != "") return s;

@@ -7,12 +7,13 @@ namespace PortalServer
     {
         public AdministrativeServiceOps(Portal portal) : base(portal) { }
 
-        // The restriction list entry of the student (or of the member when no student is named); an empty entry when not listed.
+        // The restriction list entry of the student (or of the member when no student is named); none (null) when not listed.
         public ReportCardAndScorePermissionInfo GetRestrictionListMemberById(int memberId, string memberType, ApplicationContext context, int? studentId)
         {
             int id = studentId ?? memberId;
             var entry = All("restriction").FirstOrDefault(r => I(r, "StudentID") == id && (S(r, "UserType") == null || S(r, "UserType") == memberType));
-            return entry == null ? Set(new ReportCardAndScorePermissionInfo(), "UserType", memberType) : Make<ReportCardAndScorePermissionInfo>(entry);
+            // The app reads any result that is not null as a restricted account.
+            return entry == null ? null : Make<ReportCardAndScorePermissionInfo>(entry);
         }
     }
 }

@@ -30,11 +30,12 @@ namespace PortalServer
             All("user").Where(u => I(u, "SchoolId") == (c?.SchoolIdk__BackingField ?? 0) && S(u, "UserType") == Types[t]).OrderBy(u => S(u, "UserFullName"));
         static T[] Page<T>(IEnumerable<T> rows, int pageIndex, int pageSize) => (pageSize > 0 ? rows.Skip(Math.Max(pageIndex - 1, 0) * pageSize).Take(pageSize) : rows).ToArray();
 
+        // The folder by name: "Inbox", "Sent", "Draft" (the lists and bulk delete), or "detail_inbox" / "detail_sent" (a delete from the detail page).
         IEnumerable<XElement> Folder(string mailType, int me)
         {
             var k = Kind(mailType);
-            return All("email").Where(e => k.StartsWith("draft") ? B(e, "Draft") && I(e, "From") == me
-                : !B(e, "Draft") && !Has(e, "DeletedBy", me) && (k.StartsWith("sent") ? I(e, "From") == me : Received(e, me)));
+            return All("email").Where(e => k.Contains("draft") ? B(e, "Draft") && I(e, "From") == me
+                : !B(e, "Draft") && !Has(e, "DeletedBy", me) && (k.Contains("sent") ? I(e, "From") == me : Received(e, me)));
         }
 
         public EmailDetailsInfo GetEmailsListByUserForCurrentYear(string mailType, int pageIndex, int pageSize, ApplicationContext context)

@@ -24,7 +24,8 @@ namespace PortalServer
 
         public InDetailInfo[] GetNotificationAlertsDetails(int id, ApplicationContext context)
         {
-            var alert = All("alert").FirstOrDefault(a => I(a, "AlertId") == id);
+            // Announcements and alerts share the portal's notification ids.
+            var alert = All("announcement").FirstOrDefault(a => I(a, "AnnouncementId") == id) ?? All("alert").FirstOrDefault(a => I(a, "AlertId") == id);
             return alert == null ? new InDetailInfo[0] : Many<InDetailInfo>(alert.Elements("InDetail"));
         }
     }

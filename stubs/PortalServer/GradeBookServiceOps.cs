@@ -53,7 +53,8 @@ namespace PortalServer
 
         public StudentSectionInfo[] GetStudentSections(int StudentId, ApplicationContext Context) => Many<StudentSectionInfo>(SectionsOf(Portal, StudentId, false));
 
-        public StudentSectionInfo[] ShowWithDrawnCourse(int studentId, ApplicationContext context) => Many<StudentSectionInfo>(SectionsOf(Portal, studentId, true));
+        public StudentSectionInfo[] ShowWithDrawnCourse(int studentId, ApplicationContext context) =>
+            Many<StudentSectionInfo>(SectionsOf(Portal, studentId, true)).Select(c => Fill(c, new { CourseDeleteStatus = "Withdrawn" })).ToArray();
 
         // The section's summary HTML and its class announcements (for the student's own sections).
         public StudentClassInfo GetStudentClassInformation(int studentId, int sectionId, ApplicationContext context, string userType)
@@ -170,10 +171,11 @@ namespace PortalServer
 
         public StudentCourseSkillInfo GetCourseSkillGradesByStudent(int studentId, int courseId, ApplicationContext context)
         {
-            var sections = All("section").Where(s => I(s, "CourseId") == courseId).Select(s => I(s, "SectionId")).ToList();
+            // The app sends the section id of the class under this name; a course id names all its sections.
+            var sections = All("section").Where(s => I(s, "CourseId") == courseId || I(s, "SectionId") == courseId).Select(s => I(s, "SectionId")).ToList();
             return Fill(new StudentCourseSkillInfo(), new
             {
-                CourseId = courseId, CourseName = S(All("section").FirstOrDefault(s => I(s, "CourseId") == courseId), "CourseName"),
+                CourseId = courseId, CourseName = S(All("section").FirstOrDefault(s => sections.Contains(I(s, "SectionId"))), "CourseName"),
                 CourseGrades = GetStudentGrades(studentId, context).Where(g => sections.Contains(g.SectionId)).ToArray(),
                 Skills = All("skillGrade").Where(g => I(g, "StudentId") == studentId && sections.Contains(I(g, "SectionId")))
                     .Select(g => Make<SkillGradeInfo>(Merge(new XElement("x", new XAttribute("MarkingPeriodName", S(Mp(I(g, "MarkingPeriodId")), "Description") ?? "")), g))).ToArray(),

@@ -21,7 +21,9 @@ namespace PortalServer
         public SectionClassFileInfo[] GetSectionClassFiles(int sectionId, int? labeltagId, ApplicationContext context, bool isNonTeachingStaff) =>
             Many<SectionClassFileInfo>(Class("classFile", "SectionId", sectionId, labeltagId));
 
-        public SectionClassFileInfo GetSectionClassFile(int Id, ApplicationContext context) => Make<SectionClassFileInfo>(Of(Portal, "classFile", "ID", Id).FirstOrDefault());
+        // Class files and the school's files share one table of ids.
+        public SectionClassFileInfo GetSectionClassFile(int Id, ApplicationContext context) =>
+            Make<SectionClassFileInfo>(Of(Portal, "classFile", "ID", Id).Concat(Of(Portal, "schoolLink", "ID", Id).Where(l => !B(l, "IsLink"))).FirstOrDefault());
 
         public SectionClassHomeWorkInfo GetHomeWork(int HomeworkId, ApplicationContext context)
         {

@@ -98,7 +98,12 @@ namespace Android.App
         public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] args, string sort) => ContentResolver.Query(uri, projection, selection, args, sort);
         public void InvalidateOptionsMenu() { }
         public void OpenOptionsMenu() { }
-        public void RequestPermissions(string[] permissions, int requestCode) => Host.Loop.Post(_ => OnRequestPermissionsResult(requestCode, permissions, permissions.Select(p => Android.Content.PM.Permission.Granted).ToArray()), null);
+        /// <summary>The user allows: the permissions are kept in the device's storage and the answer comes back on the UI loop.</summary>
+        public void RequestPermissions(string[] permissions, int requestCode)
+        {
+            System.IO.File.AppendAllLines(PermissionsFile, permissions);
+            Host.Loop.Post(_ => OnRequestPermissionsResult(requestCode, permissions, permissions.Select(p => Android.Content.PM.Permission.Granted).ToArray()), null);
+        }
         public bool ShouldShowRequestPermissionRationale(string p) => false;
         public Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; }
         public override Android.Content.Res.Resources Resources => base.Resources;

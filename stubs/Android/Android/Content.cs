@@ -45,7 +45,10 @@ namespace Android.Content
         public virtual void StartActivity(Intent intent) => Host.Launch(this, intent);
         public virtual void StartActivity(Type type) => Host.Launch(this, new Intent(this, type));
         public virtual void SendBroadcast(Intent intent) { }
-        public virtual Android.Content.PM.Permission CheckSelfPermission(string permission) => Android.Content.PM.Permission.Granted;
+        /// <summary>Runtime permissions the user has granted, one a line in the device's storage (granted by Activity.RequestPermissions).</summary>
+        internal static string PermissionsFile => System.IO.Path.Combine(Host.DataDir ?? System.IO.Path.GetTempPath(), "permissions");
+        public virtual Android.Content.PM.Permission CheckSelfPermission(string permission) =>
+            File.Exists(PermissionsFile) && File.ReadAllLines(PermissionsFile).Contains(permission) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied;
         public virtual Android.Graphics.Drawables.Drawable GetDrawable(int id) => Resources.GetDrawable(id);
         public virtual Res.Resources.Theme Theme => new Res.Resources.Theme();
         public virtual Stream OpenFileOutput(string name, FileCreationMode mode) => new FileStream(System.IO.Path.Combine(FilesDir.AbsolutePath, name), mode == FileCreationMode.Append ? FileMode.Append : FileMode.Create);
@@ -57,10 +60,28 @@ namespace Android.Content
         public ContextWrapper(Context b) { BaseContext = b; }
         public Context BaseContext { get; protected set; }
     }
-    /// <summary>The device's content providers (the calendar's events): rows kept in StandIn.Host.ContentRows by uri.</summary>
+    /// <summary>The device's content providers (the calendar's events): one file of rows a uri in the device's storage
+    /// (providers/), read into StandIn.Host.ContentRows by that file's path.</summary>
     public class ContentResolver : Java.Lang.Object
     {
-        static List<ContentValues> Table(Android.Net.Uri uri) { lock (Host.ContentRows) { if (!Host.ContentRows.TryGetValue(uri.ToString(), out var t)) Host.ContentRows[uri.ToString()] = t = new List<ContentValues>(); return t; } }
+        static string FileOf(Android.Net.Uri uri) => System.IO.Path.Combine(Context.Dir("providers").AbsolutePath, string.Concat(uri.ToString().Select(ch => char.IsLetterOrDigit(ch) ? ch : '_')) + ".xml");
+        static List<ContentValues> Table(Android.Net.Uri uri)
+        {
+            string f = FileOf(uri);
+            lock (Host.ContentRows)
+            {
+                if (!Host.ContentRows.TryGetValue(f, out var t))
+                    Host.ContentRows[f] = t = !File.Exists(f) ? new List<ContentValues>() : XElement.Load(f).Elements("row").Select(r =>
+                    {
+                        var v = new ContentValues();
+                        foreach (var c in r.Elements()) v.Values[c.Name.LocalName] = Convert.ChangeType((string)c, Type.GetType("System." + (string)c.Attribute("type")), System.Globalization.CultureInfo.InvariantCulture);
+                        return v;
+                    }).ToList();
+                return t;
+            }
+        }
+        static void Save(Android.Net.Uri uri, List<ContentValues> t) =>
+            new XElement("rows", t.Select(r => new XElement("row", r.Values.Select(p => new XElement(p.Key, new XAttribute("type", p.Value.GetType().Name), Convert.ToString(p.Value, System.Globalization.CultureInfo.InvariantCulture)))))).Save(FileOf(uri));
         static (string table, long id) Split(Android.Net.Uri uri)
         {
             var s = uri.ToString(); int i = s.LastIndexOf('/');
@@ -88,12 +109,12 @@ namespace Android.Content
         {
             var t = Table(uri); var row = new ContentValues();
             foreach (var p in values.Values) row.Values[p.Key] = p.Value;
-            lock (t) { long id = t.Count == 0 ? 1 : t.Max(r => (long)r.Values["_id"]) + 1; row.Values["_id"] = id; t.Add(row); return Android.Net.Uri.Parse(uri + "/" + id); }
+            lock (t) { long id = t.Count == 0 ? 1 : t.Max(r => (long)r.Values["_id"]) + 1; row.Values["_id"] = id; t.Add(row); Save(uri, t); return Android.Net.Uri.Parse(uri + "/" + id); }
         }
         public int Delete(Android.Net.Uri uri, string selection, string[] args)
         {
             var (table, id) = Split(uri); var t = Table(Android.Net.Uri.Parse(table));
-            lock (t) { var gone = Where(t, selection, args).Where(r => id < 0 || Equals(r.Values["_id"], id)).ToList(); t.RemoveAll(gone.Contains); return gone.Count; }
+            lock (t) { var gone = Where(t, selection, args).Where(r => id < 0 || Equals(r.Values["_id"], id)).ToList(); t.RemoveAll(gone.Contains); Save(Android.Net.Uri.Parse(table), t); return gone.Count; }
         }
     }
     public static class ContentUris

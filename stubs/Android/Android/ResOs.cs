@@ -20,7 +20,9 @@ namespace Android.Content.Res
         public static readonly Resources System = new Resources();
         public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics();
         public Configuration Configuration { get; } = new Configuration();
-        public string GetString(int id) => Host.Value("string", id) ?? throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
+        // A colour resource read as a string comes back as Android coerces it: "#aarrggbb".
+        public string GetString(int id) => Host.Value("string", id) ?? (Host.Value("color", id) is string c ? "#" + ((uint)Android.Graphics.Color.ParseColor(c).ToArgb()).ToString("x8") : null)
+            ?? throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
         public string GetString(int id, params object[] args) => Java.Util.Formatter.Format(GetString(id), args);
         public string[] GetStringArray(int id) => Host.Array(id) ?? throw new NotFoundException("Array resource ID #0x" + id.ToString("x"));
         public Java.Lang.ICharSequence GetText(int id) => new Java.Lang.String(GetString(id));

@@ -107,16 +107,18 @@ namespace Android.Views
         IOnClickListener clickListener; IOnLongClickListener longClickListener; IOnTouchListener touchListener; IOnFocusChangeListener focusListener; IOnKeyListener keyListener;
         EventHandler click;
         public event EventHandler Click { add { click += value; Clickable = true; } remove { click -= value; } }
+        /// <summary>The layout's android:onClick: as on Android, a Click handler or click listener set later takes its place.</summary>
+        internal EventHandler DeclaredClick;
         public event EventHandler<LongClickEventArgs> LongClick;
         public event EventHandler<TouchEventArgs> Touch;
         public event EventHandler<FocusChangeEventArgs> FocusChange;
         public event EventHandler<KeyEventArgs> KeyPress;
         /// <summary>Is anything listening for a click (device: "tap" goes here).</summary>
-        public bool HasOnClickListeners => click != null || clickListener != null;
+        public bool HasOnClickListeners => click != null || clickListener != null || DeclaredClick != null;
         public virtual bool PerformClick()
         {
             if (!Enabled) return false;
-            if (click == null && clickListener == null) return false;
+            if (click == null && clickListener == null) { DeclaredClick?.Invoke(this, EventArgs.Empty); return DeclaredClick != null; }
             click?.Invoke(this, EventArgs.Empty); clickListener?.OnClick(this); return true;
         }
         public virtual bool PerformLongClick()

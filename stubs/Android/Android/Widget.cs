@@ -443,12 +443,14 @@ namespace Android.Widget
         public View Row(int position) { var v = RawAdapter.GetView(position, null, this); return v; }
         public bool PerformItemClick(View view, int position, long id)
         {
-            if (ItemClick == null && OnItemClickListener == null) return false;
+            // With no item listener, the touch goes to the row's own clickable view (its android:onClick), as on Android.
+            if (ItemClick == null && OnItemClickListener == null) return Clickable(view ?? Row(position))?.PerformClick() ?? false;
             view = view ?? Row(position);
             ItemClick?.Invoke(this, new ItemClickEventArgs(this, view, position, id));
             OnItemClickListener?.OnItemClick(this, view, position, id);
             return true;
         }
+        static View Clickable(View v) => v == null || v.HasOnClickListeners ? v : (v as ViewGroup)?.Children.Select(Clickable).FirstOrDefault(c => c != null);
         public bool PerformItemLongClick(View view, int position, long id)
         {
             view = view ?? Row(position);

@@ -25,8 +25,7 @@ namespace StandIn
             Directory.CreateDirectory(dataDir);
             if (Loop == null) Loop = new UiLoop();
             resources = null; values = null;
-            var appType = app.GetTypes().FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttributes(typeof(ApplicationAttribute), false).Length > 0)
-                ?? app.GetTypes().FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && !t.IsAbstract);
+            var appType = app.GetTypes().FirstOrDefault(t => typeof(Application).IsAssignableFrom(t) && t.GetCustomAttributes(typeof(ApplicationAttribute), false).Length > 0);
             Loop.Invoke(() =>
             {
                 if (appType != null)
@@ -303,6 +302,14 @@ namespace StandIn
             if (At("enabled") == "false") v.Enabled = false;
             if (At("clickable") == "true") v.Clickable = true;
             var tag = At("tag"); if (tag != null) v.Tag = Resolve(tag);
+            // A background naming a <shape> drawable (Resources/drawable/X.xml) is a GradientDrawable, as Android inflates it.
+            if (At("background") is string bg && bg.StartsWith("@drawable/"))
+            {
+                int bgId = ResourceId("drawable", bg.Substring(10));
+                var shape = Path.Combine(ResourcesDir ?? ".", "drawable", bg.Substring(10) + ".xml");
+                if (File.Exists(shape) && XDocument.Load(shape).Root.Name.LocalName == "shape") v.Background = new Android.Graphics.Drawables.GradientDrawable { ResourceId = bgId };
+                else v.SetBackgroundResource(bgId);
+            }
             if (v is TextView t)
             {
                 var text = At("text"); if (text != null) t.Text = Resolve(text);
@@ -316,7 +323,9 @@ namespace StandIn
             if (v is Spinner sp && At("entries") is string ent2 && c != null) sp.Adapter = new ArrayAdapter(c, Android.Resource.Layout.SimpleSpinnerItem, Array(ResourceId("array", ent2.Split('/').Last())) ?? new string[0]);
             var onClick = At("onClick");
             if (onClick != null)
-                v.Click += (s, e) =>
+            {
+                v.Clickable = true;
+                v.DeclaredClick = (s, e) =>
                 {
                     var target = (object)(c as Activity) ?? Current;
                     var m = target.GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
@@ -326,6 +335,7 @@ namespace StandIn
                         ?? throw new Java.Lang.RuntimeException("Could not find method " + onClick + "(View) in a parent or ancestor Context for android:onClick attribute");
                     try { m.Invoke(target, new object[] { v }); } catch (TargetInvocationException x) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(x.InnerException).Throw(); }
                 };
+            }
         }
 
         /// <summary>Fills a menu from Resources/menu/NAME.xml (item id, title).</summary>

@@ -42,7 +42,9 @@ namespace Android.Support.V7.Widget
         public RecyclerView(Context c) : base(c) { } public RecyclerView(Context c, Android.Util.IAttributeSet a) : base(c, a) { }
         Adapter adapter;
         public Adapter GetAdapter() => adapter;
-        public void SetAdapter(Adapter a) => adapter = a;
+        /// <summary>As Android lays them out, the adapter's rows become the list's child views (again on each change).</summary>
+        public void SetAdapter(Adapter a) { adapter = a; if (a != null) a.Changed += (s, e) => LayOut(); LayOut(); }
+        void LayOut() { RemoveAllViews(); for (int i = 0; adapter != null && i < adapter.ItemCount; i++) AddView(Row(i).ItemView); }
         public LayoutManager GetLayoutManager() => layout;
         public void SetLayoutManager(LayoutManager l) => layout = l;
         LayoutManager layout;

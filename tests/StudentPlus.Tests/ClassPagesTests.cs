@@ -1,0 +1,110 @@
+// Jobs 11-15 (student pages: progress / recent scores, classes and class page, schedule, performance, attendance),
+// opened behind the licence gate from the dashboard's session, on the shipped data.
+using System.Linq;
+using Android.Webkit;
+using Android.Widget;
+using StandIn;
+using Xunit;
+
+namespace StudentPlus.Tests
+{
+    public class ClassPagesTests : AppTest
+    {
+        public ClassPagesTests() : base(Shipped) { }
+
+        // The login screen first drops what an earlier sign-in of the process left (it stops at the licence gate).
+        string Open(string user = "alice", string password = "alice-pass-1")
+        {
+            Do("type txtUsername " + user, "type txtPassword " + password, "tap doLoginBtn");
+            SignIn(user, password);
+            return Do("start HomeActivity", "start ClassActivity stuRef:int=0");
+        }
+
+        /// <summary>The HTML that the page's list shows in its first row's web view (a message row).</summary>
+        string FirstRowHtml()
+        {
+            string html = null;
+            var list = (ListView)Phone.Find("Announcements_list");
+            Host.Loop.Invoke(() => html = list.Adapter.GetView(0, null, list).FindViewById<WebView>((int)Host.ResourceId("id", "scoresRestriction_webview"))?.Data);
+            return html;
+        }
+
+        [Fact]
+        public void ProgressShowsTheTermGradesAndRecentScores()
+        {
+            Assert.Contains("\"Chemistry\" | \"Average\" | \"92.5\" | \"Grade\" | \"A\"", Open());
+            Assert.Contains("\"Macbeth essay\" | \"17\" | \"20\"", Do("tap rb2"));
+        }
+
+        [Fact]
+        public void AClassOpensItsPageAndAHomeworkMarkedDoneIsKept()
+        {
+            Open();
+            var screen = Do("tap btn2");
+            Assert.Contains("RoomTxt TextView \"S2\"", screen);
+            Assert.Contains("\"Lab report\" | \"12-18-2026\" | \"Write up the titration lab.\" | [ ] | \"Not Completed\"", screen);
+            Assert.Contains("\"Read Macbeth act 3\"", Do("select scrollsection 1"));
+            Do("select scrollsection 0", "tap homework_completedtgle 0");
+            // Opened again, the page reads the homework back from the server.
+            screen = Do("start ClassActivity stuRef:int=0", "tap btn2");
+            Assert.Contains("\"Lab report\" | \"12-18-2026\" | \"Write up the titration lab.\" | [x] | \"Completed\"", screen);
+        }
+
+        [Fact]
+        public void ScheduleShowsTheDaysOfTheChosenRotation()
+        {
+            Open();
+            var screen = Do("tap btn3");
+            Assert.Contains("1000 RadioButton \"Monday\" [x]", screen);
+            Assert.Contains("\"9:00\" | \"10:00\" | \"Chemistry\" | \"James White\" | \"Room: S2\" | \"P1\"", screen);
+            Assert.Contains("\"11:00\" | \"12:00\" | \"English\" | \"James White\" | \"Room: B4\" | \"P2\"", Do("select course_spr 1"));
+        }
+
+        [Fact]
+        public void PerformanceShowsTheClassScoresAndCategoryAverages()
+        {
+            Open();
+            Assert.Contains("textScoreTitle TextView \"Term 1\"", Do("tap menuname 0"));
+            var screen = Do("tap iv_nextbtn_1");
+            Assert.Contains("textScoreTitle TextView \"Term 2\"", screen);
+            Assert.Contains("\"Test 1\" | \"Tests\" | \"Bonding test\" | \"45\" | \"50\" | \"Avg\" | \"41\" | \"Well done\"", screen);
+            Assert.Contains("\"Tests\" | \"45\" | \"50\" | \"90\" | \"A\"", Do("tap 1001"));
+        }
+
+        [Fact]
+        public void AttendanceShowsDailyAndPeriodAttendance()
+        {
+            Open();
+            var screen = Do("tap menuname 1", "item ExpandList 0");
+            Assert.Contains("[0] - \"Tardy\" | \"1\"", screen);
+            Assert.Contains("\"Tardy\" | \"3\" | \"DEC 2026\"", screen);
+            Assert.Contains("\"ABS\" | \"1\" | \"AE\" | \"1\" | \"TAR\" | \"1\" | \"TU\" | \"1\" | \"James White\" | \"Chemistry\"", Do("tap rb2"));
+        }
+
+        // A restricted account sees the school's message instead of progress or performance.
+        [Theory]
+        [InlineData("screen")]
+        [InlineData("tap menuname 0")]
+        public void RestrictedAccountSeesTheCustomMessage(string tab)
+        {
+            Open("ben", "ben-pass-2");
+            Assert.DoesNotContain("Chemistry", Do(tab));
+            Assert.Equal("Please contact the school office regarding your account.", FirstRowHtml());
+        }
+
+        // Progress and recent scores need the student's grade level among the scores tab's grade levels.
+        [Theory]
+        [InlineData("screen")]
+        [InlineData("tap rb2")]
+        public void GradeLevelWithoutScoresShowsNoReport(string tab)
+        {
+            foreach (var spec in Server.Portal.School.Elements("spec").Where(s => (string)s.Attribute("SpecificationDescription") == "GRADE_LEVEL"))
+                spec.SetAttributeValue("SpecificationValue", "9,10");
+            Open();
+            var screen = Do(tab);
+            Assert.Contains("[0] \"No report available.\"", screen);
+            Assert.DoesNotContain("Chemistry", screen);
+            Assert.DoesNotContain("Macbeth essay", screen);
+        }
+    }
+}

@@ -1,0 +1,123 @@
+// Jobs 16-20 (student pages: report card, discipline, demographics, lesson plans, progress reports), opened behind the
+// licence gate from the dashboard's session, on the shipped data.
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Android.Webkit;
+using Android.Widget;
+using StandIn;
+using Xunit;
+
+namespace StudentPlus.Tests
+{
+    public class ClassRecordsTests : AppTest, IDisposable
+    {
+        CultureInfo culture;
+
+        // The phone's locale is US English (the discipline detail reads its dates back in that format).
+        public ClassRecordsTests() : base(Shipped) => Host.Loop.Invoke(() => { culture = CultureInfo.CurrentCulture; CultureInfo.CurrentCulture = new CultureInfo("en-US"); });
+
+        void IDisposable.Dispose()
+        {
+            Host.Loop.Invoke(() => CultureInfo.CurrentCulture = culture);
+            Dispose();
+        }
+
+        // The login screen first drops what an earlier sign-in of the process left (it stops at the licence gate).
+        void Open(string user = "alice", string password = "alice-pass-1", string campus = "pcaupper")
+        {
+            Do("select spinnerSchool " + (campus == "pcaupper" ? 0 : 1), "type txtUsername " + user, "type txtPassword " + password, "tap doLoginBtn");
+            SignIn(user, password, campus);
+            Do("start HomeActivity", "start ClassActivity stuRef:int=0");
+        }
+
+        // A tab of the side list beside the three tab buttons, by its label.
+        string Side(string label)
+        {
+            var labels = Regex.Matches(Do("screen"), "menuname TextView \"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
+            return Do("tap menuname " + labels.IndexOf(label));
+        }
+
+        /// <summary>The HTML that the page's list shows in its first row's web view (a message row).</summary>
+        string FirstRowHtml()
+        {
+            string html = null;
+            var list = (ListView)Phone.Find("Announcements_list");
+            Host.Loop.Invoke(() => html = list.Adapter.GetView(0, null, list).FindViewById<WebView>((int)Host.ResourceId("id", "scoresRestriction_webview"))?.Data);
+            return html;
+        }
+
+        [Fact]
+        public void ReportCardShowsTheGpaAndEachClassGradesByMarkingPeriod()
+        {
+            Open();
+            var screen = Side("Report Card");
+            Assert.Contains("tv_student_name TextView \"Simp GPA\"\n        iv_cls_avg TextView \"3.6\"", screen);
+            Assert.Contains("[0] + \"Chemistry\" | \"A\" | \"A-\"", screen);
+            Assert.Contains("[1] + \"English\" | \"B+\" | \"B\"", screen);
+            Assert.Contains("mp_text TextView \"T1\"", screen);
+            Assert.Contains("mp_text_r TextView \"T2\"", screen);
+            Assert.Contains("\"Practical skills\" | \"E\"", Do("tap 1001"));
+        }
+
+        [Fact]
+        public void DisciplineListsTheIncidentsAndOpensOne()
+        {
+            Open();
+            Assert.Contains("[0] \"18\" | \"NOV 2026\" | \"Late to class\" | \"Action Completed\"", Side("Discipline"));
+            var screen = Do("tap dh_templatetv 0");
+            Assert.Contains("Lunch detention", screen);
+            Assert.Contains("\"Tardiness\"", screen);
+        }
+
+        [Fact]
+        public void DemographicsListTheStudentsFields()
+        {
+            Open();
+            var screen = Side("Demographics");
+            Assert.Contains("[0] \"Address\" | \"12 Oak Street\"", screen);
+            Assert.Contains("[2] \"Home Phone\" | \"555-0101\"", screen);
+        }
+
+        [Fact]
+        public void LessonPlansListThePublicLessonsAndOpenOne()
+        {
+            Open();
+            var screen = Side("Lesson Plans");
+            Assert.Contains("textLUnitsTitle TextView \"Atomic structure\"", screen);
+            Assert.Contains("[0] \"Electron shells\"", screen);
+            Assert.DoesNotContain("Draft lesson", screen);
+            screen = Do("tap CustomGrid_UnitLesPlnDetail_FLWrapper 0");
+            Assert.Contains("dtpl_name TextView \"Electron shells\"", screen);
+            Assert.Contains("dtpl_start TextView \"02-NOV-2026\"", screen);
+        }
+
+        [Fact]
+        public void AProgressReportOpensItsHtml()
+        {
+            Open();
+            Assert.Contains("[0] + \"Term 2 progress\"", Side("Progress Reports"));
+            Do("item ExpandListDynamic 0");
+            var screen = Do("item ExpandListDynamic 0 0");
+            Assert.Equal("ProgressReportsWebPage", Top);
+            Assert.Contains("txt_header_label TextView \"Term 2 progress\"", screen);
+            Assert.Contains("<h1>Chemistry progress</h1>", ((WebView)Phone.Find("webView1")).Data);
+        }
+
+        [Fact]
+        public void ProgressReportsWithoutThePermissionSaySo()
+        {
+            Open("dan", "dan-pass-7", "pcalower");
+            Assert.Contains("\"Progress Reports are currently not enabled.\"", Side("Progress Reports"));
+        }
+
+        [Fact]
+        public void ARestrictedAccountSeesTheSchoolsMessageOnTheReportCard()
+        {
+            Open("ben", "ben-pass-2");
+            Assert.DoesNotContain("Simp GPA", Side("Report Card"));
+            Assert.Equal("Please contact the school office regarding your account.", FirstRowHtml());
+        }
+    }
+}
