@@ -44,19 +44,19 @@ namespace StudentPlus.Tests
         protected static string Alert(string message) => "message \"" + message.Replace("\n", "\\n") + "\"";
 
         /// <summary>
-        /// Begins behind the licence gate: signs in through the app's own AccountService (as the login does), then sets
-        /// the session fields that LoginActivity_MIS.downloadComplete sets once the gate is passed.
+        /// Begins behind the licence gate: the login screen's own Login (which drops what an earlier sign-in of the
+        /// process left, signs in through AccountService and stops at the gate), then what LoginActivity_MIS.downloadComplete
+        /// does once the gate is passed: the progress dialog hidden and the session fields set.
         /// </summary>
         protected void SignIn(string user, string password, string campus = "pcaupper")
         {
-            var done = new Listener();
-            Host.Loop.Invoke(() => new AccountService(ServiceTag.Login, done).downloadUserInfo(user, password, campus));
-            Host.Loop.WaitIdle(TimeSpan.FromSeconds(30));
-            Assert.Equal(ServiceTag.Login, done.Tag);
+            Do("select spinner1 " + (campus == "pcalower" ? 1 : 0), "type txtUsername " + user, "type txtPassword " + password, "tap doLoginBtn");
             Host.Loop.Invoke(() =>
             {
                 var portals = PlusPortals.plusPortals();
                 UserLoginInfo userInfo = portals.userDetailsInfo.UserDetails.UserLoginInfo;
+                Assert.Equal(user, userInfo.UserLoginID);
+                reusables.HideProgressDialog();
                 portals.userContactInfo = userInfo;
                 portals.isDashboardInfoServiceCalled = false;
                 portals.context.APRecordIdk__BackingField = userInfo.APRecordID;
@@ -67,14 +67,6 @@ namespace StudentPlus.Tests
                 portals.UserLoginIDForInsights = userInfo.UserLoginID;
                 portals.SchoolDBNameForInsights = userInfo.SchoolName;
             });
-        }
-
-        class Listener : iPlusPortalService
-        {
-            public ServiceTag? Tag;
-            public void downloadComplete(ServiceTag tag) => Tag = tag;
-            public void socketError() { }
-            public void error() { }
         }
 
         public void Dispose()

@@ -12,10 +12,8 @@ namespace StudentPlus.Tests
     {
         public ClassPagesTests() : base(Shipped) { }
 
-        // The login screen first drops what an earlier sign-in of the process left (it stops at the licence gate).
         string Open(string user = "alice", string password = "alice-pass-1")
         {
-            Do("type txtUsername " + user, "type txtPassword " + password, "tap doLoginBtn");
             SignIn(user, password);
             return Do("start HomeActivity", "start ClassActivity stuRef:int=0");
         }

@@ -24,10 +24,8 @@ namespace StudentPlus.Tests
             Dispose();
         }
 
-        // The login screen first drops what an earlier sign-in of the process left (it stops at the licence gate).
         void Open(string user = "alice", string password = "alice-pass-1", string campus = "pcaupper")
         {
-            Do("select spinnerSchool " + (campus == "pcaupper" ? 0 : 1), "type txtUsername " + user, "type txtPassword " + password, "tap doLoginBtn");
             SignIn(user, password, campus);
             Do("start HomeActivity", "start ClassActivity stuRef:int=0");
         }

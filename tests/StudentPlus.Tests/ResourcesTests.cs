@@ -14,10 +14,8 @@ namespace StudentPlus.Tests
     {
         public ResourcesTests() : base(Shipped) { }
 
-        // The login screen first drops what an earlier sign-in of the process left (it stops at the licence gate).
         string Open(string activity, string user = "alice", string password = "alice-pass-1")
         {
-            Do("type txtUsername " + user, "type txtPassword " + password, "tap doLoginBtn");
             SignIn(user, password);
             Do("start HomeActivity");
             return Do("start " + activity);
