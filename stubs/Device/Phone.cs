@@ -75,7 +75,7 @@ namespace Device
             {
                 case "tap": Tap(a); break;
                 case "type": ((TextView)Touch(a[0])).Text = rest.Length > a[0].Length ? rest.Substring(a[0].Length + 1) : ""; break;
-                case "check": ((CompoundButton)Touch(a[0])).PerformClick(); break;
+                case "check": Within(Touch(a[0])).OfType<CompoundButton>().First(b => b.IsShown).PerformClick(); break;   // or the toggle a row holds
                 case "select": ((Spinner)Touch(a[0])).SetSelection(N(1)); break;
                 case "item": Item(Touch(a[0]), N(1), a.Length > 2 ? N(2) : -1, false); break;
                 case "longtap": if (a.Length > 1) Item(Touch(a[0]), N(1), -1, true); else Touch(a[0]).PerformLongClick(); break;
@@ -99,11 +99,13 @@ namespace Device
         /// <summary>
         /// "tap ID [N]": the first (or the Nth, from 0) shown view with the id, list rows included. A view that takes no clicks passes the
         /// tap to its nearest parent that does, as Android's touch dispatch does (a row's label inside a clickable row).
+        /// "tap ID TEXT": the shown view with that text inside the view with the id (a letter of an index bar, which has no id).
         /// </summary>
         void Tap(string[] a)
         {
             var root = Host.Dialogs.LastOrDefault()?.ContentView ?? Host.Current?.ContentView;
-            View v = a.Length < 2 && root?.FindViewById(Id(a[0])) != null ? Touch(a[0]) : Shown(root, Id(a[0])).ElementAtOrDefault(a.Length < 2 ? 0 : int.Parse(a[1]))
+            View v = a.Length > 1 && !int.TryParse(a[1], out _) ? Within(Touch(a[0])).FirstOrDefault(x => x.IsShown && (x as TextView)?.Text == string.Join(" ", a.Skip(1)))
+                : a.Length < 2 && root?.FindViewById(Id(a[0])) != null ? Touch(a[0]) : Shown(root, Id(a[0])).ElementAtOrDefault(a.Length < 2 ? 0 : int.Parse(a[1]))
                 ?? throw new ArgumentException("no view " + string.Join(" ", a));
             for (View p = v; !v.HasOnClickListeners && (p = p.Parent as View) != null;) if (p.HasOnClickListeners) { v = p; break; }
             v.PerformClick();
@@ -117,6 +119,8 @@ namespace Device
             if (AdapterOf(v) is IAdapter ad) for (int i = 0; i < ad.Count; i++) foreach (var c in Shown(ad.GetView(i, null, (ViewGroup)v), id)) yield return c;
             else if (v is ViewGroup g) for (int i = 0; i < g.ChildCount; i++) foreach (var c in Shown(g.GetChildAt(i), id)) yield return c;
         }
+
+        static IEnumerable<View> Within(View v) => new[] { v }.Concat(v is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Within(g.GetChildAt(i))) : Enumerable.Empty<View>());
 
         static IAdapter AdapterOf(View v) => v is ExpandableListView ? null : (v as AdapterView)?.RawAdapter;
 
@@ -247,7 +251,9 @@ namespace Device
             if (v is EditText e) return " \"" + Flat(e.Text) + "\"" + (string.IsNullOrEmpty(e.Text) && !string.IsNullOrEmpty(e.Hint) ? " hint \"" + e.Hint + "\"" : "");
             if (v is TextView t && !string.IsNullOrEmpty(t.Text)) return " \"" + Flat(t.Text) + "\"" + s;
             if (s != "") return s;
-            if (v is WebView w && w.Url != null) return " " + w.Url;
+            // A web view shows its loaded HTML as its text (tags dropped, spaces folded), else its address.
+            if (v is WebView w && w.Data != null) return " \"" + Flat(System.Text.RegularExpressions.Regex.Replace(System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(w.Data, "<[^>]*>", " ")), "\\s+", " ").Trim()) + "\"";
+            if (v is WebView u && u.Url != null) return " " + u.Url;
             return null;
         }
 

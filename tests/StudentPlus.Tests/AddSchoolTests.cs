@@ -18,9 +18,9 @@ namespace StudentPlus.Tests
 
         static string[] Stored() => new SchoolInfoDataLayer().GetSchoolInfoOnLoginDetails().ToList().Select(s => s.SchoolLink).ToArray();
 
-        /// <summary>On the add-school screen: search the username, tap the first school, Register, then the password popup.</summary>
-        string Register(string user, string password) =>
-            Do("type txtSchoolCode " + user, "tap searchIcon", "item SchoolListView 0", "tap registerBtn", "type Password " + password, "tap btn_login");
+        /// <summary>On the add-school screen: search the username, tap a school (the first), Register, then the password popup.</summary>
+        string Register(string user, string password, int school = 0) =>
+            Do("type txtSchoolCode " + user, "tap searchIcon", "item SchoolListView " + school, "tap registerBtn", "type Password " + password, "tap btn_login");
 
         [Theory]
         [InlineData("", null, "Username cannot be empty")]
@@ -54,6 +54,18 @@ namespace StudentPlus.Tests
             Do("tap addSchoolBtn");
             Assert.Contains(Alert("School(s) associated with this user is already registered."), Register("alice", "alice-pass-1"));
             Assert.Equal(new[] { "pcaupper" }, Stored());
+        }
+
+        [Fact]
+        public void PasswordOfOneCampusRegistersThatSchoolOnOk()
+        {
+            // Zara has an account on each campus, each with its own password; she taps the Junior Campus but gives the Senior's.
+            Do("start AddSchoolActivity");
+            Assert.Contains(Alert("Registration completed for the following school(s):\n• Senior Campus"), Register("zara", "zara-pass-8", 1));
+            Assert.Empty(Stored());
+            Do("dialog positive");
+            Assert.Equal(new[] { "pcaupper" }, Stored());
+            Assert.Equal(1003, PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.APRecordID);
         }
 
         [Fact]

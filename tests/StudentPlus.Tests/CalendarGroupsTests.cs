@@ -49,6 +49,9 @@ namespace StudentPlus.Tests
             Assert.Equal("EventDetailActivity", Top);
             Assert.Contains("event_location TextView \"Main Hall\"", screen);
             Assert.Contains("event_description TextView \"Meet the teachers in the hall.\"", screen);
+            Assert.Contains("lesson_title TextView \"Agenda.txt\"", screen);
+            Assert.Contains("/external/files/agenda.txt type=text/plain", Do("tap lesson_title"));
+            Assert.StartsWith("Agenda:", File.ReadAllText(Path.Combine(Phone.DataDir, "external", "files", "agenda.txt")));
         }
 
         [Fact]

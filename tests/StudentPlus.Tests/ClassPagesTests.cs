@@ -1,5 +1,6 @@
 // Jobs 11-15 (student pages: progress / recent scores, classes and class page, schedule, performance, attendance),
 // opened behind the licence gate from the dashboard's session, on the shipped data.
+using System.IO;
 using System.Linq;
 using Android.Webkit;
 using Android.Widget;
@@ -46,6 +47,11 @@ namespace StudentPlus.Tests
             // Opened again, the page reads the homework back from the server.
             screen = Do("start ClassActivity stuRef:int=0", "tap btn2");
             Assert.Contains("\"Lab report\" | \"12-18-2026\" | \"Write up the titration lab.\" | [x] | \"Completed\"", screen);
+            // The class's period attendance, its summary, and a class file downloaded and opened.
+            Assert.Contains("\"ABS\" | \"1\" | \"AE\" | \"1\" | \"TAR\" | \"1\" | \"TU\" | \"1\"", Do("tap 1002"));
+            Assert.Contains("[0] \"Chemistry This term: atomic structure and bonding.\"", Do("tap 1006"));
+            Assert.Contains("/external/files/bonding.txt type=text/plain", Do("tap 1005", "tap fileclspg_relativeLayout", "tap panelViewDescription"));
+            Assert.Equal("Ionic and covalent bonding.\n", File.ReadAllText(Path.Combine(Phone.DataDir, "external", "files", "bonding.txt")));
         }
 
         [Fact]
@@ -67,6 +73,7 @@ namespace StudentPlus.Tests
             Assert.Contains("textScoreTitle TextView \"Term 2\"", screen);
             Assert.Contains("\"Test 1\" | \"Tests\" | \"Bonding test\" | \"45\" | \"50\" | \"Avg\" | \"41\" | \"Well done\"", screen);
             Assert.Contains("\"Tests\" | \"45\" | \"50\" | \"90\" | \"A\"", Do("tap 1001"));
+            Assert.Contains("[0] \"Strong term; revise ionic bonding.\"", Do("tap 1002"));
         }
 
         [Fact]

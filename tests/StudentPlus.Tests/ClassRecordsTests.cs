@@ -57,6 +57,7 @@ namespace StudentPlus.Tests
             Assert.Contains("mp_text TextView \"T1\"", screen);
             Assert.Contains("mp_text_r TextView \"T2\"", screen);
             Assert.Contains("\"Practical skills\" | \"E\"", Do("tap 1001"));
+            Assert.Contains("[0] \"Alice works carefully in the lab.\"", Do("tap 1002"));
         }
 
         [Fact]
@@ -89,6 +90,10 @@ namespace StudentPlus.Tests
             screen = Do("tap CustomGrid_UnitLesPlnDetail_FLWrapper 0");
             Assert.Contains("dtpl_name TextView \"Electron shells\"", screen);
             Assert.Contains("dtpl_start TextView \"02-NOV-2026\"", screen);
+            // The lesson's tabs: an activity opens its quiz, a file resource downloads, a standard opens.
+            Assert.Contains("duration TextView \"15 minutes\"", Do("tap lessonActivity", "tap CustomGrid_UnitLessonPlanDetails_FLWrapper 0"));
+            Assert.Contains("/external/filesshells.txt type=text/plain", Do("tap popupClosebtn", "tap lessonDigres", "tap CustomGrid_UnitLessonPlanDetails_FLWrapper 1", "tap refresh_button_layout"));
+            Assert.Contains("txtStandardsubCode TextView \"CH.1.2\"", Do("tap popupClosebtn", "tap lessonSkst", "tap CustomGrid_UnitLessonPlanDetails_FLWrapper 0"));
         }
 
         [Fact]
@@ -96,6 +101,8 @@ namespace StudentPlus.Tests
         {
             Open();
             Assert.Contains("[0] + \"Term 2 progress\"", Side("Progress Reports"));
+            Assert.Contains("[0] + \"Term 2 combined\"", Do("tap 1001"));
+            Do("tap 1000");
             Do("item ExpandListDynamic 0");
             var screen = Do("item ExpandListDynamic 0 0");
             Assert.Equal("ProgressReportsWebPage", Top);

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Threading;
 using Android.App;
 using Android.Content;
-using Android.Views;
 using StandIn;
 using StudentPlus_Android;
 using VelbeTix;
@@ -141,7 +140,7 @@ namespace StudentPlus.Tests
             var settings = Do("tap menu_item_settings");
             Assert.Equal("SettingsActivity", Top);
             Assert.Contains("tv_settings TextView \"Keep me signed in\"\n    settings_int LinearLayout\n      Switch [ ]", settings);
-            Host.Loop.Invoke(() => ((ViewGroup)Phone.Find("settings_int")).GetChildAt(0).PerformClick());
+            Do("check settings_int");   // the switch the row holds
             Assert.True(KeepMe);
             // Back from settings skips the token check once.
             Assert.DoesNotContain("AlertDialog", Do("tap img_back"));

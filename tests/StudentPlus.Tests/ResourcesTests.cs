@@ -121,6 +121,8 @@ namespace StudentPlus.Tests
             Assert.DoesNotContain("rbtnParents", screen);
             Assert.Contains("[1] \"Office, School\" | \"Department: \" | \"Administration\" | \"E-Mail: \" | \"office@senior.example\"", screen);
             Assert.Contains("[3] \"White, James\"", screen);
+            Do("tap alphasearch P");   // no staff name begins with P: the list moves on to the W heading
+            Assert.Equal(2, ((ListView)Phone.Find("datalist")).SelectedItemPosition);
             screen = Do("tap rbtnStudents");
             Assert.Contains("\"Brown, Alice\" | \"Grade: \" | \"11\"", screen);
             screen = Do("type seachtxt ben", "tap btn_search");
