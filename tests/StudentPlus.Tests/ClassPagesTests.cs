@@ -2,32 +2,12 @@
 // opened behind the licence gate from the dashboard's session, on the shipped data.
 using System.IO;
 using System.Linq;
-using Android.Webkit;
-using Android.Widget;
-using StandIn;
 using Xunit;
 
 namespace StudentPlus.Tests
 {
-    public class ClassPagesTests : AppTest
+    public class ClassPagesTests : StudentPagesTest
     {
-        public ClassPagesTests() : base(Shipped) { }
-
-        string Open(string user = "alice", string password = "alice-pass-1")
-        {
-            SignIn(user, password);
-            return Do("start HomeActivity", "start ClassActivity stuRef:int=0");
-        }
-
-        /// <summary>The HTML that the page's list shows in its first row's web view (a message row).</summary>
-        string FirstRowHtml()
-        {
-            string html = null;
-            var list = (ListView)Phone.Find("Announcements_list");
-            Host.Loop.Invoke(() => html = list.Adapter.GetView(0, null, list).FindViewById<WebView>((int)Host.ResourceId("id", "scoresRestriction_webview"))?.Data);
-            return html;
-        }
-
         [Fact]
         public void ProgressShowsTheTermGradesAndRecentScores()
         {

@@ -1,49 +1,21 @@
 // Jobs 16-20 (student pages: report card, discipline, demographics, lesson plans, progress reports), opened behind the
 // licence gate from the dashboard's session, on the shipped data.
 using System;
-using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Android.Webkit;
-using Android.Widget;
 using StandIn;
 using Xunit;
 
 namespace StudentPlus.Tests
 {
-    public class ClassRecordsTests : AppTest, IDisposable
+    public class ClassRecordsTests : StudentPagesTest
     {
-        CultureInfo culture;
-
-        // The phone's locale is US English (the discipline detail reads its dates back in that format).
-        public ClassRecordsTests() : base(Shipped) => Host.Loop.Invoke(() => { culture = CultureInfo.CurrentCulture; CultureInfo.CurrentCulture = new CultureInfo("en-US"); });
-
-        void IDisposable.Dispose()
-        {
-            Host.Loop.Invoke(() => CultureInfo.CurrentCulture = culture);
-            Dispose();
-        }
-
-        void Open(string user = "alice", string password = "alice-pass-1", string campus = "pcaupper")
-        {
-            SignIn(user, password, campus);
-            Do("start HomeActivity", "start ClassActivity stuRef:int=0");
-        }
-
         // A tab of the side list beside the three tab buttons, by its label.
         string Side(string label)
         {
             var labels = Regex.Matches(Do("screen"), "menuname TextView \"([^\"]*)\"").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
             return Do("tap menuname " + labels.IndexOf(label));
-        }
-
-        /// <summary>The HTML that the page's list shows in its first row's web view (a message row).</summary>
-        string FirstRowHtml()
-        {
-            string html = null;
-            var list = (ListView)Phone.Find("Announcements_list");
-            Host.Loop.Invoke(() => html = list.Adapter.GetView(0, null, list).FindViewById<WebView>((int)Host.ResourceId("id", "scoresRestriction_webview"))?.Data);
-            return html;
         }
 
         [Fact]

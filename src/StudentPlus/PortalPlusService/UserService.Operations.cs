@@ -322,42 +322,6 @@
                 this.GetUserByUsernameCompleted(this, new GetUserByUsernameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-        
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IUserService/GetUserIdAndAuthenticateUser", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
-        [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [return: System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.datacontract.org/2004/07/PRIRORIO.PlusPortal.Service.DataContracts.Administration")]
-        public UserLoginInfo[] GetUserIdAndAuthenticateUser(int userId, [System.Xml.Serialization.XmlIgnoreAttribute()] bool userIdSpecified, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] ApplicationContext context) {
-            object[] results = this.Invoke("GetUserIdAndAuthenticateUser", new object[] {
-                        userId,
-                        userIdSpecified,
-                        context});
-            return ((UserLoginInfo[])(results[0]));
-        }
-        
-        public System.IAsyncResult BeginGetUserIdAndAuthenticateUser(int userId, bool userIdSpecified, ApplicationContext context, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("GetUserIdAndAuthenticateUser", new object[] {
-                        userId,
-                        userIdSpecified,
-                        context}, callback, asyncState);
-        }
-        
-        public UserLoginInfo[] EndGetUserIdAndAuthenticateUser(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((UserLoginInfo[])(results[0]));
-        }
-        
-        public void GetUserIdAndAuthenticateUserAsync(int userId, bool userIdSpecified, ApplicationContext context) {
-            this.GetUserIdAndAuthenticateUserAsync(userId, userIdSpecified, context, null);
-        }
-        
-        public void GetUserIdAndAuthenticateUserAsync(int userId, bool userIdSpecified, ApplicationContext context, object userState) {
-            if ((this.GetUserIdAndAuthenticateUserOperationCompleted == null)) {
-                this.GetUserIdAndAuthenticateUserOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserIdAndAuthenticateUserOperationCompleted);
-            }
-            this.InvokeAsync("GetUserIdAndAuthenticateUser", new object[] {
-                        userId,
-                        userIdSpecified,
-                        context}, this.GetUserIdAndAuthenticateUserOperationCompleted, userState);
-        }
     }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9037.0")][System.Diagnostics.DebuggerStepThroughAttribute()][System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -153,18 +153,6 @@
             return ((StudentInfo1[])(results[0]));
         }
         
-        public System.IAsyncResult BeginGetStudentsByStudentId(ApplicationContext context, int[] grades, int[] sections, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke("GetStudentsByStudentId", new object[] {
-                        context,
-                        grades,
-                        sections}, callback, asyncState);
-        }
-        
-        public StudentInfo1[] EndGetStudentsByStudentId(System.IAsyncResult asyncResult) {
-            object[] results = this.EndInvoke(asyncResult);
-            return ((StudentInfo1[])(results[0]));
-        }
-        
         private void OnDeleteGroupOperationCompleted(object arg) {
             if ((this.DeleteGroupCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));

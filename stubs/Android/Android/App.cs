@@ -19,20 +19,16 @@ namespace Android.App
         public string Icon { get; set; }
         public string Name { get; set; }
         public bool NoHistory { get; set; }
-        public bool Exported { get; set; }
         public bool ExcludeFromRecents { get; set; }
-        public bool AlwaysRetainTaskState { get; set; }
         public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
         public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
         public Android.Content.PM.LaunchMode LaunchMode { get; set; }
         public SoftInput WindowSoftInputMode { get; set; }
-        public Type ParentActivity { get; set; }
     }
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = false)]
     public sealed class ApplicationAttribute : Attribute
     {
         public string Label { get; set; } public string Icon { get; set; } public string Theme { get; set; } public bool Debuggable { get; set; }
-        public bool AllowBackup { get; set; } public bool LargeHeap { get; set; } public string Name { get; set; }
     }
 
     public class Application : ContextWrapper
@@ -45,7 +41,6 @@ namespace Android.App
         public Application(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { }
         public override Context ApplicationContext => this;
         public virtual void OnCreate() { }
-        public virtual void OnTerminate() { }
         public virtual void OnLowMemory() { }
     }
 
@@ -60,13 +55,11 @@ namespace Android.App
         public LifeState State { get; internal set; }
         public Intent Intent { get; set; } = new Intent();
         public Window Window { get; }
-        public IWindowManager WindowManager { get; } = new WindowManagerImpl();
         public virtual LayoutInflater LayoutInflater => new LayoutInflater(this);
         public virtual MenuInflater MenuInflater => new MenuInflater(this);
         public FragmentManager FragmentManager => fm ?? (fm = new FragmentManager(this, null));
         FragmentManager fm;
         public bool IsFinishing { get; internal set; }
-        public bool IsDestroyed => State == LifeState.Destroyed;
         public Application Application => Android.App.Application.Current ?? (Application)Android.App.Application.Context;
         public ActionBar ActionBar { get; } = new ActionBar();
         public string Title { get => title ?? GetType().GetCustomAttributes(typeof(ActivityAttribute), false).OfType<ActivityAttribute>().FirstOrDefault()?.Label; set => title = value; }
@@ -88,16 +81,12 @@ namespace Android.App
         public void RunOnUiThread(Java.Lang.IRunnable r) => RunOnUiThread(r.Run);
         public virtual void Finish() => Host.Finish(this);
         public void FinishAffinity() { foreach (var a in Host.Activities.ToList()) a.Finish(); }
-        public void FinishAndRemoveTask() => FinishAffinity();
-        public void MoveTaskToBack(bool nonRoot) => FinishAffinity();
         public void SetResult(Result code) => ResultCode = code;
         public void SetResult(Result code, Intent data) { ResultCode = code; ResultData = data; }
         public virtual void StartActivityForResult(Intent intent, int requestCode) => Host.Launch(this, intent, requestCode);
         public virtual void StartActivityForResult(Type type, int requestCode) => StartActivityForResult(new Intent(this, type), requestCode);
         public void OverridePendingTransition(int enterAnim, int exitAnim) { }
         public Android.Database.ICursor ManagedQuery(Android.Net.Uri uri, string[] projection, string selection, string[] args, string sort) => ContentResolver.Query(uri, projection, selection, args, sort);
-        public void InvalidateOptionsMenu() { }
-        public void OpenOptionsMenu() { }
         /// <summary>The user allows: the permissions are kept in the device's storage and the answer comes back on the UI loop.</summary>
         public void RequestPermissions(string[] permissions, int requestCode)
         {
@@ -105,7 +94,6 @@ namespace Android.App
             Host.Loop.Post(_ => OnRequestPermissionsResult(requestCode, permissions, permissions.Select(p => Android.Content.PM.Permission.Granted).ToArray()), null);
         }
         public bool ShouldShowRequestPermissionRationale(string p) => false;
-        public Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; }
         public override Android.Content.Res.Resources Resources => base.Resources;
         /// <summary>The options menu, filled by OnCreateOptionsMenu when first asked for.</summary>
         public IMenu OptionsMenu { get { if (menu == null) { menu = new Menu(this); OnCreateOptionsMenu(menu); OnPrepareOptionsMenu(menu); } return menu; } }
@@ -136,7 +124,6 @@ namespace Android.App
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
         public virtual bool OnMenuItemSelected(int featureId, IMenuItem item) => OnOptionsItemSelected(item);
         public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) { if (keyCode == Keycode.Back) { OnBackPressed(); return true; } return false; }
-        public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e) => false;
         public virtual bool DispatchTouchEvent(MotionEvent ev) { OnUserInteraction(); return OnTouchEvent(ev); }
         public virtual bool DispatchKeyEvent(KeyEvent e) => OnKeyDown(e.KeyCode, e);
         public virtual bool OnTouchEvent(MotionEvent e) => false;
@@ -163,7 +150,6 @@ namespace Android.App
         public string Title { get; set; }
         public bool IsShowing { get; private set; } = true;
         public void Hide() => IsShowing = false; public void Show() => IsShowing = true;
-        public void SetDisplayHomeAsUpEnabled(bool b) { } public void SetHomeButtonEnabled(bool b) { } public void SetDisplayShowTitleEnabled(bool b) { }
         public void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable d) { }
     }
 
@@ -181,11 +167,7 @@ namespace Android.App
         public bool IsHidden { get; internal set; }
         public bool IsVisible => IsAdded && !IsHidden && View != null && View.Visibility == ViewStates.Visible;
         public bool IsResumed { get; internal set; }
-        public bool IsDetached => Activity == null;
-        public bool RetainInstance { get; set; }
-        public bool UserVisibleHint { get; set; } = true;
         public FragmentManager FragmentManager { get; internal set; }
-        public FragmentManager ChildFragmentManager => child ?? (child = new FragmentManager(Activity, this));
         FragmentManager child;
         public Fragment ParentFragment { get; internal set; }
         public Android.Content.Res.Resources Resources => Activity.Resources;
@@ -193,7 +175,6 @@ namespace Android.App
         public string GetString(int id) => Activity.GetString(id);
         public void StartActivity(Intent i) => Activity.StartActivity(i);
         public void StartActivityForResult(Intent i, int code) => Activity.StartActivityForResult(i, code);
-        public void SetHasOptionsMenu(bool b) { }
         public virtual void OnAttach(Activity activity) { }
         public virtual void OnAttach(Context context) { }
         public virtual void OnCreate(Bundle savedInstanceState) { }
@@ -215,7 +196,6 @@ namespace Android.App
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
         public virtual void OnConfigurationChanged(Android.Content.Res.Configuration c) { }
-        public virtual void SetMenuVisibility(bool visible) { }
         internal void Dispatch(string step)
         {
             switch (step)
@@ -237,12 +217,7 @@ namespace Android.App
         readonly Stack<List<Action>> backStack = new Stack<List<Action>>();
         public FragmentManager(Activity a, Fragment parent) { activity = a; this.parent = parent; }
         public IList<Fragment> Fragments => Added.ToList();
-        public int BackStackEntryCount => backStack.Count;
         public FragmentTransaction BeginTransaction() => new FragmentTransaction(this);
-        public Fragment FindFragmentById(int id) => Added.LastOrDefault(f => f.Id == id);
-        public Fragment FindFragmentByTag(string tag) => Added.LastOrDefault(f => f.Tag == tag);
-        public bool ExecutePendingTransactions() => true;
-        public void PopBackStack() { if (backStack.Count > 0) Host.Loop.Post(_ => PopBackStackImmediate(), null); }
         public bool PopBackStackImmediate()
         {
             if (backStack.Count == 0) return false;
@@ -295,7 +270,6 @@ namespace Android.App
         public FragmentTransaction Remove(Fragment f) { ops.Add(() => { int id = f.Id; fm.Remove(f); undo.Add(() => fm.Add(id, f, f.Tag)); }); return this; }
         public FragmentTransaction Hide(Fragment f) { ops.Add(() => { f.IsHidden = true; if (f.View != null) f.View.Visibility = ViewStates.Gone; f.OnHiddenChanged(true); undo.Add(() => { f.IsHidden = false; if (f.View != null) f.View.Visibility = ViewStates.Visible; }); }); return this; }
         public FragmentTransaction Show(Fragment f) { ops.Add(() => { f.IsHidden = false; if (f.View != null) f.View.Visibility = ViewStates.Visible; f.OnHiddenChanged(false); }); return this; }
-        public FragmentTransaction Detach(Fragment f) => Remove(f);
         public FragmentTransaction Attach(Fragment f) { ops.Add(() => fm.Add(f.Id, f, f.Tag)); return this; }
         public FragmentTransaction AddToBackStack(string name) { back = true; return this; }
         public FragmentTransaction SetTransition(FragmentTransit t) => this;
@@ -303,9 +277,6 @@ namespace Android.App
         public FragmentTransaction SetCustomAnimations(int enter, int exit) => this;
         public FragmentTransaction SetCustomAnimations(int enter, int exit, int popEnter, int popExit) => this;
         public int Commit() { Host.Loop.Post(_ => Run(), null); return 0; }
-        public int CommitAllowingStateLoss() => Commit();
-        public void CommitNow() => Run();
-        public void CommitNowAllowingStateLoss() => Run();
         void Run() { foreach (var op in ops) op(); if (back) fm.Push(undo); }
     }
     public enum FragmentTransit { None = 0, FragmentOpen = 4097, FragmentClose = 8194, FragmentFade = 4099 }
@@ -335,7 +306,6 @@ namespace Android.App
         public View FindViewById(int id) => ContentView?.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
         public void SetCancelable(bool b) => Cancelable = b;
-        public void SetCanceledOnTouchOutside(bool b) => CanceledOnTouchOutside = b;
         public void SetOnDismissListener(IDialogInterfaceOnDismissListener l) => DismissListener = l;
         public void SetOnCancelListener(IDialogInterfaceOnCancelListener l) => CancelListener = l;
         public bool RequestWindowFeature(int f) => true;
@@ -371,9 +341,7 @@ namespace Android.App
         public void SetView(View v) => SetContentView(v);
         public void SetButton(int which, string text, EventHandler<DialogClickEventArgs> h) { Buttons[which] = text; handlers[which] = h; }
         public void SetButton(string text, EventHandler<DialogClickEventArgs> h) => SetButton(DialogInterface.ButtonPositive, text, h);
-        public void SetButton2(string text, EventHandler<DialogClickEventArgs> h) => SetButton(DialogInterface.ButtonNegative, text, h);
         public void SetIcon(int id) { }
-        public Button GetButton(int which) => Buttons.ContainsKey(which) ? new Button(Context) { Text = Buttons[which] } : null;
         public override void Click(int which)
         {
             if (which < 0)
@@ -412,7 +380,6 @@ namespace Android.App
             public Builder SetCancelable(bool b) { d.SetCancelable(b); return this; }
             public Builder SetView(View v) { d.SetContentView(v); return this; }
             public Builder SetView(int layout) { d.SetContentView(layout); return this; }
-            public Builder SetCustomTitle(View v) => this;
             Builder Button(int which, string text, EventHandler<DialogClickEventArgs> h) { d.SetButton(which, text, h); return this; }
             public Builder SetPositiveButton(string t, EventHandler<DialogClickEventArgs> h) => Button(-1, t, h);
             public Builder SetNegativeButton(string t, EventHandler<DialogClickEventArgs> h) => Button(-2, t, h);
@@ -424,8 +391,6 @@ namespace Android.App
             public Builder SetNegativeButton(string t, IDialogInterfaceOnClickListener l) => Button(-2, t, (s, e) => l?.OnClick(d, -2));
             public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> h) { d.Items = items; d.itemHandler = h; return this; }
             public Builder SetItems(int arrayId, EventHandler<DialogClickEventArgs> h) => SetItems(d.Context.Resources.GetStringArray(arrayId), h);
-            public Builder SetSingleChoiceItems(string[] items, int checkedItem, EventHandler<DialogClickEventArgs> h) { d.Items = items; d.CheckedItem = checkedItem; d.single = true; d.itemHandler = h; return this; }
-            public Builder SetMultiChoiceItems(string[] items, bool[] checkedItems, EventHandler<DialogMultiChoiceClickEventArgs> h) { d.Items = items; d.CheckedItems = checkedItems ?? new bool[items.Length]; d.multiHandler = h; return this; }
             public Builder SetAdapter(IListAdapter adapter, EventHandler<DialogClickEventArgs> h)
             {
                 d.Items = Enumerable.Range(0, adapter.Count).Select(i => adapter.GetItem(i)?.ToString()).ToArray(); d.itemHandler = h; return this;
@@ -448,8 +413,6 @@ namespace Android.App
         public bool Indeterminate { get; set; } = true;
         public int Max { get; set; } = 100;
         public int Progress { get; set; }
-        public void SetIndeterminate(bool b) => Indeterminate = b;
-        public void SetProgressDrawable(Android.Graphics.Drawables.Drawable d) { }
         public static ProgressDialog Show(Context c, string title, string message) => Show(c, title, message, true);
         public static ProgressDialog Show(Context c, string title, string message, bool indeterminate) { var d = new ProgressDialog(c) { Title = title, Message = message, Indeterminate = indeterminate }; d.Show(); return d; }
         public static ProgressDialog Show(Context c, string title, string message, bool indeterminate, bool cancelable) { var d = new ProgressDialog(c) { Title = title, Message = message, Indeterminate = indeterminate }; d.SetCancelable(cancelable); d.Show(); return d; }

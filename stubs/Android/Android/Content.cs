@@ -36,23 +36,17 @@ namespace Android.Content
         public string GetString(int id) => Resources.GetString(id);
         public string GetString(int id, params object[] args) => Resources.GetString(id, args);
         public virtual Java.IO.File FilesDir => Dir("files");
-        public virtual Java.IO.File CacheDir => Dir("cache");
         public virtual Java.IO.File GetExternalFilesDir(string type) => Dir(type == null ? "external/files" : "external/files/" + type);
-        public virtual Java.IO.File ExternalCacheDir => Dir("external/cache");
-        public virtual Java.IO.File GetDatabasePath(string name) => new Java.IO.File(Dir("databases"), name);
         internal static Java.IO.File Dir(string sub) { var d = System.IO.Path.Combine(Host.DataDir ?? System.IO.Path.GetTempPath(), sub); Directory.CreateDirectory(d); return new Java.IO.File(d); }
         public virtual Java.Lang.Object GetSystemService(string name) => Host.SystemService(this, name);
         public virtual void StartActivity(Intent intent) => Host.Launch(this, intent);
         public virtual void StartActivity(Type type) => Host.Launch(this, new Intent(this, type));
-        public virtual void SendBroadcast(Intent intent) { }
         /// <summary>Runtime permissions the user has granted, one a line in the device's storage (granted by Activity.RequestPermissions).</summary>
         internal static string PermissionsFile => System.IO.Path.Combine(Host.DataDir ?? System.IO.Path.GetTempPath(), "permissions");
         public virtual Android.Content.PM.Permission CheckSelfPermission(string permission) =>
             File.Exists(PermissionsFile) && File.ReadAllLines(PermissionsFile).Contains(permission) ? Android.Content.PM.Permission.Granted : Android.Content.PM.Permission.Denied;
         public virtual Android.Graphics.Drawables.Drawable GetDrawable(int id) => Resources.GetDrawable(id);
         public virtual Res.Resources.Theme Theme => new Res.Resources.Theme();
-        public virtual Stream OpenFileOutput(string name, FileCreationMode mode) => new FileStream(System.IO.Path.Combine(FilesDir.AbsolutePath, name), mode == FileCreationMode.Append ? FileMode.Append : FileMode.Create);
-        public virtual Stream OpenFileInput(string name) => File.OpenRead(System.IO.Path.Combine(FilesDir.AbsolutePath, name));
     }
     public class ContextWrapper : Context
     {
@@ -119,9 +113,7 @@ namespace Android.Content
     }
     public static class ContentUris
     {
-        public static Android.Net.Uri WithAppendedId(Android.Net.Uri uri, long id) => Android.Net.Uri.Parse(uri + "/" + id);
         public static Android.Net.Uri.Builder AppendId(Android.Net.Uri.Builder b, long id) => b.AppendPath(id.ToString());
-        public static long ParseId(Android.Net.Uri uri) => long.Parse(uri.LastPathSegment);
     }
     public class ActivityNotFoundException : Java.Lang.RuntimeException { public ActivityNotFoundException() { } public ActivityNotFoundException(string m) : base(m) { } }
     public class ContentValues : Java.Lang.Object
@@ -165,16 +157,11 @@ namespace Android.Content
         public readonly List<string> Categories = new List<string>();
         Bundle extras = new Bundle();
         public Bundle Extras => extras;
-        public Intent SetAction(string a) { Action = a; return this; }
         public Intent SetType(string t) { Type = t; return this; }
-        public Intent SetData(Android.Net.Uri u) { Data = u; return this; }
         public Intent SetDataAndType(Android.Net.Uri u, string t) { Data = u; Type = t; return this; }
         public Intent SetClass(Context c, Type t) { Component = t; return this; }
-        public Intent SetPackage(string p) { return this; }
         public Intent SetFlags(ActivityFlags f) { Flags = f; return this; }
         public Intent AddFlags(ActivityFlags f) { Flags |= f; return this; }
-        public Intent AddCategory(string c) { Categories.Add(c); return this; }
-        public Intent PutExtras(Bundle b) { extras.PutAll(b); return this; }
         public Intent PutExtra(string k, string v) { extras.Put(k, v); return this; }
         public Intent PutExtra(string k, string[] v) { extras.Put(k, v); return this; }
         public Intent PutExtra(string k, int v) { extras.Put(k, v); return this; }
@@ -185,13 +172,8 @@ namespace Android.Content
         public Intent PutExtra(string k, Android.OS.IParcelable v) { extras.Put(k, v); return this; }
         public Intent PutExtra(string k, Java.Lang.ICharSequence v) { extras.Put(k, v?.ToString()); return this; }
         public string GetStringExtra(string k) => extras.GetString(k);
-        public string[] GetStringArrayExtra(string k) => extras.GetStringArray(k);
         public int GetIntExtra(string k, int d) => extras.GetInt(k, d);
-        public long GetLongExtra(string k, long d) => extras.GetLong(k, d);
         public bool GetBooleanExtra(string k, bool d) => extras.GetBoolean(k, d);
-        public double GetDoubleExtra(string k, double d) => extras.ContainsKey(k) ? Convert.ToDouble(extras.Get(k)) : d;
-        public Bundle GetBundleExtra(string k) => extras.Get(k) as Bundle;
-        public bool HasExtra(string k) => extras.ContainsKey(k);
         public static Intent CreateChooser(Intent target, string title) => target;
         public static Intent CreateChooser(Intent target, Java.Lang.ICharSequence title) => target;
         public override string ToString() => (Action ?? Component?.Name) + (Data != null ? " " + Data : "") + (Type != null ? " type=" + Type : "") + (extras.Count > 0 ? " " + extras : "") + (Values != null ? " " + Values : "");
@@ -322,8 +304,6 @@ namespace Android.Content.PM
     {
         public PackageInfo GetPackageInfo(string pkg, PackageInfoFlags flags) => new PackageInfo { PackageName = pkg };
         public PackageInfo GetPackageInfo(string pkg, int flags) => new PackageInfo { PackageName = pkg };
-        public System.Collections.Generic.IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags) => new System.Collections.Generic.List<ResolveInfo> { new ResolveInfo() };
-        public bool HasSystemFeature(string name) => false;
     }
     public class ResolveInfo : Java.Lang.Object { }
     public class ApplicationInfo : Java.Lang.Object

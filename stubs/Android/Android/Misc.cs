@@ -72,9 +72,6 @@ namespace Android.Graphics
         public override bool Equals(object o) => o is Color c && c == this;
         public override int GetHashCode() => ToArgb();
         public override string ToString() => "#" + ((uint)ToArgb()).ToString("X8");
-        public static Color Argb(int a, int r, int g, int b) => new Color(r, g, b, a);
-        public static Color Rgb(int r, int g, int b) => new Color(r, g, b);
-        public static int GetAlphaComponent(int c) => (c >> 24) & 255;
         public static readonly Color Black = new Color(0, 0, 0), White = new Color(255, 255, 255), Red = new Color(255, 0, 0), Green = new Color(0, 255, 0), Blue = new Color(0, 0, 255),
             Gray = new Color(136, 136, 136), DarkGray = new Color(68, 68, 68), LightGray = new Color(204, 204, 204), Yellow = new Color(255, 255, 0), Transparent = new Color(0, 0, 0, 0),
             Orange = new Color(255, 165, 0), Cyan = new Color(0, 255, 255), Magenta = new Color(255, 0, 255);
@@ -111,12 +108,9 @@ namespace Android.Graphics
         public Color Color { get; set; } public float TextSize { get; set; } = 12; public float StrokeWidth { get; set; }
         public bool AntiAlias { get; set; } public Typeface Typeface { get; set; }
         public Style StrokeStyle { get; set; }
-        public void SetStyle(Style s) => StrokeStyle = s;
         public Typeface SetTypeface(Typeface t) => Typeface = t;
-        public void SetARGB(int a, int r, int g, int b) => Color = new Color(r, g, b, a);
         /// <summary>Text width at an average glyph width of half the text size.</summary>
         public float MeasureText(string s) => (s?.Length ?? 0) * TextSize * 0.5f;
-        public void GetTextBounds(string s, int start, int end, Rect r) => r.Set(0, 0, (int)MeasureText(s.Substring(start, end - start)), (int)TextSize);
         public enum Style { Fill = 0, Stroke = 1, FillAndStroke = 2 }
     }
     public class TextPaint : Paint { }
@@ -136,11 +130,8 @@ namespace Android.Graphics
         public int Width { get; internal set; } public int Height { get; internal set; }
         public bool IsRecycled { get; private set; }
         public void Recycle() => IsRecycled = true;
-        public int ByteCount => Bytes?.Length ?? Width * Height * 4;
         public static Bitmap CreateBitmap(int w, int h, Config c) => new Bitmap { Width = w, Height = h };
         public static Bitmap CreateBitmap(Bitmap src, int x, int y, int w, int h) => new Bitmap { Bytes = src.Bytes, Width = w, Height = h };
-        public static Bitmap CreateScaledBitmap(Bitmap src, int w, int h, bool filter) => new Bitmap { Bytes = src.Bytes, Width = w, Height = h };
-        public bool Compress(CompressFormat f, int quality, System.IO.Stream s) { if (Bytes != null) s.Write(Bytes, 0, Bytes.Length); return Bytes != null; }
         public enum CompressFormat { Jpeg, Png, Webp }
         public sealed class Config : Java.Lang.Object { public static readonly Config Argb8888 = new Config(), Rgb565 = new Config(), Alpha8 = new Config(); }
     }
@@ -162,8 +153,6 @@ namespace Android.Graphics
             b.Length > 3 && ((b[0] == 0x89 && b[1] == 'P') || (b[0] == 0xFF && b[1] == 0xD8) || (b[0] == 'G' && b[1] == 'I') || (b[0] == 'B' && b[1] == 'M') || (b[0] == 'R' && b[1] == 'I'));
         public static Bitmap DecodeResource(Android.Content.Res.Resources r, int id) => new Bitmap { ResourceId = id };
         public static Bitmap DecodeResource(Android.Content.Res.Resources r, int id, Options o) => new Bitmap { ResourceId = id };
-        public static Bitmap DecodeFile(string path) => System.IO.File.Exists(path) ? DecodeByteArray(System.IO.File.ReadAllBytes(path), 0, (int)new System.IO.FileInfo(path).Length) : null;
-        public static Bitmap DecodeStream(System.IO.Stream s) { var m = new System.IO.MemoryStream(); s.CopyTo(m); var a = m.ToArray(); return DecodeByteArray(a, 0, a.Length); }
     }
 }
 
@@ -174,12 +163,8 @@ namespace Android.Graphics.Drawables
     {
         public int ResourceId;
         public Rect Bounds { get; set; } = new Rect();
-        public int IntrinsicWidth => 0; public int IntrinsicHeight => 0;
         public int Alpha { get; set; } = 255;
-        public void SetBounds(int l, int t, int r, int b) => Bounds = new Rect(l, t, r, b);
         public void SetColorFilter(Color c, PorterDuff.Mode m) { } public void ClearColorFilter() { }
-        public Drawable Mutate() => this;
-        public void SetTint(int c) { }
     }
     public class ColorDrawable : Drawable { public ColorDrawable() { } public ColorDrawable(Color c) { Color = c; } public Color Color { get; set; } }
     public class BitmapDrawable : Drawable
@@ -297,13 +282,11 @@ namespace Android.Net
         Uri(string s) { this.s = s; }
         public static Uri Parse(string s) => new Uri(s ?? "");
         public static Uri FromFile(Java.IO.File f) => new Uri("file://" + f.AbsolutePath);
-        public static Uri WithAppendedPath(Uri b, string seg) => new Uri(b.s.TrimEnd('/') + "/" + seg);
         public static readonly Uri Empty = new Uri("");
         public string Scheme => s.Contains(":") ? s.Substring(0, s.IndexOf(':')) : null;
         public string Path => System.Uri.TryCreate(s, UriKind.Absolute, out var u) ? u.AbsolutePath : s;
         public string Host => System.Uri.TryCreate(s, UriKind.Absolute, out var u) ? u.Host : null;
         public string LastPathSegment => Path?.Split('/').LastOrDefault();
-        public string GetQueryParameter(string k) => System.Uri.TryCreate(s, UriKind.Absolute, out var u) ? Query(u.Query, k) : null;
         static string Query(string q, string k)
         {
             foreach (var p in q.TrimStart('?').Split('&')) { var kv = p.Split(new[] { '=' }, 2); if (System.Uri.UnescapeDataString(kv[0]) == k) return kv.Length > 1 ? System.Uri.UnescapeDataString(kv[1].Replace('+', ' ')) : ""; }
@@ -319,24 +302,20 @@ namespace Android.Net
             public Builder() { }
             internal Builder(string s) { whole = s; }
             public Builder Scheme(string x) { scheme = x; return this; }
-            public Builder Authority(string x) { authority = x; return this; }
             public Builder Path(string x) { path = x; return this; }
             public Builder AppendPath(string x) { if (whole != null) whole = whole.TrimEnd('/') + "/" + x; else path = path.TrimEnd('/') + "/" + x; return this; }
-            public Builder AppendQueryParameter(string k, string v) { query += (query.Length == 0 ? "?" : "&") + System.Uri.EscapeDataString(k) + "=" + System.Uri.EscapeDataString(v ?? ""); return this; }
             public Uri Build() => whole != null ? new Uri(whole + query) : new Uri((scheme != null ? scheme + "://" : "") + authority + path + query);
         }
     }
     public class NetworkInfo : Java.Lang.Object
     {
-        public bool IsConnected => Host.NetworkOn; public bool IsConnectedOrConnecting => Host.NetworkOn; public bool IsAvailable => Host.NetworkOn;
-        public NetworkInfo.State GetState() => Host.NetworkOn ? NetworkInfo.State.Connected : NetworkInfo.State.Disconnected;
+        public bool IsConnectedOrConnecting => Host.NetworkOn;
         public enum State { Connecting, Connected, Suspended, Disconnecting, Disconnected, Unknown }
     }
     /// <summary>Reports StandIn.Host.NetworkOn.</summary>
     public class ConnectivityManager : Java.Lang.Object
     {
         public NetworkInfo ActiveNetworkInfo => Host.NetworkOn ? new NetworkInfo() : null;
-        public NetworkInfo[] GetAllNetworkInfo() => Host.NetworkOn ? new[] { new NetworkInfo() } : new NetworkInfo[0];
     }
 }
 namespace Android.Net.Wifi { sealed class Namespace { } }
@@ -347,9 +326,6 @@ namespace Android.Webkit
     {
         public bool JavaScriptEnabled { get; set; } public bool BuiltInZoomControls { get; set; } public bool DisplayZoomControls { get; set; } = true;
         public bool UseWideViewPort { get; set; } public bool LoadWithOverviewMode { get; set; } public bool DomStorageEnabled { get; set; }
-        public bool AllowFileAccess { get; set; } public bool AllowContentAccess { get; set; } public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
-        public bool SupportZoom() => true; public void SetSupportZoom(bool b) { } public bool LoadsImagesAutomatically { get; set; } = true;
-        public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 9)"; public int DefaultFontSize { get; set; } = 16; public int TextZoom { get; set; } = 100;
     }
     public interface IWebResourceRequest : Android.Runtime.IJavaObject { Android.Net.Uri Url { get; } }
     public class WebViewClient : Java.Lang.Object
@@ -358,7 +334,6 @@ namespace Android.Webkit
         public virtual bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request) => ShouldOverrideUrlLoading(view, request.Url.ToString());
         public virtual void OnPageStarted(WebView view, string url, Android.Graphics.Bitmap favicon) { }
         public virtual void OnPageFinished(WebView view, string url) { }
-        public virtual void OnLoadResource(WebView view, string url) { }
     }
     public class WebChromeClient : Java.Lang.Object { public virtual void OnProgressChanged(WebView view, int newProgress) { } public virtual void OnReceivedTitle(WebView view, string title) { } }
     /// <summary>A web page view: keeps the url or the html loaded; the page "loads" at once (client callbacks run on the loop).</summary>
@@ -368,33 +343,20 @@ namespace Android.Webkit
         public WebSettings Settings { get; } = new WebSettings();
         public string Url { get; private set; }
         public string Data { get; private set; }
-        public string OriginalUrl => Url;
         public string Title { get; private set; }
         public int Progress { get; private set; }
         public WebViewClient WebViewClient { get; private set; }
         public WebChromeClient WebChromeClient { get; private set; }
         readonly List<string> history = new List<string>();
-        public void SetWebViewClient(WebViewClient c) => WebViewClient = c;
-        public void SetWebChromeClient(WebChromeClient c) => WebChromeClient = c;
-        public void AddJavascriptInterface(Java.Lang.Object o, string name) { }
         public void LoadUrl(string url) { if (Url != null) history.Add(Url); Url = url; Data = null; Loaded(url); }
         public void LoadUrl(string url, IDictionary<string, string> headers) => LoadUrl(url);
-        public void LoadData(string data, string mime, string enc) { Data = data; Url = "data:" + mime; Loaded(Url); }
         public void LoadDataWithBaseURL(string baseUrl, string data, string mime, string enc, string historyUrl) { Data = data; Url = baseUrl ?? "about:blank"; Loaded(Url); }
-        public void EvaluateJavascript(string script, Java.Lang.Object callback) { }
         /// <summary>The user follows a link in the page (device): the client may take it, else the view loads it.</summary>
-        public void FollowLink(string url) { if (WebViewClient?.ShouldOverrideUrlLoading(this, url) == true) return; LoadUrl(url); }
         void Loaded(string url)
         {
             Host.Loop.Post(_ => { WebViewClient?.OnPageStarted(this, url, null); Progress = 100; WebChromeClient?.OnProgressChanged(this, 100); WebViewClient?.OnPageFinished(this, url); }, null);
         }
-        public bool CanGoBack() => history.Count > 0;
-        public void GoBack() { if (history.Count == 0) return; Url = history[history.Count - 1]; history.RemoveAt(history.Count - 1); Loaded(Url); }
-        public void Reload() { if (Url != null) Loaded(Url); }
-        public void StopLoading() { } public void ClearCache(bool b) { } public void ClearHistory() => history.Clear(); public void ClearFormData() { }
         public void OnPause() { } public void OnResume() { } public void Destroy() { }
-        public void SetInitialScale(int s) { }
-        public static void SetWebContentsDebuggingEnabled(bool b) { }
     }
 }
 namespace Android.Widget { public class AbsoluteLayout : ViewGroup { public AbsoluteLayout(Context c) : base(c) { } public AbsoluteLayout(Context c, Android.Util.IAttributeSet a) : base(c, a) { } } }
@@ -426,6 +388,5 @@ namespace Android.Provider
                     EventTimezone = "eventTimezone", EventEndTimezone = "eventEndTimezone", EventLocation = "eventLocation", HasAlarm = "hasAlarm";
             }
         }
-        public const string ExtraEventBeginTime = "beginTime", ExtraEventEndTime = "endTime", ExtraEventAllDay = "allDay";
     }
 }

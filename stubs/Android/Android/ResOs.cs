@@ -25,16 +25,11 @@ namespace Android.Content.Res
             ?? throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
         public string GetString(int id, params object[] args) => Java.Util.Formatter.Format(GetString(id), args);
         public string[] GetStringArray(int id) => Host.Array(id) ?? throw new NotFoundException("Array resource ID #0x" + id.ToString("x"));
-        public Java.Lang.ICharSequence GetText(int id) => new Java.Lang.String(GetString(id));
         public Android.Graphics.Color GetColor(int id) => Android.Graphics.Color.ParseColor(Host.Value("color", id) ?? throw new NotFoundException("Color resource ID #0x" + id.ToString("x")));
         public Android.Graphics.Color GetColor(int id, Theme theme) => GetColor(id);
-        public int GetInteger(int id) => int.Parse(Host.Value("integer", id));
         public float GetDimension(int id) => float.Parse(new string((Host.Value("dimen", id) ?? "0").TakeWhile(c => char.IsDigit(c) || c == '.').ToArray()), global::System.Globalization.CultureInfo.InvariantCulture) * DisplayMetrics.Density;
-        public int GetDimensionPixelSize(int id) => (int)GetDimension(id);
         public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new Android.Graphics.Drawables.Drawable { ResourceId = id };
         public Android.Graphics.Drawables.Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
-        public int GetIdentifier(string name, string type, string pkg) => Host.ResourceId(type, name);
-        public string GetResourceEntryName(int id) => Host.ResourceName(id);
         public class NotFoundException : Java.Lang.RuntimeException { public NotFoundException(string m) : base(m) { } }
         public class Theme : Java.Lang.Object { }
     }
@@ -88,12 +83,6 @@ namespace Android.OS
         public void PutInt(string k, int v) => map[k] = v;
         public void PutLong(string k, long v) => map[k] = v;
         public void PutBoolean(string k, bool v) => map[k] = v;
-        public void PutDouble(string k, double v) => map[k] = v;
-        public void PutStringArray(string k, string[] v) => map[k] = v;
-        public void PutIntArray(string k, int[] v) => map[k] = v;
-        public void PutBundle(string k, Bundle v) => map[k] = v;
-        public void PutParcelable(string k, IParcelable v) => map[k] = v;
-        public void PutSerializable(string k, Java.IO.ISerializable v) => map[k] = v;
         public string GetString(string k) => Read<string>(k, null);
         public string GetString(string k, string d) => Read(k, d);
         public int GetInt(string k) => Read(k, 0);
@@ -102,12 +91,7 @@ namespace Android.OS
         public long GetLong(string k, long d) => map.TryGetValue(k, out var v) && (v is long || v is int) ? Convert.ToInt64(v) : d;
         public bool GetBoolean(string k) => Read(k, false);
         public bool GetBoolean(string k, bool d) => Read(k, d);
-        public double GetDouble(string k) => Read(k, 0.0);
         public string[] GetStringArray(string k) => Read<string[]>(k, null);
-        public int[] GetIntArray(string k) => Read<int[]>(k, null);
-        public Bundle GetBundle(string k) => Read<Bundle>(k, null);
-        public Java.Lang.Object GetParcelable(string k) => Read<Java.Lang.Object>(k, null);
-        public Java.IO.ISerializable GetSerializable(string k) => Read<Java.IO.ISerializable>(k, null);
         public override string ToString() => "{" + string.Join(", ", map.Select(p => p.Key + "=" + p.Value)) + "}";
     }
     /// <summary>Posts to the device's UI loop.</summary>
@@ -123,30 +107,19 @@ namespace Android.OS
         public bool PostDelayed(Action a, long ms) { Host.Loop.Delayed(a, ms, this); return true; }
         public bool PostDelayed(Java.Lang.IRunnable r, long ms) => PostDelayed(r.Run, ms);
         public void RemoveCallbacks(Java.Lang.IRunnable r) => Host.Loop.Cancel(this);
-        public void RemoveCallbacksAndMessages(Java.Lang.Object token) => Host.Loop.Cancel(this);
         public bool SendMessage(Message m) => Post(() => HandleMessage(m));
-        public bool SendEmptyMessage(int what) => SendMessage(new Message { What = what });
-        public bool SendEmptyMessageDelayed(int what, long ms) => PostDelayed(() => HandleMessage(new Message { What = what }), ms);
-        public Message ObtainMessage() => new Message();
     }
     public class Message : Java.Lang.Object { public int What, Arg1, Arg2; public Java.Lang.Object Obj; public Bundle Data = new Bundle(); }
     public class Looper : Java.Lang.Object
     {
         public static Looper MainLooper { get; } = new Looper();
-        public static Looper MyLooper() => MainLooper;
         public static void Prepare() { }
         public static void Loop() { }
     }
     /// <summary>Storage roots, all inside the device's data folder.</summary>
     public static class Environment
     {
-        public const string DirectoryDownloads = "Download", DirectoryDocuments = "Documents", DirectoryPictures = "Pictures", DirectoryDcim = "DCIM";
         public const string MediaMounted = "mounted";
-        public static string ExternalStorageState => MediaMounted;
-        public static Java.IO.File ExternalStorageDirectory => Android.Content.Context.Dir("external");
-        public static Java.IO.File DataDirectory => Android.Content.Context.Dir("data");
-        public static Java.IO.File DownloadCacheDirectory => Android.Content.Context.Dir("cache");
-        public static Java.IO.File GetExternalStoragePublicDirectory(string type) => Android.Content.Context.Dir("external/" + type);
     }
 }
 

@@ -27,11 +27,8 @@ namespace Android.Views
     {
         public MotionEvent(MotionEventActions a, float x, float y) { Action = a; X = x; Y = y; RawX = x; RawY = y; }
         public MotionEventActions Action { get; }
-        public MotionEventActions ActionMasked => Action;
         public float X { get; } public float Y { get; } public float RawX { get; } public float RawY { get; }
         public float GetX() => X; public float GetY() => Y; public float GetX(int i) => X; public float GetY(int i) => Y;
-        public int PointerCount => 1; public long EventTime => Environment.TickCount; public long DownTime => Environment.TickCount;
-        public static MotionEvent Obtain(long downTime, long eventTime, MotionEventActions a, float x, float y, int meta) => new MotionEvent(a, x, y);
         public void Recycle() { }
     }
     public class KeyEvent : Java.Lang.Object
@@ -54,56 +51,35 @@ namespace Android.Views
         public int Id { get; set; } = -1;
         public Java.Lang.Object Tag { get; set; }
         readonly Dictionary<int, Java.Lang.Object> tags = new Dictionary<int, Java.Lang.Object>();
-        public void SetTag(int key, Java.Lang.Object o) => tags[key] = o;
-        public Java.Lang.Object GetTag(int key) => tags.TryGetValue(key, out var o) ? o : null;
         public virtual ViewStates Visibility { get; set; }
         public bool Enabled { get; set; } = true;
         public virtual bool Clickable { get; set; }
         public bool LongClickable { get; set; }
         public bool Focusable { get; set; }
-        public bool FocusableInTouchMode { get; set; }
         public virtual bool Selected { get; set; }
-        public bool Activated { get; set; }
-        public bool Pressed { get; set; }
         public bool IsShown => Visibility == ViewStates.Visible && (Parent as View)?.IsShown != false;
         public float Alpha { get; set; } = 1;
         public float TranslationX { get; set; } public float TranslationY { get; set; }
-        public float ScaleX { get; set; } = 1; public float ScaleY { get; set; } = 1; public float Rotation { get; set; }
-        public float Elevation { get; set; }
         public float GetX() => Left + TranslationX; public float GetY() => Top + TranslationY;
-        public void SetX(float x) => TranslationX = x - Left; public void SetY(float y) => TranslationY = y - Top;
         public int Left { get; set; } public int Top { get; set; } public int Right => Left + Width; public int Bottom => Top + Height;
         public int Width => LayoutParameters?.Width > 0 ? LayoutParameters.Width : 0;
         public int Height => LayoutParameters?.Height > 0 ? LayoutParameters.Height : 0;
-        public int MeasuredWidth => Width; public int MeasuredHeight => Height;
         public int ScrollX { get; set; } public int ScrollY { get; set; }
         public int PaddingLeft { get; private set; } public int PaddingTop { get; private set; } public int PaddingRight { get; private set; } public int PaddingBottom { get; private set; }
         public int MinimumHeight { get; private set; } public int MinimumWidth { get; private set; }
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
         public IViewParent Parent { get; internal set; }
-        public View RootView { get { View v = this; while (v.Parent is View p) v = p; return v; } }
         public Drawable Background { get; set; }
         public Color BackgroundColor { get; private set; }
         public int BackgroundResource { get; private set; }
         public bool HasFocus => IsFocused;
         public bool IsFocused { get; private set; }
         public Android.Views.Animations.Animation Animation { get; private set; }
-        public bool HapticFeedbackEnabled { get; set; }
-        public bool VerticalScrollBarEnabled { get; set; } public bool HorizontalScrollBarEnabled { get; set; }
-        public bool DrawingCacheEnabled { get; set; }
         public virtual void SetBackgroundColor(Color c) { BackgroundColor = c; Background = new ColorDrawable(c); }
         public void SetBackgroundResource(int id) { BackgroundResource = id; Background = id == 0 ? null : new Drawable { ResourceId = id }; }
         public void SetBackgroundDrawable(Drawable d) => Background = d;
         public void SetPadding(int l, int t, int r, int b) { PaddingLeft = l; PaddingTop = t; PaddingRight = r; PaddingBottom = b; }
-        public void SetPaddingRelative(int l, int t, int r, int b) => SetPadding(l, t, r, b);
         public void SetMinimumHeight(int h) => MinimumHeight = h;
-        public void SetMinimumWidth(int w) => MinimumWidth = w;
-        public void SetWillNotDraw(bool b) { }
-        public void SetOnClickListener(IOnClickListener l) { clickListener = l; Clickable = true; }
-        public void SetOnLongClickListener(IOnLongClickListener l) { longClickListener = l; LongClickable = true; }
-        public void SetOnTouchListener(IOnTouchListener l) => touchListener = l;
-        public void SetOnFocusChangeListener(IOnFocusChangeListener l) => focusListener = l;
-        public void SetOnKeyListener(IOnKeyListener l) => keyListener = l;
         IOnClickListener clickListener; IOnLongClickListener longClickListener; IOnTouchListener touchListener; IOnFocusChangeListener focusListener; IOnKeyListener keyListener;
         EventHandler click;
         public event EventHandler Click { add { click += value; Clickable = true; } remove { click -= value; } }
@@ -134,20 +110,15 @@ namespace Android.Views
             return OnTouchEvent(e);
         }
         public virtual bool OnTouchEvent(MotionEvent e) { if (e.Action == MotionEventActions.Up && Clickable) return PerformClick(); return false; }
-        public virtual bool OnInterceptTouchEvent(MotionEvent e) => false;
         public virtual bool DispatchKeyEvent(KeyEvent e)
         {
             if (KeyPress != null) { var a = new KeyEventArgs(true, e.KeyCode, e); KeyPress(this, a); if (a.Handled) return true; }
             return keyListener?.OnKey(this, e.KeyCode, e) ?? false;
         }
-        public bool RequestFocus() { SetFocus(true); return true; }
-        public void ClearFocus() => SetFocus(false);
         void SetFocus(bool f) { if (IsFocused == f) return; IsFocused = f; FocusChange?.Invoke(this, new FocusChangeEventArgs(true, f)); focusListener?.OnFocusChange(this, f); }
         public virtual View FindViewById(int id) => id == Id ? this : null;
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
         public virtual View FindViewWithTag(Java.Lang.Object tag) => Equals(Tag, tag) ? this : null;
-        public void Invalidate() { } public void PostInvalidate() { } public void RequestLayout() { } public void ForceLayout() { } public void BringToFront() { }
-        public void Measure(int w, int h) { } public void Layout(int l, int t, int r, int b) { Left = l; Top = t; }
         protected void SetMeasuredDimension(int w, int h) { }
         protected virtual void OnMeasure(int w, int h) { }
         protected virtual void OnLayout(bool changed, int l, int t, int r, int b) { }
@@ -157,24 +128,14 @@ namespace Android.Views
         protected virtual void OnAttachedToWindow() { }
         protected virtual void OnDetachedFromWindow() { }
         public void GetLocationOnScreen(int[] loc) { loc[0] = Left; loc[1] = Top; }
-        public void GetLocationInWindow(int[] loc) => GetLocationOnScreen(loc);
-        public bool GetGlobalVisibleRect(Rect r) { r.Set(Left, Top, Right, Bottom); return IsShown; }
-        public void GetHitRect(Rect r) => r.Set(Left, Top, Right, Bottom);
         public bool Post(Action a) { Host.Loop.Post(_ => a(), null); return true; }
         public bool Post(Java.Lang.IRunnable r) => Post(r.Run);
         public bool PostDelayed(Action a, long ms) { Host.Loop.Delayed(a, ms, this); return true; }
         public bool PostDelayed(Java.Lang.IRunnable r, long ms) => PostDelayed(r.Run, ms);
         public bool RemoveCallbacks(Java.Lang.IRunnable r) { Host.Loop.Cancel(this); return true; }
-        public void StartAnimation(Android.Views.Animations.Animation a) { Animation = a; a?.Run(); }
-        public void ClearAnimation() => Animation = null;
         public void ScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
         public void ScrollBy(int x, int y) { ScrollX += x; ScrollY += y; }
-        public void SetLayerType(int t, Paint p) { }
-        public Bitmap DrawingCache => Bitmap.CreateBitmap(Math.Max(Width, 1), Math.Max(Height, 1), Bitmap.Config.Argb8888);
-        public void BuildDrawingCache() { } public void DestroyDrawingCache() { }
         public IntPtr WindowToken => IntPtr.Zero;
-        public int[] DrawableState => new int[0];
-        public static int GenerateViewId() => ++nextId;
         static int nextId = 0x00FF0000;
 
         public interface IOnClickListener : Android.Runtime.IJavaObject { void OnClick(View v); }
@@ -199,8 +160,6 @@ namespace Android.Views
         public int ChildCount => children.Count;
         public IReadOnlyList<View> Children => children;
         public View GetChildAt(int i) => i >= 0 && i < children.Count ? children[i] : null;
-        public int IndexOfChild(View v) => children.IndexOf(v);
-        public bool ClipChildren { get; set; } public bool ClipToPadding { get; set; }
         public virtual void AddView(View child) => AddView(child, -1);
         public virtual void AddView(View child, int index)
         {
@@ -213,10 +172,7 @@ namespace Android.Views
         public virtual void AddView(View child, int index, LayoutParams p) { child.LayoutParameters = p; AddView(child, index); }
         public virtual void AddView(View child, int w, int h) { child.LayoutParameters = new LayoutParams(w, h); AddView(child, -1); }
         public virtual void RemoveView(View v) { if (children.Remove(v)) { v.Parent = null; OnViewRemoved(v); } }
-        public void RemoveViewAt(int i) => RemoveView(children[i]);
-        public void RemoveViews(int start, int count) { foreach (var v in children.Skip(start).Take(count).ToList()) RemoveView(v); }
         public virtual void RemoveAllViews() { foreach (var v in children.ToList()) RemoveView(v); }
-        public void RemoveAllViewsInLayout() => RemoveAllViews();
         public virtual void OnViewAdded(View child) { }
         public virtual void OnViewRemoved(View child) { }
         public void RequestDisallowInterceptTouchEvent(bool b) { }
@@ -246,7 +202,6 @@ namespace Android.Views
             public MarginLayoutParams(LayoutParams p) : base(p) { }
             public MarginLayoutParams(Context c, IAttributeSet a) : base(c, a) { }
             public int LeftMargin { get; set; } public int TopMargin { get; set; } public int RightMargin { get; set; } public int BottomMargin { get; set; }
-            public int MarginStart { get => LeftMargin; set => LeftMargin = value; } public int MarginEnd { get => RightMargin; set => RightMargin = value; }
             public void SetMargins(int l, int t, int r, int b) { LeftMargin = l; TopMargin = t; RightMargin = r; BottomMargin = b; }
         }
     }
@@ -329,20 +284,13 @@ namespace Android.Views
     public class Window : Java.Lang.Object
     {
         readonly Android.App.Activity a; public Window(Android.App.Activity a) { this.a = a; }
-        public View DecorView => a?.ContentView;
         public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams();
         public WindowManagerFlags Flags { get; private set; }
         public SoftInput SoftInputMode { get; private set; }
         public void AddFlags(WindowManagerFlags f) => Flags |= f;
-        public void ClearFlags(WindowManagerFlags f) => Flags &= ~f;
         public void SetFlags(WindowManagerFlags f, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (f & mask);
-        public void SetSoftInputMode(SoftInput m) => SoftInputMode = m;
-        public void SetLayout(int w, int h) { }
         public void SetGravity(GravityFlags g) { }
         public void SetBackgroundDrawable(Drawable d) { }
-        public void SetBackgroundDrawableResource(int id) { }
-        public void SetStatusBarColor(Color c) { }
-        public bool RequestFeature(WindowFeatures f) => true;
         public void SetTitle(string t) { }
         public View FindViewById(int id) => a?.FindViewById(id);
         public Android.App.Activity Activity => a;
@@ -374,9 +322,7 @@ namespace Android.Views.Animations
         public long Duration { get; set; } public bool FillAfter { get; set; } public int RepeatCount { get; set; } public int StartOffset { get; set; }
         public event EventHandler<AnimationStartEventArgs> AnimationStart;
         public event EventHandler<AnimationEndEventArgs> AnimationEnd;
-        public event EventHandler<AnimationRepeatEventArgs> AnimationRepeat;
         public IAnimationListener Listener;
-        public void SetAnimationListener(IAnimationListener l) => Listener = l;
         /// <summary>Nothing moves on screen: an animation starts and ends at once.</summary>
         internal void Run()
         {

@@ -67,11 +67,8 @@ namespace Android.Widget
         public int Length() => text.Length;
         public string Hint { get; set; }
         public Java.Lang.ICharSequence HintFormatted { get => Hint == null ? null : new Java.Lang.String(Hint); set => Hint = value?.ToString(); }
-        public void SetHint(int id) => Hint = Context.GetString(id);
         public Color CurrentTextColor { get; private set; } = Color.Black;
         public void SetTextColor(Color c) => CurrentTextColor = c;
-        public void SetHintTextColor(Color c) { }
-        public void SetLinkTextColor(Color c) { }
         public float TextSize { get; set; } = 14;
         public void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
         public Typeface Typeface { get; set; }
@@ -82,40 +79,20 @@ namespace Android.Widget
         public PaintFlags PaintFlags { get; set; }
         public InputTypes InputType { get; set; }
         public Android.Views.InputMethods.ImeAction ImeOptions { get; set; }
-        public Android.Text.Method.IMovementMethod MovementMethod { get; set; }
-        public Android.Text.Method.ITransformationMethod TransformationMethod { get; set; }
-        public bool LinksClickable { get; set; }
         public MatchOptions AutoLinkMask { get; set; }
-        public int LineCount => text.Split('\n').Length;
         public int MaxLines { get; private set; } = int.MaxValue;
-        public void SetMaxLines(int n) => MaxLines = n;
-        public void SetLines(int n) => MaxLines = n;
-        public void SetMinLines(int n) { }
         public void SetSingleLine() => MaxLines = 1;
         public void SetSingleLine(bool b) => MaxLines = b ? 1 : int.MaxValue;
         public void SetMaxWidth(int w) { } public void SetMinWidth(int w) { } public void SetMaxHeight(int h) { } public void SetHeight(int h) { } public void SetWidth(int w) { }
-        public void SetLineSpacing(float add, float mult) { }
-        public void SetAllCaps(bool b) { }
-        public void SetShadowLayer(float r, float dx, float dy, Color c) { }
-        public void SetHorizontallyScrolling(bool b) { }
-        public void SetCursorVisible(bool b) { }
-        public void SetRawInputType(InputTypes t) => InputType = t;
         public string Error { get; set; }
-        public void SetError(string e, Drawable d) => Error = e;
         public void SetCompoundDrawablesWithIntrinsicBounds(int l, int t, int r, int b) { }
         public void SetCompoundDrawablesWithIntrinsicBounds(Drawable l, Drawable t, Drawable r, Drawable b) { }
-        public void SetCompoundDrawables(Drawable l, Drawable t, Drawable r, Drawable b) { }
-        public int CompoundDrawablePadding { get; set; }
-        public Drawable[] GetCompoundDrawables() => new Drawable[4];
         public TextPaint Paint { get; } = new TextPaint();
         readonly List<ITextWatcher> watchers = new List<ITextWatcher>();
-        public void AddTextChangedListener(ITextWatcher w) => watchers.Add(w);
-        public void RemoveTextChangedListener(ITextWatcher w) => watchers.Remove(w);
         public event EventHandler<TextChangedEventArgs> TextChanged;
         public event EventHandler<TextChangedEventArgs> BeforeTextChanged;
         public event EventHandler<AfterTextChangedEventArgs> AfterTextChanged;
         public event EventHandler<EditorActionEventArgs> EditorAction;
-        public void SetOnEditorActionListener(IOnEditorActionListener l) => editorListener = l;
         IOnEditorActionListener editorListener;
         /// <summary>The keyboard's action key (device: enter in a field).</summary>
         public bool OnEditorAction(Android.Views.InputMethods.ImeAction a)
@@ -141,7 +118,6 @@ namespace Android.Widget
         public int SelectionStart { get; private set; } public int SelectionEnd { get; private set; }
         public void SetSelection(int i) { SelectionStart = SelectionEnd = i; }
         public void SetSelection(int s, int e) { SelectionStart = s; SelectionEnd = e; }
-        public void SelectAll() => SetSelection(0, Text.Length);
     }
     public class Button : TextView
     {
@@ -161,7 +137,6 @@ namespace Android.Widget
         public event EventHandler<CheckedChangeEventArgs> CheckedChange;
         IOnCheckedChangeListener checkedListener;
         public void SetOnCheckedChangeListener(IOnCheckedChangeListener l) => checkedListener = l;
-        public void SetButtonDrawable(int id) { } public void SetButtonDrawable(Drawable d) { }
         public class CheckedChangeEventArgs : EventArgs { public CheckedChangeEventArgs(bool isChecked) { IsChecked = isChecked; } public bool IsChecked { get; } }
         public interface IOnCheckedChangeListener : Android.Runtime.IJavaObject { void OnCheckedChanged(CompoundButton b, bool isChecked); }
     }
@@ -176,7 +151,6 @@ namespace Android.Widget
     {
         public Switch(Context c) : base(c) { } public Switch(Context c, IAttributeSet a) : base(c, a) { }
         public string TextOn { get; set; } public string TextOff { get; set; }
-        public void SetThumbResource(int id) { } public void SetTrackResource(int id) { }
     }
     public class ToggleButton : CompoundButton
     {
@@ -196,12 +170,7 @@ namespace Android.Widget
         public int ImageResource { get; private set; }
         public void SetImageResource(int id) { ImageResource = id; Drawable = new Drawable { ResourceId = id }; }
         public void SetImageBitmap(Bitmap b) { ImageResource = 0; Drawable = new BitmapDrawable(Resources, b); }
-        public void SetImageDrawable(Drawable d) { ImageResource = 0; Drawable = d; }
-        public void SetImageURI(Android.Net.Uri u) { }
-        public void SetScaleType(ScaleType s) { }
         public void SetColorFilter(Color c) { } public void SetColorFilter(Color c, PorterDuff.Mode m) { } public void ClearColorFilter() { }
-        public void SetAdjustViewBounds(bool b) { } public void SetMaxHeight(int h) { } public void SetMaxWidth(int w) { }
-        public void SetImageAlpha(int a) { }
         public class ScaleType : Java.Lang.Object { public static readonly ScaleType FitXy = new ScaleType(), CenterCrop = new ScaleType(), Center = new ScaleType(), FitCenter = new ScaleType(), CenterInside = new ScaleType(), FitStart = new ScaleType(), FitEnd = new ScaleType(), Matrix = new ScaleType(); }
     }
     public class ImageButton : ImageView { public ImageButton(Context c) : base(c) { } public ImageButton(Context c, IAttributeSet a) : base(c, a) { } }
@@ -209,15 +178,12 @@ namespace Android.Widget
     {
         public ProgressBar(Context c) : base(c) { } public ProgressBar(Context c, IAttributeSet a) : base(c, a) { } public ProgressBar(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public int Progress { get; set; } public int Max { get; set; } = 100; public bool Indeterminate { get; set; }
-        public Drawable ProgressDrawable { get; set; }
     }
 
     public class FrameLayout : ViewGroup
     {
         public FrameLayout(Context c) : base(c) { } public FrameLayout(Context c, IAttributeSet a) : base(c, a) { } public FrameLayout(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public FrameLayout(IntPtr h, Android.Runtime.JniHandleOwnership t) : base(h, t) { }
-        public bool MeasureAllChildren { get; set; }
-        public Drawable Foreground { get; set; }
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { } public LayoutParams(int w, int h, GravityFlags g) : base(w, h) { Gravity = g; }
@@ -230,9 +196,7 @@ namespace Android.Widget
         public LinearLayout(Context c) : base(c) { } public LinearLayout(Context c, IAttributeSet a) : base(c, a) { } public LinearLayout(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public LinearLayout(IntPtr h, Android.Runtime.JniHandleOwnership t) : base(h, t) { }
         public Orientation Orientation { get; set; }
-        public float WeightSum { get; set; }
         public void SetGravity(GravityFlags g) { } public void SetHorizontalGravity(GravityFlags g) { } public void SetVerticalGravity(GravityFlags g) { }
-        public bool BaselineAligned { get; set; }
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { } public LayoutParams(int w, int h, float weight) : base(w, h) { Weight = weight; }
@@ -251,7 +215,6 @@ namespace Android.Widget
             public readonly Dictionary<LayoutRules, int> Rules = new Dictionary<LayoutRules, int>();
             public void AddRule(LayoutRules r) => Rules[r] = -1;
             public void AddRule(LayoutRules r, int anchor) => Rules[r] = anchor;
-            public void RemoveRule(LayoutRules r) => Rules.Remove(r);
         }
     }
     public class RadioGroup : LinearLayout
@@ -262,7 +225,6 @@ namespace Android.Widget
         IOnCheckedChangeListener listener;
         public void SetOnCheckedChangeListener(IOnCheckedChangeListener l) => listener = l;
         public void Check(int id) { if (FindViewById(id) is RadioButton b) b.Checked = true; else Changed(id); }
-        public void ClearCheck() { foreach (var b in Buttons()) b.Checked = false; Changed(-1); }
         IEnumerable<RadioButton> Buttons() { foreach (var c in Children) { if (c is RadioButton r) yield return r; else if (c is ViewGroup g && !(c is RadioGroup)) foreach (var x in g.Children.OfType<RadioButton>()) yield return x; } }
         internal void ChildChecked(CompoundButton b)
         {
@@ -362,7 +324,6 @@ namespace Android.Widget
             if (t != null) t.Text = GetItem(position)?.ToString();
             return v;
         }
-        public static ArrayAdapter CreateFromResource(Context c, int arrayId, int resource) => new ArrayAdapter(c, resource, c.Resources.GetStringArray(arrayId));
     }
     public class ArrayAdapter<T> : ArrayAdapter
     {
@@ -373,7 +334,6 @@ namespace Android.Widget
         public ArrayAdapter(Context c, int resource, int textViewResourceId, T[] items) : base(c, resource, textViewResourceId, items.ToList()) { }
         public new T GetItem(int position) => (T)items[position];
         public void Add(T item) { items.Add(item); NotifyDataSetChanged(); }
-        public void AddAll(ICollection<T> c) { items.AddRange(c.Cast<object>()); NotifyDataSetChanged(); }
         public void Insert(T item, int index) { items.Insert(index, item); NotifyDataSetChanged(); }
         public void Remove(T item) { items.Remove(item); NotifyDataSetChanged(); }
         public int GetPosition(T item) => items.IndexOf(item);
@@ -403,8 +363,6 @@ namespace Android.Widget
         public abstract View GetGroupView(int groupPosition, bool isExpanded, View convertView, ViewGroup parent);
         public abstract View GetChildView(int groupPosition, int childPosition, bool isLastChild, View convertView, ViewGroup parent);
         public abstract bool IsChildSelectable(int groupPosition, int childPosition);
-        public virtual int GroupTypeCount => 1; public virtual int ChildTypeCount => 1;
-        public virtual int GetGroupType(int g) => 0; public virtual int GetChildType(int g, int c) => 0;
         public virtual void OnGroupExpanded(int g) { } public virtual void OnGroupCollapsed(int g) { }
         public virtual bool IsEmpty => GroupCount == 0;
         public event EventHandler Changed;
@@ -418,7 +376,6 @@ namespace Android.Widget
         public AdapterView(Context c) : base(c) { } public AdapterView(Context c, IAttributeSet a) : base(c, a) { } public AdapterView(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public const int InvalidPosition = -1;
         public abstract IAdapter RawAdapter { get; }
-        public View EmptyView { get; set; }
         public event EventHandler<ItemClickEventArgs> ItemClick;
         public event EventHandler<ItemLongClickEventArgs> ItemLongClick;
         public event EventHandler<ItemSelectedEventArgs> ItemSelected;
@@ -426,18 +383,11 @@ namespace Android.Widget
         public IOnItemClickListener OnItemClickListener { get; set; }
         public IOnItemSelectedListener OnItemSelectedListener { get; set; }
         public IOnItemLongClickListener OnItemLongClickListener { get; set; }
-        public void SetOnItemClickListener(IOnItemClickListener l) => OnItemClickListener = l;
-        public void SetOnItemSelectedListener(IOnItemSelectedListener l) => OnItemSelectedListener = l;
-        public void SetOnItemLongClickListener(IOnItemLongClickListener l) => OnItemLongClickListener = l;
         public int Count => RawAdapter?.Count ?? 0;
         public Java.Lang.Object GetItemAtPosition(int position) => RawAdapter?.GetItem(position);
         public long GetItemIdAtPosition(int position) => RawAdapter?.GetItemId(position) ?? -1;
-        public int FirstVisiblePosition => 0;
-        public int LastVisiblePosition => Count - 1;
         public int SelectedItemPosition { get; protected set; } = InvalidPosition;
         public Java.Lang.Object SelectedItem => SelectedItemPosition >= 0 && SelectedItemPosition < Count ? GetItemAtPosition(SelectedItemPosition) : null;
-        public long SelectedItemId => SelectedItemPosition >= 0 ? GetItemIdAtPosition(SelectedItemPosition) : long.MinValue;
-        public View SelectedView => SelectedItemPosition >= 0 ? Row(SelectedItemPosition) : null;
         public virtual void SetSelection(int position) { SelectedItemPosition = position; }
         /// <summary>The row view for a position, as the adapter makes it.</summary>
         public View Row(int position) { var v = RawAdapter.GetView(position, null, this); return v; }
@@ -498,26 +448,11 @@ namespace Android.Widget
         protected virtual void AdapterChanged() { }
         public ChoiceMode ChoiceMode { get; set; }
         readonly HashSet<int> checkedItems = new HashSet<int>();
-        public void SetItemChecked(int position, bool value) { if (ChoiceMode == ChoiceMode.Single) checkedItems.Clear(); if (value) checkedItems.Add(position); else checkedItems.Remove(position); }
-        public bool IsItemChecked(int position) => checkedItems.Contains(position);
-        public int CheckedItemPosition => checkedItems.Count == 1 ? checkedItems.First() : InvalidPosition;
-        public int CheckedItemCount => checkedItems.Count;
-        public void ClearChoices() => checkedItems.Clear();
         public bool FastScrollEnabled { get; set; }
-        public bool FastScrollAlwaysVisible { get; set; }
-        public bool ScrollingCacheEnabled { get; set; }
-        public bool SmoothScrollbarEnabled { get; set; }
-        public bool StackFromBottom { get; set; }
-        public int CacheColorHint { get; set; }
-        public Drawable Selector { get; set; }
-        public void SetSelector(int id) { } public void SetSelector(Drawable d) { }
-        public bool TextFilterEnabled { get; set; }
         public void InvalidateViews() { }
         public void SmoothScrollToPosition(int p) { } public void SmoothScrollToPositionFromTop(int p, int off) { }
         public event EventHandler<ScrollEventArgs> Scroll;
-        public event EventHandler<ScrollStateChangedEventArgs> ScrollStateChanged;
         IOnScrollListener scrollListener;
-        public void SetOnScrollListener(IOnScrollListener l) => scrollListener = l;
         public class ScrollEventArgs : EventArgs { public ScrollEventArgs(AbsListView v, int first, int visible, int total) { View = v; FirstVisibleItem = first; VisibleItemCount = visible; TotalItemCount = total; } public AbsListView View { get; } public int FirstVisibleItem { get; } public int VisibleItemCount { get; } public int TotalItemCount { get; } }
         public class ScrollStateChangedEventArgs : EventArgs { public ScrollStateChangedEventArgs(AbsListView v, ScrollState s) { View = v; ScrollState = s; } public AbsListView View { get; } public ScrollState ScrollState { get; } }
         public interface IOnScrollListener : Android.Runtime.IJavaObject { void OnScroll(AbsListView v, int first, int visible, int total); void OnScrollStateChanged(AbsListView v, ScrollState s); }
@@ -528,17 +463,11 @@ namespace Android.Widget
         public ListView(Context c) : base(c) { } public ListView(Context c, IAttributeSet a) : base(c, a) { } public ListView(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public ListView(IntPtr h, Android.Runtime.JniHandleOwnership t) : base(null) { }
         public readonly List<View> HeaderViews = new List<View>(), FooterViews = new List<View>();
-        public int HeaderViewsCount => HeaderViews.Count; public int FooterViewsCount => FooterViews.Count;
         public void AddHeaderView(View v) => HeaderViews.Add(v);
         public void AddHeaderView(View v, Java.Lang.Object data, bool selectable) => HeaderViews.Add(v);
         public void AddFooterView(View v) => FooterViews.Add(v);
         public void AddFooterView(View v, Java.Lang.Object data, bool selectable) => FooterViews.Add(v);
-        public bool RemoveHeaderView(View v) => HeaderViews.Remove(v);
-        public bool RemoveFooterView(View v) => FooterViews.Remove(v);
-        public Drawable Divider { get; set; }
         public int DividerHeight { get; set; }
-        public bool ItemsCanFocus { get; set; }
-        public void SetSelectionFromTop(int p, int y) => SetSelection(p);
     }
     public class GridView : AbsListView
     {
@@ -558,16 +487,12 @@ namespace Android.Widget
         public bool ExpandGroup(int g) { if (!expanded.Add(g)) return false; GroupExpand?.Invoke(this, new GroupExpandEventArgs(g)); (ExpandableListAdapter as BaseExpandableListAdapter)?.OnGroupExpanded(g); return true; }
         public bool ExpandGroup(int g, bool animate) => ExpandGroup(g);
         public bool CollapseGroup(int g) { if (!expanded.Remove(g)) return false; GroupCollapse?.Invoke(this, new GroupCollapseEventArgs(g)); (ExpandableListAdapter as BaseExpandableListAdapter)?.OnGroupCollapsed(g); return true; }
-        public void SetGroupIndicator(Drawable d) { } public void SetChildIndicator(Drawable d) { } public void SetChildDivider(Drawable d) { }
-        public void SetIndicatorBounds(int l, int r) { } public void SetIndicatorBoundsRelative(int l, int r) { }
-        public void SetSelectedGroup(int g) { }
+        public void SetIndicatorBoundsRelative(int l, int r) { }
         public event EventHandler<GroupClickEventArgs> GroupClick;
         public event EventHandler<ChildClickEventArgs> ChildClick;
         public event EventHandler<GroupExpandEventArgs> GroupExpand;
         public event EventHandler<GroupCollapseEventArgs> GroupCollapse;
         IOnChildClickListener childListener; IOnGroupClickListener groupListener;
-        public void SetOnChildClickListener(IOnChildClickListener l) => childListener = l;
-        public void SetOnGroupClickListener(IOnGroupClickListener l) => groupListener = l;
         /// <summary>A tap on a group row: listeners first, else expand or collapse.</summary>
         public bool PerformGroupClick(int g)
         {
@@ -612,9 +537,6 @@ namespace Android.Widget
     public class Spinner : AbsSpinner
     {
         public Spinner(Context c) : base(c) { } public Spinner(Context c, IAttributeSet a) : base(c, a) { } public Spinner(Context c, IAttributeSet a, int s) : base(c, a, s) { }
-        public string Prompt { get; set; }
-        public void SetPopupBackgroundResource(int id) { }
-        public int DropDownWidth { get; set; }
     }
 
     public class PopupWindow : Java.Lang.Object
@@ -626,7 +548,6 @@ namespace Android.Widget
         public View ContentView { get; set; }
         public int Width { get; set; } public int Height { get; set; }
         public bool Focusable { get; set; } public bool OutsideTouchable { get; set; } public bool Touchable { get; set; } = true;
-        public int AnimationStyle { get; set; }
         public SoftInput SoftInputMode { get; set; }
         internal Android.App.Dialog shown;
         public bool IsShowing => shown != null && shown.IsShowing;
@@ -666,7 +587,6 @@ namespace Android.Widget
         public event EventHandler<MenuItemClickEventArgs> MenuItemClick;
         public event EventHandler<DismissEventArgs> DismissEvent;
         IOnMenuItemClickListener listener;
-        public void SetOnMenuItemClickListener(IOnMenuItemClickListener l) => listener = l;
         Android.App.Dialog shown;
         public void Show()
         {

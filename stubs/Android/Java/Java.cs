@@ -12,7 +12,6 @@ namespace Android.Runtime
         public RegisterAttribute(string name) { Name = name; }
         public RegisterAttribute(string name, string signature, string connector) { Name = name; }
         public string Name { get; }
-        public bool DoNotGenerateAcw { get; set; }
     }
     public static class ResourceIdManager { public static void UpdateIdValues() { } }
     [AttributeUsage(AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property)]
@@ -82,7 +81,6 @@ namespace Java.Lang
         public readonly int Value; public Integer(int v) { Value = v; }
         public int IntValue() => Value; public override string ToString() => Value.ToString();
         public override bool Equals(object o) => o is Integer i && i.Value == Value; public override int GetHashCode() => Value;
-        public static int ParseInt(string s) => int.Parse(s);
     }
     public sealed class Boolean : Object
     {
@@ -108,8 +106,6 @@ namespace Java.Lang
     public class Throwable : System.Exception
     {
         public Throwable() { } public Throwable(string m) : base(m) { } public Throwable(string m, System.Exception inner) : base(m, inner) { }
-        public virtual string LocalizedMessage => Message;
-        public void PrintStackTrace() => Console.Error.WriteLine(this);
     }
     public class Exception : Throwable { public Exception() { } public Exception(string m) : base(m) { } }
     public class RuntimeException : Exception { public RuntimeException() { } public RuntimeException(string m) : base(m) { } }
@@ -122,7 +118,6 @@ namespace Java.Interop
     {
         public ExportAttribute() { } public ExportAttribute(string name) { Name = name; }
         public string Name { get; }
-        public string SuperArgumentsString { get; set; }
         public Type[] Throws { get; set; }
     }
 }
@@ -138,25 +133,19 @@ namespace Java.IO
         public File(string dir, string name) : this(System.IO.Path.Combine(dir, name)) { }
         public string AbsolutePath { get; }
         public string Path => AbsolutePath;
-        public string CanonicalPath => AbsolutePath;
         public string Name => System.IO.Path.GetFileName(AbsolutePath);
         public string Parent => System.IO.Path.GetDirectoryName(AbsolutePath);
-        public File ParentFile => new File(Parent);
-        public File AbsoluteFile => this;
         public bool Exists() => System.IO.File.Exists(AbsolutePath) || System.IO.Directory.Exists(AbsolutePath);
         public bool IsDirectory => System.IO.Directory.Exists(AbsolutePath);
         public bool IsFile => System.IO.File.Exists(AbsolutePath);
         public long Length() => IsFile ? new System.IO.FileInfo(AbsolutePath).Length : 0;
         public bool Mkdir() { if (Exists()) return false; System.IO.Directory.CreateDirectory(AbsolutePath); return true; }
-        public bool Mkdirs() => Mkdir();
-        public bool CreateNewFile() { if (Exists()) return false; System.IO.File.WriteAllBytes(AbsolutePath, new byte[0]); return true; }
         public bool Delete()
         {
             if (IsFile) { System.IO.File.Delete(AbsolutePath); return true; }
             if (IsDirectory) { System.IO.Directory.Delete(AbsolutePath); return true; }
             return false;
         }
-        public File[] ListFiles() => IsDirectory ? Array.ConvertAll(System.IO.Directory.GetFileSystemEntries(AbsolutePath), p => new File(p)) : null;
         public string[] List() => IsDirectory ? Array.ConvertAll(System.IO.Directory.GetFileSystemEntries(AbsolutePath), System.IO.Path.GetFileName) : null;
         public override string ToString() => AbsolutePath;
     }
@@ -170,7 +159,6 @@ namespace Java.Util
         public System.TimeZoneInfo Info = System.TimeZoneInfo.Local;
         public static TimeZone Default => new TimeZone();
         public string ID => Info.Id;
-        public static TimeZone GetTimeZone(string id) { var t = new TimeZone(); try { t.Info = System.TimeZoneInfo.FindSystemTimeZoneById(id); } catch (System.Exception) { t.Info = System.TimeZoneInfo.Utc; } return t; }
     }
     public class Date : Java.Lang.Object
     {

@@ -19,7 +19,6 @@ namespace Microsoft.AppCenter.Analytics
     public class Analytics
     {
         public static readonly List<string> Events = new List<string>();
-        public static void TrackEvent(string name, IDictionary<string, string> properties = null) { lock (Events) Events.Add(name); }
     }
 }
 namespace Microsoft.AppCenter.Crashes

@@ -18,12 +18,11 @@ namespace StandIn
 
         public UiLoop()
         {
-            thread = new Thread(Run) { IsBackground = true, Name = "UI" };
+            thread = new Thread(Run) { IsBackground = true, Name = "UI", CurrentCulture = new System.Globalization.CultureInfo("en-US") }; // the phone's locale
             thread.Start();
         }
         public bool IsLoopThread => Thread.CurrentThread == thread;
         /// <summary>Operations started (SOAP calls in flight) and not yet completed.</summary>
-        public int PendingOperations => Volatile.Read(ref pending);
         /// <summary>Unhandled exceptions thrown by app code on the loop and not marked handled by the app (Android would end the app).</summary>
         public readonly List<Exception> Errors = new List<Exception>();
         public event Action<Exception> Error;

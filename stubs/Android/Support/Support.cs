@@ -41,16 +41,12 @@ namespace Android.Support.V7.Widget
     {
         public RecyclerView(Context c) : base(c) { } public RecyclerView(Context c, Android.Util.IAttributeSet a) : base(c, a) { }
         Adapter adapter;
-        public Adapter GetAdapter() => adapter;
         /// <summary>As Android lays them out, the adapter's rows become the list's child views (again on each change).</summary>
         public void SetAdapter(Adapter a) { adapter = a; if (a != null) a.Changed += (s, e) => LayOut(); LayOut(); }
         void LayOut() { RemoveAllViews(); for (int i = 0; adapter != null && i < adapter.ItemCount; i++) AddView(Row(i).ItemView); }
-        public LayoutManager GetLayoutManager() => layout;
         public void SetLayoutManager(LayoutManager l) => layout = l;
         LayoutManager layout;
         public bool HasFixedSize { get; private set; }
-        public void SetHasFixedSize(bool b) => HasFixedSize = b;
-        public void ScrollToPosition(int p) { } public void SmoothScrollToPosition(int p) { }
         /// <summary>The row view at a position, made through the adapter's view holder.</summary>
         public ViewHolder Row(int position)
         {
@@ -68,9 +64,6 @@ namespace Android.Support.V7.Widget
             public virtual long GetItemId(int position) => -1;
             public event EventHandler Changed;
             public void NotifyDataSetChanged() => Changed?.Invoke(this, EventArgs.Empty);
-            public void NotifyItemChanged(int p) => NotifyDataSetChanged();
-            public void NotifyItemInserted(int p) => NotifyDataSetChanged();
-            public void NotifyItemRemoved(int p) => NotifyDataSetChanged();
         }
         public abstract class ViewHolder : Java.Lang.Object
         {
