@@ -1942,13 +1942,6 @@ namespace StudentPlus_Android
                 base.OnStart();
                 if (!ibRestart)
                 {
-                    FlyOutContainer menu = this.FindViewById<FlyOutContainer>(Resource.Id.flyOutMenu);
-                    ImageView bt_view = this.FindViewById<ImageView>(Resource.Id.headerMenubtn);
-                    bt_view.Click += delegate
-                    {
-                        menu.AnimatedOpened = !menu.AnimatedOpened;
-                        reusables.TimerReset(this);
-                    };
                     reusables.menuPermissions(this);
                     LinearLayout openMsgs = (LinearLayout)FindViewById(Resource.Id.openMsgs);
                     openMsgs.Visibility = ViewStates.Gone;

@@ -213,11 +213,6 @@ namespace StudentPlus_Android {
 			try {
 				base.OnStart();
 				if (!ibRestart) {
-					FlyOutMenu.FlyOutContainer menu = this.FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutMenu);
-					this.FindViewById<ImageView>(Resource.Id.backImg).Click+= (object sender ,EventArgs e)=>{
-					menu.AnimatedOpened = !menu.AnimatedOpened;
-						reusables.TimerReset((Activity)this);	
-					};
 					// Both submenus start collapsed after the menu permissions are applied.
 					reusables.menuPermissions(this);
 					FindViewById<LinearLayout>(Resource.Id.childMenu).Visibility = ViewStates.Gone;

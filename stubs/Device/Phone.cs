@@ -61,7 +61,9 @@ namespace Device
         public View Find(string id)
         {
             int n = Id(id);
-            var v = Host.Dialogs.LastOrDefault()?.FindViewById(n) ?? Host.Current?.FindViewById(n);
+            // Of the views that share the id, the shown one, as a finger reaches it.
+            View In(View root) => root == null ? null : Within(root).FirstOrDefault(x => x.Id == n && x.IsShown) ?? root.FindViewById(n);
+            var v = In(Host.Dialogs.LastOrDefault()?.ContentView) ?? In(Host.Current?.ContentView);
             return v ?? throw new ArgumentException("no view " + id);
         }
 
@@ -93,6 +95,7 @@ namespace Device
         {
             var v = Find(id);
             if (!v.IsShown || !v.Enabled) throw new InvalidOperationException(id + " is not visible or not enabled");
+            v.RequestFocus();
             return v;
         }
 

@@ -16,16 +16,16 @@ namespace PortalServer
                 && D(e, "StartDate") <= endDate && D(e, "EndDate") >= startDate).OrderBy(e => D(e, "StartDate")));
         }
 
-        // Unread e-mails and messages addressed to the user.
+        // Unread e-mails and messages addressed to the user and not deleted by the user.
         public void GetMessageEmailUnreadCount(int parentId, ApplicationContext context, out int GetMessageEmailUnreadCountResult)
         {
-            GetMessageEmailUnreadCountResult = All("email").Concat(All("message")).Count(m => S(m, "To") != null && For(m, "To", parentId) && !(S(m, "ReadBy") != null && For(m, "ReadBy", parentId)) && !B(m, "Draft"));
+            GetMessageEmailUnreadCountResult = All("email").Concat(All("message")).Count(m => S(m, "To") != null && For(m, "To", parentId) && !(S(m, "ReadBy") != null && For(m, "ReadBy", parentId)) && !Has(m, "DeletedBy", parentId) && !B(m, "Draft"));
         }
 
         public InDetailInfo[] GetNotificationAlertsDetails(int id, ApplicationContext context)
         {
-            // Announcements and alerts share the portal's notification ids.
-            var alert = All("announcement").FirstOrDefault(a => I(a, "AnnouncementId") == id) ?? All("alert").FirstOrDefault(a => I(a, "AlertId") == id);
+            // Announcements (the school's and the classes') and alerts share the portal's notification ids.
+            var alert = All("announcement").Concat(All("section").Elements("classAnnouncement")).FirstOrDefault(a => I(a, "AnnouncementId") == id) ?? All("alert").FirstOrDefault(a => I(a, "AlertId") == id);
             return alert == null ? new InDetailInfo[0] : Many<InDetailInfo>(alert.Elements("InDetail"));
         }
     }

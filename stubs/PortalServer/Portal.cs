@@ -15,7 +15,8 @@ namespace PortalServer
     }
 
     // One subclass per proxy class, named after it with "Ops": one public method per operation, parameters bound by name.
-    // Data elements carry the contracts' own member names; Make fills a contract from them. Licence flags are never filled.
+    // Data elements carry the contracts' own member names; Make fills a contract from them, a list with no element as an
+    // empty list (the portal sends every list, empty for none). Licence flags are never filled.
     public abstract class Ops
     {
         protected readonly Portal Portal;
@@ -57,10 +58,10 @@ namespace PortalServer
                 var a = e.Attribute(p.Name);
                 var c = e.Element(p.Name);
                 if (a != null) Set(o, p.Name, Convert(a.Value, p.PropertyType));
-                else if (c != null && p.PropertyType.IsArray && p.PropertyType != typeof(byte[]))
+                else if (p.PropertyType.IsArray && p.PropertyType != typeof(byte[]))
                 {
                     var et = p.PropertyType.GetElementType();
-                    var items = c.Elements().Select(x => Make(et, x)).ToArray();
+                    var items = (c?.Elements() ?? Enumerable.Empty<XElement>()).Select(x => Make(et, x)).ToArray();
                     var arr = Array.CreateInstance(et, items.Length);
                     Array.Copy(items, arr, items.Length);
                     Set(o, p.Name, arr);

@@ -10,9 +10,9 @@ namespace PortalServer
     {
         public StaffServiceOps(Portal portal) : base(portal) { }
 
-        // Items of the section visible to students, in the folder asked (none: every folder).
+        // Items of the section visible to students, in the folder asked (none: the class folder, the items filed under no folder).
         System.Collections.Generic.IEnumerable<XElement> Class(string name, string sectionAttr, int sectionId, int? folderId) =>
-            All(name).Where(e => I(e, sectionAttr) == sectionId && (folderId == null || I(e, "FolderID") == folderId) && S(e, "VisibleToStudent") != "false");
+            All(name).Where(e => I(e, sectionAttr) == sectionId && (int?)e.Attribute("FolderID") == folderId && S(e, "VisibleToStudent") != "false");
 
         public SectionClassLinks[] GetSectionClassLinks(int sectionId, int? labeltagId, ApplicationContext context, bool isNonTeachingStaff) =>
             Many<SectionClassLinks>(Class("classLink", "SectionID", sectionId, labeltagId).Select(l => Merge(Of(Portal, "folder", "LabelTagID", I(l, "FolderID")).FirstOrDefault() is XElement f

@@ -33,7 +33,13 @@ namespace PortalServer
             return SetMany(info, "UserAndSchoolDetails", schools);
         }
 
-        public SchoolInfo GetSchoolInfo(ApplicationContext context) => Make<SchoolInfo>(Campus(context?.SchoolIdk__BackingField ?? 0));
+        // The campus's info with the marking period that the school marks current.
+        public SchoolInfo GetSchoolInfo(ApplicationContext context)
+        {
+            int schoolId = context?.SchoolIdk__BackingField ?? 0;
+            var info = Make<SchoolInfo>(Campus(schoolId));
+            return info == null ? null : Set(info, "CurrentMarkingPeriodId", I(All("markingPeriod").FirstOrDefault(m => I(m, "SchoolId") == schoolId && B(m, "IsCurrentMarkingPeriod")), "MarkingPeriodId"));
+        }
 
         public void ForgotPassword(string userName, ApplicationContext context, string webportalUrl, out bool ForgotPasswordResult, out string errorMesg)
         {

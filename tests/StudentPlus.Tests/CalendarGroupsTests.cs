@@ -155,5 +155,18 @@ namespace StudentPlus.Tests
             Assert.Contains("James White", screen);
             Assert.DoesNotContain("Alice Brown", screen);
         }
+
+        [Fact]
+        public void ClearingASearchShowsEveryGroupAndMemberAgain()
+        {
+            Do("start GroupsActivity", "type searchTxt robot");
+            var screen = Do("tap layoutSearch_groups");
+            Assert.Contains("Debating Club", screen);
+            Assert.Contains("Robotics Team", screen);
+            Do("item groupsList 1", "tap groupMemberLayout", "type searchMask whi");
+            screen = Do("tap clearwordmask");
+            Assert.Contains("Alice Brown", screen);
+            Assert.Contains("James White", screen);
+        }
     }
 }

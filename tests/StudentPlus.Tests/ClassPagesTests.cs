@@ -11,7 +11,7 @@ namespace StudentPlus.Tests
         [Fact]
         public void ProgressShowsTheTermGradesAndRecentScores()
         {
-            Assert.Contains("\"Chemistry\" | \"Average\" | \"92.5\" | \"Grade\" | \"A\"", Open());
+            Assert.Contains("\"Chemistry\" | \"Average\" | \"90.3\" | \"Grade\" | \"A-\"", Open());
             Assert.Contains("\"Macbeth essay\" | \"17\" | \"20\"", Do("tap rb2"));
         }
 
@@ -22,6 +22,12 @@ namespace StudentPlus.Tests
             var screen = Do("tap btn2");
             Assert.Contains("RoomTxt TextView \"S2\"", screen);
             Assert.Contains("\"Lab report\" | \"12-18-2026\" | \"Write up the titration lab.\" | [ ] | \"Not Completed\"", screen);
+            // A homework's file opens, and its row is downloading no more.
+            screen = Do("tap clshw_relativelayout 1", "tap file_text");
+            Assert.Contains("/external/files/worksheet.txt type=text/plain", screen);
+            Assert.Contains("file_name TextView \"Found\"", screen);
+            Assert.DoesNotContain("pw_download_layout", screen);
+            Do("tap popup_window_button_close1");
             Assert.Contains("\"Read Macbeth act 3\"", Do("select scrollsection 1"));
             Do("select scrollsection 0", "tap homework_completedtgle 0");
             // Opened again, the page reads the homework back from the server.
@@ -30,7 +36,7 @@ namespace StudentPlus.Tests
             // The class's period attendance, its summary, and a class file downloaded and opened.
             Assert.Contains("\"ABS\" | \"1\" | \"AE\" | \"1\" | \"TAR\" | \"1\" | \"TU\" | \"1\"", Do("tap 1002"));
             Assert.Contains("[0] \"Chemistry This term: atomic structure and bonding.\"", Do("tap 1006"));
-            Assert.Contains("/external/files/bonding.txt type=text/plain", Do("tap 1005", "tap fileclspg_relativeLayout", "tap panelViewDescription"));
+            Assert.Contains("/external/files/bonding.txt type=text/plain", Do("tap 1005", "select courseSpinner 1", "tap fileclspg_relativeLayout", "tap panelViewDescription"));
             Assert.Equal("Ionic and covalent bonding.\n", File.ReadAllText(Path.Combine(Phone.DataDir, "external", "files", "bonding.txt")));
         }
 

@@ -40,6 +40,7 @@ namespace StudentPlus.Tests
             var screen = Do("tap dh_templatetv 0");
             Assert.Contains("Lunch detention", screen);
             Assert.Contains("\"Tardiness\"", screen);
+            Assert.Contains("\"Action Completed\" | \"Action\"", screen);
         }
 
         [Fact]
@@ -59,12 +60,17 @@ namespace StudentPlus.Tests
             Assert.Contains("textLUnitsTitle TextView \"Atomic structure\"", screen);
             Assert.Contains("[0] \"Electron shells\"", screen);
             Assert.DoesNotContain("Draft lesson", screen);
+            // The unit arrows reach the second unit and come back.
+            screen = Do("tap iv_nextbtn_2");
+            Assert.Contains("textLUnitsTitle TextView \"Chemical bonding\"", screen);
+            Assert.Contains("[0] \"Ionic bonds\"", screen);
+            Assert.Contains("[0] \"Electron shells\"", Do("tap iv_previousbtn_2"));
             screen = Do("tap CustomGrid_UnitLesPlnDetail_FLWrapper 0");
             Assert.Contains("dtpl_name TextView \"Electron shells\"", screen);
             Assert.Contains("dtpl_start TextView \"02-NOV-2026\"", screen);
             // The lesson's tabs: an activity opens its quiz, a file resource downloads, a standard opens.
             Assert.Contains("duration TextView \"15 minutes\"", Do("tap lessonActivity", "tap CustomGrid_UnitLessonPlanDetails_FLWrapper 0"));
-            Assert.Contains("/external/filesshells.txt type=text/plain", Do("tap popupClosebtn", "tap lessonDigres", "tap CustomGrid_UnitLessonPlanDetails_FLWrapper 1", "tap refresh_button_layout"));
+            Assert.Contains("/external/files/shells.txt type=text/plain", Do("tap popupClosebtn", "tap lessonDigres", "tap CustomGrid_UnitLessonPlanDetails_FLWrapper 1", "tap refresh_button_layout"));
             Assert.Contains("txtStandardsubCode TextView \"CH.1.2\"", Do("tap popupClosebtn", "tap lessonSkst", "tap CustomGrid_UnitLessonPlanDetails_FLWrapper 0"));
         }
 

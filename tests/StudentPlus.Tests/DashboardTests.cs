@@ -74,6 +74,19 @@ namespace StudentPlus.Tests
             Assert.Contains(Alert("There is already a file with the same name in this device."), Do("tap AttachNme"));
         }
 
+        [Fact]
+        public void SideMenusOpenTheCalendarAndHomeworkAndTheTileItsShortcut()
+        {
+            SignIn("alice", "alice-pass-1");
+            Assert.Contains("power_title TextView \"Calendar\"", Do("start MessageActivity", "tap backImg", "tap menu_item_calendar"));
+            Assert.Equal("CalendarActivity", Top);
+            var homework = Do("start EmailActivity", "tap headerMenubtn", "tap flyOutMenu Homework");
+            Assert.Equal("HomeWorkActivity", Top);
+            Assert.Contains("\"English\" | \"Read Macbeth act 3\"", homework);
+            Assert.Contains("shortCutText TextView \"Progress\"", Do("start HomeActivity", "tap layout_detail_home"));
+            Assert.Equal("ClassActivity", Top);
+        }
+
         [Theory]
         [InlineData("alice", "alice-pass-1", "pcaupper", "menu_item_calendar menu_inbox_layout menu_item_school_announcements", "menu_item_email menuitem_backpack menu_item_onlineforms")]
         [InlineData("dan", "dan-pass-7", "pcalower", "menu_item_email", "menu_item_calendar menu_inbox_layout menuitem_backpack menu_item_directory menu_item_school_announcements")]

@@ -78,13 +78,22 @@ namespace StudentPlus.Tests
             var screen = TapInRow("datalist", 2, "clshw_relativelayout");
             Assert.Contains("ETitle TextView \"Periodic table worksheet\"", screen);
             Assert.Contains("FileStatus TextView \"yet to download\"", screen);
-            screen = TapTagged("worksheet.txt");
+            screen = TapTagged("/worksheet.txt");
             Assert.Contains("intent android.intent.action.VIEW", screen);
-            Assert.Contains("filesworksheet.txt type=text/plain", screen);
-            Assert.Equal("Q1. Name the first 10 elements.\n", Saved("filesworksheet.txt"));
+            Assert.Contains("/external/files/worksheet.txt type=text/plain", screen);
+            Assert.Equal("Q1. Name the first 10 elements.\n", Saved("files/worksheet.txt"));
             Do("tap ok_btn");
             TapInRow("datalist", 2, "clshw_relativelayout");
-            Assert.Contains(Alert("There is already a file with the same name in this device."), TapTagged("worksheet.txt"));
+            Assert.Contains(Alert("There is already a file with the same name in this device."), TapTagged("/worksheet.txt"));
+        }
+
+        [Fact]
+        public void HomeworkWithoutFilesOpensItsDetail()
+        {
+            Open("HomeWorkActivity stuRef:int=0");
+            var screen = TapInRow("datalist", 0, "clshw_relativelayout");
+            Assert.Contains("ETitle TextView \"Lab report\"", screen);
+            Assert.DoesNotContain("FileStatus", screen);
         }
 
         [Fact]
@@ -146,8 +155,8 @@ namespace StudentPlus.Tests
             Assert.Contains("[0] \"Water filter project\" | \"Science\" | \"Well done\"", screen);
             Assert.DoesNotContain("Drive train sketches", screen);
             Assert.Contains("FileNameTxtVw TextView \"report.txt\"", Do("item lst_Portfolio 0"));
-            Assert.Contains("filesreport.txt type=text/plain", TapTagged("report.txt"));
-            Assert.StartsWith("Water filter project", Saved("filesreport.txt"));
+            Assert.Contains("/external/files/report.txt type=text/plain", TapTagged("/report.txt"));
+            Assert.StartsWith("Water filter project", Saved("files/report.txt"));
         }
 
         [Fact]

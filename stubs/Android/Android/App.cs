@@ -64,7 +64,7 @@ namespace Android.App
         public ActionBar ActionBar { get; } = new ActionBar();
         public string Title { get => title ?? GetType().GetCustomAttributes(typeof(ActivityAttribute), false).OfType<ActivityAttribute>().FirstOrDefault()?.Label; set => title = value; }
         string title;
-        public View CurrentFocus => null;
+        public View CurrentFocus { get; internal set; }
         public Activity Parent => null;
         public Result ResultCode { get; private set; }
         public Intent ResultData { get; private set; }

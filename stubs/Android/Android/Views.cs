@@ -115,6 +115,8 @@ namespace Android.Views
             if (KeyPress != null) { var a = new KeyEventArgs(true, e.KeyCode, e); KeyPress(this, a); if (a.Handled) return true; }
             return keyListener?.OnKey(this, e.KeyCode, e) ?? false;
         }
+        /// <summary>Takes the focus of the activity on screen (device: the view typed into or touched).</summary>
+        public bool RequestFocus() { Host.Current.CurrentFocus?.SetFocus(false); Host.Current.CurrentFocus = this; SetFocus(true); return true; }
         void SetFocus(bool f) { if (IsFocused == f) return; IsFocused = f; FocusChange?.Invoke(this, new FocusChangeEventArgs(true, f)); focusListener?.OnFocusChange(this, f); }
         public virtual View FindViewById(int id) => id == Id ? this : null;
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
