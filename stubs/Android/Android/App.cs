@@ -28,7 +28,7 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = false)]
     public sealed class ApplicationAttribute : Attribute
     {
-        public string Label { get; set; } public string Icon { get; set; } public string Theme { get; set; } public bool Debuggable { get; set; }
+        public string Label { get; set; } public string Icon { get; set; } public string Theme { get; set; }
     }
 
     public class Application : ContextWrapper
@@ -41,10 +41,9 @@ namespace Android.App
         public Application(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) { }
         public override Context ApplicationContext => this;
         public virtual void OnCreate() { }
-        public virtual void OnLowMemory() { }
     }
 
-    public enum Result { Canceled = 0, Ok = -1, FirstUser = 1 }
+    public enum Result { Ok = -1 }
     public enum LifeState { Created, Started, Resumed, Paused, Stopped, Destroyed }
 
     /// <summary>An activity: its content view, lifecycle run by StandIn.Host, the fragments of its FragmentManager.</summary>
@@ -81,8 +80,6 @@ namespace Android.App
         public void RunOnUiThread(Java.Lang.IRunnable r) => RunOnUiThread(r.Run);
         public virtual void Finish() => Host.Finish(this);
         public void FinishAffinity() { foreach (var a in Host.Activities.ToList()) a.Finish(); }
-        public void SetResult(Result code) => ResultCode = code;
-        public void SetResult(Result code, Intent data) { ResultCode = code; ResultData = data; }
         public virtual void StartActivityForResult(Intent intent, int requestCode) => Host.Launch(this, intent, requestCode);
         public virtual void StartActivityForResult(Type type, int requestCode) => StartActivityForResult(new Intent(this, type), requestCode);
         public void OverridePendingTransition(int enterAnim, int exitAnim) { }
@@ -116,8 +113,6 @@ namespace Android.App
         public virtual void OnUserInteraction() { }
         public virtual void OnWindowFocusChanged(bool hasFocus) { }
         public virtual void OnAttachedToWindow() { }
-        public virtual void OnConfigurationChanged(Android.Content.Res.Configuration newConfig) { }
-        public virtual void OnLowMemory() { }
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
         public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
         public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
@@ -125,7 +120,6 @@ namespace Android.App
         public virtual bool OnMenuItemSelected(int featureId, IMenuItem item) => OnOptionsItemSelected(item);
         public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e) { if (keyCode == Keycode.Back) { OnBackPressed(); return true; } return false; }
         public virtual bool DispatchTouchEvent(MotionEvent ev) { OnUserInteraction(); return OnTouchEvent(ev); }
-        public virtual bool DispatchKeyEvent(KeyEvent e) => OnKeyDown(e.KeyCode, e);
         public virtual bool OnTouchEvent(MotionEvent e) => false;
         public virtual void OnAttachFragment(Fragment fragment) { }
         internal void Run(string step, Bundle b = null, Intent i = null)
@@ -195,7 +189,6 @@ namespace Android.App
         public virtual void OnCreateOptionsMenu(IMenu menu, MenuInflater inflater) { }
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
         public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, Android.Content.PM.Permission[] grantResults) { }
-        public virtual void OnConfigurationChanged(Android.Content.Res.Configuration c) { }
         internal void Dispatch(string step)
         {
             switch (step)
@@ -274,12 +267,10 @@ namespace Android.App
         public FragmentTransaction AddToBackStack(string name) { back = true; return this; }
         public FragmentTransaction SetTransition(FragmentTransit t) => this;
         public FragmentTransaction SetTransition(int t) => this;
-        public FragmentTransaction SetCustomAnimations(int enter, int exit) => this;
-        public FragmentTransaction SetCustomAnimations(int enter, int exit, int popEnter, int popExit) => this;
         public int Commit() { Host.Loop.Post(_ => Run(), null); return 0; }
         void Run() { foreach (var op in ops) op(); if (back) fm.Push(undo); }
     }
-    public enum FragmentTransit { None = 0, FragmentOpen = 4097, FragmentClose = 8194, FragmentFade = 4099 }
+    public enum FragmentTransit { None = 0, FragmentOpen = 4097 }
 
     /// <summary>A dialog: shown ones are listed in StandIn.Host.Dialogs for the device.</summary>
     public class Dialog : Java.Lang.Object, IDialogInterface
@@ -293,7 +284,6 @@ namespace Android.App
         public View ContentView { get; private set; }
         public bool IsShowing => Host.Dialogs.Contains(this);
         public bool Cancelable { get; private set; } = true;
-        public bool CanceledOnTouchOutside { get; private set; } = true;
         public event EventHandler DismissEvent;
         public event EventHandler CancelEvent;
         public event EventHandler ShowEvent;
@@ -306,8 +296,6 @@ namespace Android.App
         public View FindViewById(int id) => ContentView?.FindViewById(id);
         public T FindViewById<T>(int id) where T : View => (T)FindViewById(id);
         public void SetCancelable(bool b) => Cancelable = b;
-        public void SetOnDismissListener(IDialogInterfaceOnDismissListener l) => DismissListener = l;
-        public void SetOnCancelListener(IDialogInterfaceOnCancelListener l) => CancelListener = l;
         public bool RequestWindowFeature(int f) => true;
         public virtual void Show() { if (IsShowing) return; if (!created) { created = true; OnCreate(null); } Host.Dialogs.Add(this); OnStart(); ShowEvent?.Invoke(this, EventArgs.Empty); }
         bool created;
@@ -383,10 +371,8 @@ namespace Android.App
             Builder Button(int which, string text, EventHandler<DialogClickEventArgs> h) { d.SetButton(which, text, h); return this; }
             public Builder SetPositiveButton(string t, EventHandler<DialogClickEventArgs> h) => Button(-1, t, h);
             public Builder SetNegativeButton(string t, EventHandler<DialogClickEventArgs> h) => Button(-2, t, h);
-            public Builder SetNeutralButton(string t, EventHandler<DialogClickEventArgs> h) => Button(-3, t, h);
             public Builder SetPositiveButton(int id, EventHandler<DialogClickEventArgs> h) => Button(-1, d.Context.GetString(id), h);
             public Builder SetNegativeButton(int id, EventHandler<DialogClickEventArgs> h) => Button(-2, d.Context.GetString(id), h);
-            public Builder SetNeutralButton(int id, EventHandler<DialogClickEventArgs> h) => Button(-3, d.Context.GetString(id), h);
             public Builder SetPositiveButton(string t, IDialogInterfaceOnClickListener l) => Button(-1, t, (s, e) => l?.OnClick(d, -1));
             public Builder SetNegativeButton(string t, IDialogInterfaceOnClickListener l) => Button(-2, t, (s, e) => l?.OnClick(d, -2));
             public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> h) { d.Items = items; d.itemHandler = h; return this; }
@@ -395,8 +381,6 @@ namespace Android.App
             {
                 d.Items = Enumerable.Range(0, adapter.Count).Select(i => adapter.GetItem(i)?.ToString()).ToArray(); d.itemHandler = h; return this;
             }
-            public Builder SetOnDismissListener(IDialogInterfaceOnDismissListener l) { d.DismissListener = l; return this; }
-            public Builder SetOnCancelListener(IDialogInterfaceOnCancelListener l) { d.CancelListener = l; return this; }
             public AlertDialog Create() => d;
             public AlertDialog Show() { d.Show(); return d; }
         }

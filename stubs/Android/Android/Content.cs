@@ -10,7 +10,7 @@ using StandIn;
 
 namespace Android.Content
 {
-    public enum FileCreationMode { Private = 0, WorldReadable = 1, WorldWriteable = 2, Append = 32768, MultiProcess = 4 }
+    public enum FileCreationMode { Private = 0, Append = 32768 }
     [Flags]
     public enum ActivityFlags
     {
@@ -35,7 +35,6 @@ namespace Android.Content
         public virtual ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode) => SharedPreferences.Get(name);
         public string GetString(int id) => Resources.GetString(id);
         public string GetString(int id, params object[] args) => Resources.GetString(id, args);
-        public virtual Java.IO.File FilesDir => Dir("files");
         public virtual Java.IO.File GetExternalFilesDir(string type) => Dir(type == null ? "external/files" : "external/files/" + type);
         internal static Java.IO.File Dir(string sub) { var d = System.IO.Path.Combine(Host.DataDir ?? System.IO.Path.GetTempPath(), sub); Directory.CreateDirectory(d); return new Java.IO.File(d); }
         public virtual Java.Lang.Object GetSystemService(string name) => Host.SystemService(this, name);
@@ -174,8 +173,6 @@ namespace Android.Content
         public string GetStringExtra(string k) => extras.GetString(k);
         public int GetIntExtra(string k, int d) => extras.GetInt(k, d);
         public bool GetBooleanExtra(string k, bool d) => extras.GetBoolean(k, d);
-        public static Intent CreateChooser(Intent target, string title) => target;
-        public static Intent CreateChooser(Intent target, Java.Lang.ICharSequence title) => target;
         public override string ToString() => (Action ?? Component?.Name) + (Data != null ? " " + Data : "") + (Type != null ? " type=" + Type : "") + (extras.Count > 0 ? " " + extras : "") + (Values != null ? " " + Values : "");
     }
 
@@ -293,19 +290,14 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5, SensorLandscape = 6, SensorPortrait = 7, FullSensor = 10, Locked = 14 }
+    public enum ScreenOrientation { Unspecified = -1, Portrait = 1, User = 2 }
     [Flags]
-    public enum ConfigChanges { Mcc = 1, Mnc = 2, Locale = 4, Touchscreen = 8, Keyboard = 16, KeyboardHidden = 32, Navigation = 64, Orientation = 128, ScreenLayout = 256, UiMode = 512, ScreenSize = 1024, SmallestScreenSize = 2048, Density = 4096, LayoutDirection = 8192, FontScale = 1073741824 }
+    public enum ConfigChanges { KeyboardHidden = 32, Navigation = 64, Orientation = 128, ScreenLayout = 256, ScreenSize = 1024, Density = 4096 }
     public enum Permission { Denied = -1, Granted = 0 }
-    public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
-    [Flags] public enum PackageInfoFlags { Activities = 1, MetaData = 128 }
-    public class PackageInfo : Java.Lang.Object { public string VersionName = "1.0"; public int VersionCode = 1; public string PackageName; }
+    public enum LaunchMode { SingleTop = 1, SingleInstance = 3 }
     public class PackageManager : Java.Lang.Object
     {
-        public PackageInfo GetPackageInfo(string pkg, PackageInfoFlags flags) => new PackageInfo { PackageName = pkg };
-        public PackageInfo GetPackageInfo(string pkg, int flags) => new PackageInfo { PackageName = pkg };
     }
-    public class ResolveInfo : Java.Lang.Object { }
     public class ApplicationInfo : Java.Lang.Object
     {
         public string PackageName;

@@ -92,26 +92,24 @@ namespace Android.Graphics
             throw new Java.Lang.IllegalArgumentException("Unknown color");
         }
     }
-    public enum TypefaceStyle { Normal = 0, Bold = 1, Italic = 2, BoldItalic = 3 }
+    public enum TypefaceStyle { Normal = 0 }
     public class Typeface : Java.Lang.Object
     {
         public string Family; public TypefaceStyle Style;
-        public static readonly Typeface Default = new Typeface(), DefaultBold = new Typeface { Style = TypefaceStyle.Bold }, SansSerif = new Typeface(), Serif = new Typeface(), Monospace = new Typeface();
+        public static readonly Typeface Default = new Typeface();
         public static Typeface Create(Typeface t, TypefaceStyle s) => new Typeface { Family = t?.Family, Style = s };
         public static Typeface Create(string family, TypefaceStyle s) => new Typeface { Family = family, Style = s };
     }
-    [Flags] public enum PaintFlags { AntiAlias = 1, UnderlineText = 8, StrikeThruText = 16, FakeBoldText = 32 }
+    [Flags] public enum PaintFlags { }
     public class Paint : Java.Lang.Object
     {
         public Paint() { } public Paint(PaintFlags f) { Flags = f; }
         public PaintFlags Flags { get; set; }
-        public Color Color { get; set; } public float TextSize { get; set; } = 12; public float StrokeWidth { get; set; }
-        public bool AntiAlias { get; set; } public Typeface Typeface { get; set; }
-        public Style StrokeStyle { get; set; }
-        public Typeface SetTypeface(Typeface t) => Typeface = t;
+        public Color Color { get; set; } public float TextSize { get; set; } = 12;
+        public Typeface Typeface { get; set; }
         /// <summary>Text width at an average glyph width of half the text size.</summary>
         public float MeasureText(string s) => (s?.Length ?? 0) * TextSize * 0.5f;
-        public enum Style { Fill = 0, Stroke = 1, FillAndStroke = 2 }
+        public enum Style { Fill = 0 }
     }
     public class TextPaint : Paint { }
     public class Rect : Java.Lang.Object
@@ -122,22 +120,16 @@ namespace Android.Graphics
         public int Width() => Right - Left; public int Height() => Bottom - Top;
         public bool Contains(int x, int y) => x >= Left && x < Right && y >= Top && y < Bottom;
     }
-    public class PorterDuff : Java.Lang.Object { public enum Mode { SrcAtop, SrcIn, Multiply, Src, Clear, Screen } }
+    public class PorterDuff : Java.Lang.Object { public enum Mode { Clear, Screen } }
     /// <summary>An image held as its encoded bytes and size; nothing is decoded to pixels.</summary>
     public sealed class Bitmap : Java.Lang.Object
     {
         public byte[] Bytes; public int ResourceId;
         public int Width { get; internal set; } public int Height { get; internal set; }
-        public bool IsRecycled { get; private set; }
-        public void Recycle() => IsRecycled = true;
-        public static Bitmap CreateBitmap(int w, int h, Config c) => new Bitmap { Width = w, Height = h };
-        public static Bitmap CreateBitmap(Bitmap src, int x, int y, int w, int h) => new Bitmap { Bytes = src.Bytes, Width = w, Height = h };
-        public enum CompressFormat { Jpeg, Png, Webp }
-        public sealed class Config : Java.Lang.Object { public static readonly Config Argb8888 = new Config(), Rgb565 = new Config(), Alpha8 = new Config(); }
     }
     public static class BitmapFactory
     {
-        public class Options : Java.Lang.Object { public bool InJustDecodeBounds; public int InSampleSize = 1; public int OutWidth, OutHeight; public Bitmap.Config InPreferredConfig; }
+        public class Options : Java.Lang.Object { public bool InJustDecodeBounds; public int OutWidth, OutHeight; }
         /// <summary>A bitmap holding the bytes; null when they are not an image (as Android returns).</summary>
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length) => DecodeByteArray(data, offset, length, null);
         public static Bitmap DecodeByteArray(byte[] data, int offset, int length, Options o)
@@ -162,9 +154,7 @@ namespace Android.Graphics.Drawables
     public class Drawable : Java.Lang.Object
     {
         public int ResourceId;
-        public Rect Bounds { get; set; } = new Rect();
-        public int Alpha { get; set; } = 255;
-        public void SetColorFilter(Color c, PorterDuff.Mode m) { } public void ClearColorFilter() { }
+        public void SetColorFilter(Color c, PorterDuff.Mode m) { }
     }
     public class ColorDrawable : Drawable { public ColorDrawable() { } public ColorDrawable(Color c) { Color = c; } public Color Color { get; set; } }
     public class BitmapDrawable : Drawable
@@ -180,7 +170,7 @@ namespace Android.Graphics.Drawables
         public Color Color { get; private set; }
         public void SetColor(int c) => Color = new Color(c);
         public void SetColor(Color c) => Color = c;
-        public enum Orientation { TopBottom, BottomTop, LeftRight, RightLeft }
+        public enum Orientation { }
     }
 }
 
@@ -199,7 +189,7 @@ namespace Android.Util
         public string GetAttributeName(int i) => Map.Keys.ElementAt(i);
         public string GetAttributeValue(int i) => Map.Values.ElementAt(i);
     }
-    public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+    public enum ComplexUnitType { Sp = 2, In = 4 }
     public class DisplayMetrics : Java.Lang.Object
     {
         public int WidthPixels = 1080, HeightPixels = 1920; public float Density = 3, ScaledDensity = 3, Xdpi = 480, Ydpi = 480;
@@ -209,8 +199,8 @@ namespace Android.Util
 namespace Android.Text
 {
     [Flags]
-    public enum InputTypes { Null = 0, TextVariationNormal = 0, ClassText = 1, ClassNumber = 2, ClassPhone = 3, ClassDatetime = 4, TextVariationPassword = 128, TextVariationVisiblePassword = 144, TextVariationEmailAddress = 32, TextVariationWebPassword = 224, TextFlagMultiLine = 131072, TextFlagCapSentences = 16384, TextFlagNoSuggestions = 524288, NumberVariationPassword = 16, NumberFlagDecimal = 8192 }
-    public enum SpanTypes { ExclusiveExclusive = 33, InclusiveExclusive = 17, InclusiveInclusive = 18, ExclusiveInclusive = 34 }
+    public enum InputTypes { Null = 0, TextVariationNormal = 0, ClassText = 1, TextVariationPassword = 128 }
+    public enum SpanTypes { }
     public interface ITextWatcher : Android.Runtime.IJavaObject
     {
         void AfterTextChanged(IEditable s);
@@ -267,11 +257,10 @@ namespace Android.Text.Style
 
 namespace Android.Text.Method
 {
-    public interface IMovementMethod : Android.Runtime.IJavaObject { }
     public interface ITransformationMethod : Android.Runtime.IJavaObject { }
     public class PasswordTransformationMethod : Java.Lang.Object, ITransformationMethod { public static PasswordTransformationMethod Instance { get; } = new PasswordTransformationMethod(); }
 }
-namespace Android.Text.Util { public static class Linkify { public static bool AddLinks(TextView t, MatchOptions m) { t.AutoLinkMask = m; return true; } } }
+namespace Android.Text.Util { sealed class Namespace { } }
 
 namespace Android.Net
 {
@@ -283,10 +272,8 @@ namespace Android.Net
         public static Uri Parse(string s) => new Uri(s ?? "");
         public static Uri FromFile(Java.IO.File f) => new Uri("file://" + f.AbsolutePath);
         public static readonly Uri Empty = new Uri("");
-        public string Scheme => s.Contains(":") ? s.Substring(0, s.IndexOf(':')) : null;
         public string Path => System.Uri.TryCreate(s, UriKind.Absolute, out var u) ? u.AbsolutePath : s;
         public string Host => System.Uri.TryCreate(s, UriKind.Absolute, out var u) ? u.Host : null;
-        public string LastPathSegment => Path?.Split('/').LastOrDefault();
         static string Query(string q, string k)
         {
             foreach (var p in q.TrimStart('?').Split('&')) { var kv = p.Split(new[] { '=' }, 2); if (System.Uri.UnescapeDataString(kv[0]) == k) return kv.Length > 1 ? System.Uri.UnescapeDataString(kv[1].Replace('+', ' ')) : ""; }
@@ -301,7 +288,6 @@ namespace Android.Net
             string scheme, authority, path = "", query = "", whole;
             public Builder() { }
             internal Builder(string s) { whole = s; }
-            public Builder Scheme(string x) { scheme = x; return this; }
             public Builder Path(string x) { path = x; return this; }
             public Builder AppendPath(string x) { if (whole != null) whole = whole.TrimEnd('/') + "/" + x; else path = path.TrimEnd('/') + "/" + x; return this; }
             public Uri Build() => whole != null ? new Uri(whole + query) : new Uri((scheme != null ? scheme + "://" : "") + authority + path + query);
@@ -310,7 +296,7 @@ namespace Android.Net
     public class NetworkInfo : Java.Lang.Object
     {
         public bool IsConnectedOrConnecting => Host.NetworkOn;
-        public enum State { Connecting, Connected, Suspended, Disconnecting, Disconnected, Unknown }
+        public enum State { Unknown }
     }
     /// <summary>Reports StandIn.Host.NetworkOn.</summary>
     public class ConnectivityManager : Java.Lang.Object
@@ -324,8 +310,8 @@ namespace Android.Webkit
 {
     public class WebSettings : Java.Lang.Object
     {
-        public bool JavaScriptEnabled { get; set; } public bool BuiltInZoomControls { get; set; } public bool DisplayZoomControls { get; set; } = true;
-        public bool UseWideViewPort { get; set; } public bool LoadWithOverviewMode { get; set; } public bool DomStorageEnabled { get; set; }
+        public bool JavaScriptEnabled { get; set; } public bool BuiltInZoomControls { get; set; }
+        public bool UseWideViewPort { get; set; } public bool LoadWithOverviewMode { get; set; }
     }
     public interface IWebResourceRequest : Android.Runtime.IJavaObject { Android.Net.Uri Url { get; } }
     public class WebViewClient : Java.Lang.Object
@@ -335,7 +321,7 @@ namespace Android.Webkit
         public virtual void OnPageStarted(WebView view, string url, Android.Graphics.Bitmap favicon) { }
         public virtual void OnPageFinished(WebView view, string url) { }
     }
-    public class WebChromeClient : Java.Lang.Object { public virtual void OnProgressChanged(WebView view, int newProgress) { } public virtual void OnReceivedTitle(WebView view, string title) { } }
+    public class WebChromeClient : Java.Lang.Object { public virtual void OnProgressChanged(WebView view, int newProgress) { } }
     /// <summary>A web page view: keeps the url or the html loaded; the page "loads" at once (client callbacks run on the loop).</summary>
     public class WebView : AbsoluteLayout
     {

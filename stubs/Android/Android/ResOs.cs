@@ -8,11 +8,10 @@ using StandIn;
 
 namespace Android.Content.Res
 {
-    public enum Orientation { Undefined = 0, Portrait = 1, Landscape = 2 }
+    public enum Orientation { Portrait = 1 }
     public class Configuration : Java.Lang.Object
     {
         public Orientation Orientation = Orientation.Portrait;
-        public float FontScale = 1; public int ScreenWidthDp = 360, ScreenHeightDp = 640;
     }
     /// <summary>Resources by id: the name of the app's Resource constant, its value from values/*.xml.</summary>
     public class Resources : Java.Lang.Object
@@ -27,7 +26,6 @@ namespace Android.Content.Res
         public string[] GetStringArray(int id) => Host.Array(id) ?? throw new NotFoundException("Array resource ID #0x" + id.ToString("x"));
         public Android.Graphics.Color GetColor(int id) => Android.Graphics.Color.ParseColor(Host.Value("color", id) ?? throw new NotFoundException("Color resource ID #0x" + id.ToString("x")));
         public Android.Graphics.Color GetColor(int id, Theme theme) => GetColor(id);
-        public float GetDimension(int id) => float.Parse(new string((Host.Value("dimen", id) ?? "0").TakeWhile(c => char.IsDigit(c) || c == '.').ToArray()), global::System.Globalization.CultureInfo.InvariantCulture) * DisplayMetrics.Density;
         public Android.Graphics.Drawables.Drawable GetDrawable(int id) => new Android.Graphics.Drawables.Drawable { ResourceId = id };
         public Android.Graphics.Drawables.Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
         public class NotFoundException : Java.Lang.RuntimeException { public NotFoundException(string m) : base(m) { } }
@@ -56,11 +54,11 @@ namespace Java.Util
 namespace Android.OS
 {
     public interface IParcelable : Android.Runtime.IJavaObject { }
-    public enum BuildVersionCodes { Base = 1, Froyo = 8, Gingerbread = 9, Honeycomb = 11, IceCreamSandwich = 14, IceCreamSandwichMr1 = 15, JellyBean = 16, JellyBeanMr1 = 17, JellyBeanMr2 = 18, Kitkat = 19, Lollipop = 21, LollipopMr1 = 22, M = 23, N = 24, NMr1 = 25, O = 26, OMr1 = 27, P = 28, Q = 29, R = 30 }
+    public enum BuildVersionCodes { Base = 1, IceCreamSandwichMr1 = 15, M = 23, N = 24, O = 26, P = 28, Q = 29, R = 30 }
     public static class Build
     {
         public static string Model = "StandIn", Manufacturer = "StandIn", Brand = "StandIn", Device = "standin", Product = "standin", Serial = "0";
-        public static class VERSION { public static BuildVersionCodes SdkInt = BuildVersionCodes.P; public static string Release = "9"; public static int Sdk = 28; }
+        public static class VERSION { public static BuildVersionCodes SdkInt = BuildVersionCodes.P; public static string Release = "9"; }
     }
     /// <summary>A key/value bag (extras, saved state, fragment arguments).</summary>
     public class Bundle : Java.Lang.Object
@@ -99,28 +97,20 @@ namespace Android.OS
     {
         public Handler() { }
         public Handler(Looper l) { }
-        public Handler(Action<Message> handle) { this.handle = handle; }
-        readonly Action<Message> handle;
-        public virtual void HandleMessage(Message msg) => handle?.Invoke(msg);
         public bool Post(Action a) { Host.Loop.Post(_ => a(), null); return true; }
         public bool Post(Java.Lang.IRunnable r) => Post(r.Run);
         public bool PostDelayed(Action a, long ms) { Host.Loop.Delayed(a, ms, this); return true; }
         public bool PostDelayed(Java.Lang.IRunnable r, long ms) => PostDelayed(r.Run, ms);
-        public void RemoveCallbacks(Java.Lang.IRunnable r) => Host.Loop.Cancel(this);
-        public bool SendMessage(Message m) => Post(() => HandleMessage(m));
     }
-    public class Message : Java.Lang.Object { public int What, Arg1, Arg2; public Java.Lang.Object Obj; public Bundle Data = new Bundle(); }
+    public class Message : Java.Lang.Object { public int What, Arg1, Arg2; public Bundle Data = new Bundle(); }
     public class Looper : Java.Lang.Object
     {
-        public static Looper MainLooper { get; } = new Looper();
         public static void Prepare() { }
         public static void Loop() { }
     }
     /// <summary>Storage roots, all inside the device's data folder.</summary>
     public static class Environment
     {
-        public const string MediaMounted = "mounted";
     }
 }
 
-namespace Java.IO { public interface ISerializable : Android.Runtime.IJavaObject { } }

@@ -11,15 +11,15 @@ using StandIn;
 namespace Android.Views
 {
     public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
-    [Flags] public enum GravityFlags { NoGravity = 0, Left = 3, Right = 5, Top = 48, Bottom = 80, CenterHorizontal = 1, CenterVertical = 16, Center = 17, Start = 8388611, End = 8388613, FillHorizontal = 7, FillVertical = 112, Fill = 119, ClipHorizontal = 8, ClipVertical = 128 }
-    public enum WindowFeatures { NoTitle = 1, ActionBar = 8, IndeterminateProgress = 5, ActionBarOverlay = 9 }
-    [Flags] public enum SoftInput { StateUnspecified = 0, StateUnchanged = 1, StateHidden = 2, StateAlwaysHidden = 3, StateVisible = 4, StateAlwaysVisible = 5, AdjustUnspecified = 0, AdjustResize = 16, AdjustPan = 32, AdjustNothing = 48 }
-    [Flags] public enum WindowManagerFlags { Fullscreen = 1024, KeepScreenOn = 128, Secure = 8192, NotTouchable = 16, NotFocusable = 8, LayoutNoLimits = 512, TranslucentStatus = 67108864, DrawsSystemBarBackgrounds = int.MinValue, ForceNotFullscreen = 2048 }
-    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4, PointerDown = 5, PointerUp = 6, Mask = 255 }
-    public enum Keycode { Back = 4, Enter = 66, Menu = 82, Search = 84, Del = 67, Home = 3 }
+    [Flags] public enum GravityFlags { Left = 3, Right = 5, Top = 48, Bottom = 80, Center = 17, Start = 8388611, End = 8388613, Fill = 119 }
+    public enum WindowFeatures { NoTitle = 1, ActionBar = 8 }
+    [Flags] public enum SoftInput { StateHidden = 2, AdjustResize = 16 }
+    [Flags] public enum WindowManagerFlags { DrawsSystemBarBackgrounds = int.MinValue }
+    public enum MotionEventActions { Down = 0, Up = 1, Move = 2, Cancel = 3, Outside = 4 }
+    public enum Keycode { Back = 4, Enter = 66, Menu = 82, Search = 84, Home = 3 }
     public enum KeyEventActions { Down = 0, Up = 1 }
-    public enum ShowAsAction { Never = 0, IfRoom = 1, Always = 2, WithText = 4, CollapseActionView = 8 }
-    public enum FocusSearchDirection { Down = 130, Up = 33, Left = 17, Right = 66, Forward = 2, Backward = 1 }
+    public enum ShowAsAction { Always = 2 }
+    public enum FocusSearchDirection { Down = 130, Up = 33, Left = 17, Right = 66 }
 
     public class ContextThemeWrapper : ContextWrapper { public ContextThemeWrapper() { } public ContextThemeWrapper(Context c, int theme) : base(c) { } }
 
@@ -29,12 +29,11 @@ namespace Android.Views
         public MotionEventActions Action { get; }
         public float X { get; } public float Y { get; } public float RawX { get; } public float RawY { get; }
         public float GetX() => X; public float GetY() => Y; public float GetX(int i) => X; public float GetY(int i) => Y;
-        public void Recycle() { }
     }
     public class KeyEvent : Java.Lang.Object
     {
         public KeyEvent(KeyEventActions a, Keycode code) { Action = a; KeyCode = code; }
-        public KeyEventActions Action { get; } public Keycode KeyCode { get; } public int RepeatCount => 0;
+        public KeyEventActions Action { get; } public Keycode KeyCode { get; }
     }
 
     public interface IViewParent : Android.Runtime.IJavaObject { IViewParent Parent { get; } void RequestDisallowInterceptTouchEvent(bool b); }
@@ -54,11 +53,9 @@ namespace Android.Views
         public virtual ViewStates Visibility { get; set; }
         public bool Enabled { get; set; } = true;
         public virtual bool Clickable { get; set; }
-        public bool LongClickable { get; set; }
         public bool Focusable { get; set; }
         public virtual bool Selected { get; set; }
         public bool IsShown => Visibility == ViewStates.Visible && (Parent as View)?.IsShown != false;
-        public float Alpha { get; set; } = 1;
         public float TranslationX { get; set; } public float TranslationY { get; set; }
         public float GetX() => Left + TranslationX; public float GetY() => Top + TranslationY;
         public int Left { get; set; } public int Top { get; set; } public int Right => Left + Width; public int Bottom => Top + Height;
@@ -66,7 +63,7 @@ namespace Android.Views
         public int Height => LayoutParameters?.Height > 0 ? LayoutParameters.Height : 0;
         public int ScrollX { get; set; } public int ScrollY { get; set; }
         public int PaddingLeft { get; private set; } public int PaddingTop { get; private set; } public int PaddingRight { get; private set; } public int PaddingBottom { get; private set; }
-        public int MinimumHeight { get; private set; } public int MinimumWidth { get; private set; }
+        public int MinimumHeight { get; private set; }
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
         public IViewParent Parent { get; internal set; }
         public Drawable Background { get; set; }
@@ -80,7 +77,7 @@ namespace Android.Views
         public void SetBackgroundDrawable(Drawable d) => Background = d;
         public void SetPadding(int l, int t, int r, int b) { PaddingLeft = l; PaddingTop = t; PaddingRight = r; PaddingBottom = b; }
         public void SetMinimumHeight(int h) => MinimumHeight = h;
-        IOnClickListener clickListener; IOnLongClickListener longClickListener; IOnTouchListener touchListener; IOnFocusChangeListener focusListener; IOnKeyListener keyListener;
+        IOnClickListener clickListener; IOnLongClickListener longClickListener; IOnTouchListener touchListener; IOnFocusChangeListener focusListener;
         EventHandler click;
         public event EventHandler Click { add { click += value; Clickable = true; } remove { click -= value; } }
         /// <summary>The layout's android:onClick: as on Android, a Click handler or click listener set later takes its place.</summary>
@@ -88,7 +85,6 @@ namespace Android.Views
         public event EventHandler<LongClickEventArgs> LongClick;
         public event EventHandler<TouchEventArgs> Touch;
         public event EventHandler<FocusChangeEventArgs> FocusChange;
-        public event EventHandler<KeyEventArgs> KeyPress;
         /// <summary>Is anything listening for a click (device: "tap" goes here).</summary>
         public bool HasOnClickListeners => click != null || clickListener != null || DeclaredClick != null;
         public virtual bool PerformClick()
@@ -110,11 +106,6 @@ namespace Android.Views
             return OnTouchEvent(e);
         }
         public virtual bool OnTouchEvent(MotionEvent e) { if (e.Action == MotionEventActions.Up && Clickable) return PerformClick(); return false; }
-        public virtual bool DispatchKeyEvent(KeyEvent e)
-        {
-            if (KeyPress != null) { var a = new KeyEventArgs(true, e.KeyCode, e); KeyPress(this, a); if (a.Handled) return true; }
-            return keyListener?.OnKey(this, e.KeyCode, e) ?? false;
-        }
         /// <summary>Takes the focus of the activity on screen (device: the view typed into or touched).</summary>
         public bool RequestFocus() { Host.Current.CurrentFocus?.SetFocus(false); Host.Current.CurrentFocus = this; SetFocus(true); return true; }
         void SetFocus(bool f) { if (IsFocused == f) return; IsFocused = f; FocusChange?.Invoke(this, new FocusChangeEventArgs(true, f)); focusListener?.OnFocusChange(this, f); }
@@ -129,14 +120,11 @@ namespace Android.Views
         internal void FinishInflate() => OnFinishInflate();
         protected virtual void OnAttachedToWindow() { }
         protected virtual void OnDetachedFromWindow() { }
-        public void GetLocationOnScreen(int[] loc) { loc[0] = Left; loc[1] = Top; }
         public bool Post(Action a) { Host.Loop.Post(_ => a(), null); return true; }
         public bool Post(Java.Lang.IRunnable r) => Post(r.Run);
         public bool PostDelayed(Action a, long ms) { Host.Loop.Delayed(a, ms, this); return true; }
         public bool PostDelayed(Java.Lang.IRunnable r, long ms) => PostDelayed(r.Run, ms);
-        public bool RemoveCallbacks(Java.Lang.IRunnable r) { Host.Loop.Cancel(this); return true; }
         public void ScrollTo(int x, int y) { ScrollX = x; ScrollY = y; }
-        public void ScrollBy(int x, int y) { ScrollX += x; ScrollY += y; }
         public IntPtr WindowToken => IntPtr.Zero;
         static int nextId = 0x00FF0000;
 
@@ -144,11 +132,9 @@ namespace Android.Views
         public interface IOnLongClickListener : Android.Runtime.IJavaObject { bool OnLongClick(View v); }
         public interface IOnTouchListener : Android.Runtime.IJavaObject { bool OnTouch(View v, MotionEvent e); }
         public interface IOnFocusChangeListener : Android.Runtime.IJavaObject { void OnFocusChange(View v, bool hasFocus); }
-        public interface IOnKeyListener : Android.Runtime.IJavaObject { bool OnKey(View v, Keycode keyCode, KeyEvent e); }
         public class LongClickEventArgs : EventArgs { public LongClickEventArgs(bool handled) { Handled = handled; } public bool Handled { get; set; } }
         public class TouchEventArgs : EventArgs { public TouchEventArgs(bool handled, MotionEvent e) { Handled = handled; Event = e; } public bool Handled { get; set; } public MotionEvent Event { get; } }
         public class FocusChangeEventArgs : EventArgs { public FocusChangeEventArgs(bool handled, bool hasFocus) { Handled = handled; HasFocus = hasFocus; } public bool Handled { get; set; } public bool HasFocus { get; } }
-        public class KeyEventArgs : EventArgs { public KeyEventArgs(bool handled, Keycode k, KeyEvent e) { Handled = handled; KeyCode = k; Event = e; } public bool Handled { get; set; } public Keycode KeyCode { get; } public KeyEvent Event { get; } }
     }
 
     /// <summary>A view holding children in layout order.</summary>
@@ -280,7 +266,7 @@ namespace Android.Views
     public class WindowManagerLayoutParams : ViewGroup.LayoutParams
     {
         public WindowManagerLayoutParams() : base(-1, -1) { }
-        public WindowManagerFlags Flags { get; set; } public GravityFlags Gravity { get; set; } public float DimAmount { get; set; } public SoftInput SoftInputMode { get; set; }
+        public WindowManagerFlags Flags { get; set; } public GravityFlags Gravity { get; set; }
         public int X { get; set; } public int Y { get; set; }
     }
     public class Window : Java.Lang.Object
@@ -288,10 +274,8 @@ namespace Android.Views
         readonly Android.App.Activity a; public Window(Android.App.Activity a) { this.a = a; }
         public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams();
         public WindowManagerFlags Flags { get; private set; }
-        public SoftInput SoftInputMode { get; private set; }
         public void AddFlags(WindowManagerFlags f) => Flags |= f;
         public void SetFlags(WindowManagerFlags f, WindowManagerFlags mask) => Flags = (Flags & ~mask) | (f & mask);
-        public void SetGravity(GravityFlags g) { }
         public void SetBackgroundDrawable(Drawable d) { }
         public void SetTitle(string t) { }
         public View FindViewById(int id) => a?.FindViewById(id);
@@ -301,9 +285,9 @@ namespace Android.Views
 
 namespace Android.Views.InputMethods
 {
-    [Flags] public enum HideSoftInputFlags { None = 0, ImplicitOnly = 1, NotAlways = 2 }
-    [Flags] public enum ShowFlags { Implicit = 1, Forced = 2 }
-    [Flags] public enum ImeAction { Unspecified = 0, None = 1, Go = 2, Search = 3, Send = 4, Next = 5, Done = 6, Previous = 7, ImeMaskAction = 255, ImeNull = 0 }
+    [Flags] public enum HideSoftInputFlags { None = 0, NotAlways = 2 }
+    [Flags] public enum ShowFlags { }
+    [Flags] public enum ImeAction { Unspecified = 0, None = 1, Go = 2, Search = 3, Send = 4, Next = 5, Done = 6, Previous = 7 }
     public class InputMethodManager : Java.Lang.Object
     {
         public bool IsSoftKeyboardShown { get; private set; }
@@ -311,8 +295,6 @@ namespace Android.Views.InputMethods
         public bool HideSoftInputFromWindow(IntPtr token, int f) => HideSoftInputFromWindow(token, (HideSoftInputFlags)f);
         public bool ShowSoftInput(View v, ShowFlags f) { IsSoftKeyboardShown = true; return true; }
         public bool ShowSoftInput(View v, int f) => ShowSoftInput(v, (ShowFlags)f);
-        public void ToggleSoftInput(ShowFlags show, HideSoftInputFlags hide) => IsSoftKeyboardShown = !IsSoftKeyboardShown;
-        public void ToggleSoftInput(int show, int hide) => IsSoftKeyboardShown = !IsSoftKeyboardShown;
         public bool IsActive => true;
     }
 }
@@ -321,7 +303,7 @@ namespace Android.Views.Animations
 {
     public class Animation : Java.Lang.Object
     {
-        public long Duration { get; set; } public bool FillAfter { get; set; } public int RepeatCount { get; set; } public int StartOffset { get; set; }
+        public long Duration { get; set; }
         public event EventHandler<AnimationStartEventArgs> AnimationStart;
         public event EventHandler<AnimationEndEventArgs> AnimationEnd;
         public IAnimationListener Listener;
@@ -333,6 +315,6 @@ namespace Android.Views.Animations
         }
         public void Cancel() { } public void Reset() { } public void Start() { }
         public interface IAnimationListener : Android.Runtime.IJavaObject { void OnAnimationStart(Animation a); void OnAnimationEnd(Animation a); void OnAnimationRepeat(Animation a); }
-        public class AnimationStartEventArgs : EventArgs { } public class AnimationEndEventArgs : EventArgs { } public class AnimationRepeatEventArgs : EventArgs { }
+        public class AnimationStartEventArgs : EventArgs { } public class AnimationEndEventArgs : EventArgs { }
     }
 }

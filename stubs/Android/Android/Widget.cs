@@ -14,9 +14,9 @@ namespace Android.Widget
 {
     public enum ToastLength { Short = 0, Long = 1 }
     public enum Orientation { Horizontal = 0, Vertical = 1 }
-    public enum LayoutRules { LeftOf = 0, RightOf = 1, Above = 2, Below = 3, AlignBaseline = 4, AlignLeft = 5, AlignTop = 6, AlignRight = 7, AlignBottom = 8, AlignParentLeft = 9, AlignParentTop = 10, AlignParentRight = 11, AlignParentBottom = 12, CenterInParent = 13, CenterHorizontal = 14, CenterVertical = 15, StartOf = 16, EndOf = 17, AlignStart = 18, AlignEnd = 19, AlignParentStart = 20, AlignParentEnd = 21 }
-    public enum ChoiceMode { None = 0, Single = 1, Multiple = 2 }
-    public enum ScrollState { Idle = 0, TouchScroll = 1, Fling = 2 }
+    public enum LayoutRules { Above = 2, Below = 3, AlignParentRight = 11 }
+    public enum ChoiceMode { None = 0, Single = 1 }
+    public enum ScrollState { }
     public enum FullScroll { Down = 130, Up = 33 }
 
     public class Toast : Java.Lang.Object
@@ -28,7 +28,6 @@ namespace Android.Widget
         public static Toast MakeText(Context c, int id, ToastLength d) => MakeText(c, c.GetString(id), d);
         public static Toast MakeText(Context c, Java.Lang.ICharSequence text, ToastLength d) => MakeText(c, text?.ToString(), d);
         public void SetText(string t) => Text = t;
-        public void SetGravity(GravityFlags g, int x, int y) { }
         public void Show() => Host.Toasts.Add(Text);
         public void Cancel() { }
     }
@@ -66,24 +65,18 @@ namespace Android.Widget
         public void Append(string t) => Text = text + t;
         public int Length() => text.Length;
         public string Hint { get; set; }
-        public Java.Lang.ICharSequence HintFormatted { get => Hint == null ? null : new Java.Lang.String(Hint); set => Hint = value?.ToString(); }
         public Color CurrentTextColor { get; private set; } = Color.Black;
         public void SetTextColor(Color c) => CurrentTextColor = c;
         public float TextSize { get; set; } = 14;
         public void SetTextSize(ComplexUnitType unit, float size) => TextSize = size;
         public Typeface Typeface { get; set; }
-        public void SetTypeface(Typeface t, TypefaceStyle s) => Typeface = t;
-        public void SetTextAppearance(Context c, int id) { }
-        public void SetTextAppearance(int id) { }
         public GravityFlags Gravity { get; set; }
         public PaintFlags PaintFlags { get; set; }
         public InputTypes InputType { get; set; }
         public Android.Views.InputMethods.ImeAction ImeOptions { get; set; }
-        public MatchOptions AutoLinkMask { get; set; }
         public int MaxLines { get; private set; } = int.MaxValue;
         public void SetSingleLine() => MaxLines = 1;
         public void SetSingleLine(bool b) => MaxLines = b ? 1 : int.MaxValue;
-        public void SetMaxWidth(int w) { } public void SetMinWidth(int w) { } public void SetMaxHeight(int h) { } public void SetHeight(int h) { } public void SetWidth(int w) { }
         public string Error { get; set; }
         public void SetCompoundDrawablesWithIntrinsicBounds(int l, int t, int r, int b) { }
         public void SetCompoundDrawablesWithIntrinsicBounds(Drawable l, Drawable t, Drawable r, Drawable b) { }
@@ -109,7 +102,6 @@ namespace Android.Widget
         public interface IOnEditorActionListener : Android.Runtime.IJavaObject { bool OnEditorAction(TextView v, Android.Views.InputMethods.ImeAction actionId, KeyEvent e); }
         public class BufferType { public static readonly TextViewBufferType Normal = TextViewBufferType.Normal, Spannable = TextViewBufferType.Spannable, Editable = TextViewBufferType.Editable; }
     }
-    [Flags] public enum MatchOptions { WebUrls = 1, EmailAddresses = 2, PhoneNumbers = 4, MapAddresses = 8, All = 15 }
     public class EditText : TextView
     {
         public EditText(Context c) : base(c) { Focusable = true; }
@@ -150,12 +142,10 @@ namespace Android.Widget
     public class Switch : CompoundButton
     {
         public Switch(Context c) : base(c) { } public Switch(Context c, IAttributeSet a) : base(c, a) { }
-        public string TextOn { get; set; } public string TextOff { get; set; }
     }
     public class ToggleButton : CompoundButton
     {
         public ToggleButton(Context c) : base(c) { } public ToggleButton(Context c, IAttributeSet a) : base(c, a) { }
-        public string TextOn { get; set; } public string TextOff { get; set; }
     }
     public class CheckedTextView : TextView, ICheckable
     {
@@ -170,8 +160,8 @@ namespace Android.Widget
         public int ImageResource { get; private set; }
         public void SetImageResource(int id) { ImageResource = id; Drawable = new Drawable { ResourceId = id }; }
         public void SetImageBitmap(Bitmap b) { ImageResource = 0; Drawable = new BitmapDrawable(Resources, b); }
-        public void SetColorFilter(Color c) { } public void SetColorFilter(Color c, PorterDuff.Mode m) { } public void ClearColorFilter() { }
-        public class ScaleType : Java.Lang.Object { public static readonly ScaleType FitXy = new ScaleType(), CenterCrop = new ScaleType(), Center = new ScaleType(), FitCenter = new ScaleType(), CenterInside = new ScaleType(), FitStart = new ScaleType(), FitEnd = new ScaleType(), Matrix = new ScaleType(); }
+        public void SetColorFilter(Color c) { } public void SetColorFilter(Color c, PorterDuff.Mode m) { }
+        public class ScaleType : Java.Lang.Object { public static readonly ScaleType Center = new ScaleType(); }
     }
     public class ImageButton : ImageView { public ImageButton(Context c) : base(c) { } public ImageButton(Context c, IAttributeSet a) : base(c, a) { } }
     public class ProgressBar : View
@@ -196,7 +186,6 @@ namespace Android.Widget
         public LinearLayout(Context c) : base(c) { } public LinearLayout(Context c, IAttributeSet a) : base(c, a) { } public LinearLayout(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public LinearLayout(IntPtr h, Android.Runtime.JniHandleOwnership t) : base(h, t) { }
         public Orientation Orientation { get; set; }
-        public void SetGravity(GravityFlags g) { } public void SetHorizontalGravity(GravityFlags g) { } public void SetVerticalGravity(GravityFlags g) { }
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { } public LayoutParams(int w, int h, float weight) : base(w, h) { Weight = weight; }
@@ -208,7 +197,6 @@ namespace Android.Widget
     {
         public RelativeLayout(Context c) : base(c) { } public RelativeLayout(Context c, IAttributeSet a) : base(c, a) { } public RelativeLayout(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public RelativeLayout(IntPtr h, Android.Runtime.JniHandleOwnership t) : base(h, t) { }
-        public void SetGravity(GravityFlags g) { }
         public new class LayoutParams : MarginLayoutParams
         {
             public LayoutParams(int w, int h) : base(w, h) { } public LayoutParams(ViewGroup.LayoutParams p) : base(p) { } public LayoutParams(Context c, IAttributeSet a) : base(c, a) { }
@@ -239,18 +227,12 @@ namespace Android.Widget
     public class ScrollView : FrameLayout
     {
         public ScrollView(Context c) : base(c) { } public ScrollView(Context c, IAttributeSet a) : base(c, a) { } public ScrollView(Context c, IAttributeSet a, int s) : base(c, a, s) { }
-        public bool FillViewport { get; set; } public bool SmoothScrollingEnabled { get; set; } = true;
         public bool FullScroll(Android.Views.FocusSearchDirection d) { ScrollY = d == Android.Views.FocusSearchDirection.Down ? int.MaxValue : 0; return true; }
-        public void SmoothScrollTo(int x, int y) => ScrollTo(x, y);
-        public void SmoothScrollBy(int x, int y) => ScrollBy(x, y);
     }
     public class HorizontalScrollView : FrameLayout
     {
         public HorizontalScrollView(Context c) : base(c) { } public HorizontalScrollView(Context c, IAttributeSet a) : base(c, a) { } public HorizontalScrollView(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public bool FullScroll(Android.Views.FocusSearchDirection d) { ScrollX = d == Android.Views.FocusSearchDirection.Right ? int.MaxValue : 0; return true; }
-        public void SmoothScrollTo(int x, int y) => ScrollTo(x, y);
-        public void SmoothScrollBy(int x, int y) => ScrollBy(x, y);
-        public bool FillViewport { get; set; }
     }
 
     // ---- adapters and adapter views ----
@@ -288,7 +270,6 @@ namespace Android.Widget
         public void RegisterDataSetObserver(Android.Database.DataSetObserver o) => observers.Add(o);
         public void UnregisterDataSetObserver(Android.Database.DataSetObserver o) => observers.Remove(o);
         public virtual void NotifyDataSetChanged() { foreach (var o in observers.ToList()) o.OnChanged(); }
-        public virtual void NotifyDataSetInvalidated() { foreach (var o in observers.ToList()) o.OnInvalidated(); }
     }
     public abstract class BaseAdapter<T> : BaseAdapter
     {
@@ -314,7 +295,6 @@ namespace Android.Widget
         public void Add(Java.Lang.Object o) { items.Add(Java.Lang.Object.Unwrap(o)); NotifyDataSetChanged(); }
         public void Clear() { items.Clear(); NotifyDataSetChanged(); }
         public void Remove(Java.Lang.Object o) { items.Remove(Java.Lang.Object.Unwrap(o)); NotifyDataSetChanged(); }
-        public int GetPosition(Java.Lang.Object o) => items.IndexOf(Java.Lang.Object.Unwrap(o));
         public override View GetView(int position, View convertView, ViewGroup parent) => Row(resource, position, convertView, parent);
         public override View GetDropDownView(int position, View convertView, ViewGroup parent) => Row(dropDownResource, position, convertView, parent);
         View Row(int res, int position, View convertView, ViewGroup parent)
@@ -336,7 +316,6 @@ namespace Android.Widget
         public void Add(T item) { items.Add(item); NotifyDataSetChanged(); }
         public void Insert(T item, int index) { items.Insert(index, item); NotifyDataSetChanged(); }
         public void Remove(T item) { items.Remove(item); NotifyDataSetChanged(); }
-        public int GetPosition(T item) => items.IndexOf(item);
     }
     public interface IExpandableListAdapter : Android.Runtime.IJavaObject
     {
@@ -367,7 +346,6 @@ namespace Android.Widget
         public virtual bool IsEmpty => GroupCount == 0;
         public event EventHandler Changed;
         public virtual void NotifyDataSetChanged() => Changed?.Invoke(this, EventArgs.Empty);
-        public virtual void NotifyDataSetInvalidated() => Changed?.Invoke(this, EventArgs.Empty);
     }
 
     /// <summary>A view whose children are the rows of its adapter (the device renders them with GetView).</summary>
@@ -450,7 +428,6 @@ namespace Android.Widget
         readonly HashSet<int> checkedItems = new HashSet<int>();
         public bool FastScrollEnabled { get; set; }
         public void InvalidateViews() { }
-        public void SmoothScrollToPosition(int p) { } public void SmoothScrollToPositionFromTop(int p, int off) { }
         public event EventHandler<ScrollEventArgs> Scroll;
         IOnScrollListener scrollListener;
         public class ScrollEventArgs : EventArgs { public ScrollEventArgs(AbsListView v, int first, int visible, int total) { View = v; FirstVisibleItem = first; VisibleItemCount = visible; TotalItemCount = total; } public AbsListView View { get; } public int FirstVisibleItem { get; } public int VisibleItemCount { get; } public int TotalItemCount { get; } }
@@ -463,10 +440,6 @@ namespace Android.Widget
         public ListView(Context c) : base(c) { } public ListView(Context c, IAttributeSet a) : base(c, a) { } public ListView(Context c, IAttributeSet a, int s) : base(c, a, s) { }
         public ListView(IntPtr h, Android.Runtime.JniHandleOwnership t) : base(null) { }
         public readonly List<View> HeaderViews = new List<View>(), FooterViews = new List<View>();
-        public void AddHeaderView(View v) => HeaderViews.Add(v);
-        public void AddHeaderView(View v, Java.Lang.Object data, bool selectable) => HeaderViews.Add(v);
-        public void AddFooterView(View v) => FooterViews.Add(v);
-        public void AddFooterView(View v, Java.Lang.Object data, bool selectable) => FooterViews.Add(v);
         public int DividerHeight { get; set; }
     }
     public class GridView : AbsListView
@@ -547,17 +520,13 @@ namespace Android.Widget
         public PopupWindow(View content, int w, int h, bool focusable) { ContentView = content; Width = w; Height = h; Focusable = focusable; }
         public View ContentView { get; set; }
         public int Width { get; set; } public int Height { get; set; }
-        public bool Focusable { get; set; } public bool OutsideTouchable { get; set; } public bool Touchable { get; set; } = true;
-        public SoftInput SoftInputMode { get; set; }
+        public bool Focusable { get; set; } public bool OutsideTouchable { get; set; }
         internal Android.App.Dialog shown;
         public bool IsShowing => shown != null && shown.IsShowing;
         public event EventHandler DismissEvent;
         public void SetBackgroundDrawable(Drawable d) { }
-        public void SetOnDismissListener(IOnDismissListener l) => listener = l;
         IOnDismissListener listener;
         public void ShowAtLocation(View parent, GravityFlags g, int x, int y) => Show(parent);
-        public void ShowAsDropDown(View anchor) => Show(anchor);
-        public void ShowAsDropDown(View anchor, int x, int y) => Show(anchor);
         public void Update() { } public void Update(int x, int y, int w, int h) { }
         void Show(View anchor)
         {
@@ -609,7 +578,7 @@ namespace Android.Widget
 
 namespace Android.Database
 {
-    public abstract class DataSetObserver : Java.Lang.Object { public virtual void OnChanged() { } public virtual void OnInvalidated() { } }
+    public abstract class DataSetObserver : Java.Lang.Object { public virtual void OnChanged() { } }
     public interface ICursor : Android.Runtime.IJavaObject, IDisposable
     {
         int Count { get; } int Position { get; } bool MoveToFirst(); bool MoveToNext(); bool MoveToPosition(int p); int GetColumnIndex(string name); string GetString(int i); int GetInt(int i); long GetLong(int i); void Close();

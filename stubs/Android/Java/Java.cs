@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Android.Runtime
 {
-    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+    public enum JniHandleOwnership { DoNotTransfer = 0 }
     public interface IJavaObject : IDisposable { IntPtr Handle { get; } }
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed class RegisterAttribute : Attribute
@@ -79,13 +79,13 @@ namespace Java.Lang
     public sealed class Integer : Object
     {
         public readonly int Value; public Integer(int v) { Value = v; }
-        public int IntValue() => Value; public override string ToString() => Value.ToString();
+        public override string ToString() => Value.ToString();
         public override bool Equals(object o) => o is Integer i && i.Value == Value; public override int GetHashCode() => Value;
     }
     public sealed class Boolean : Object
     {
         public readonly bool Value; public Boolean(bool v) { Value = v; }
-        public bool BooleanValue() => Value; public override string ToString() => Value ? "true" : "false";
+        public override string ToString() => Value ? "true" : "false";
         public override bool Equals(object o) => o is Boolean b && b.Value == Value; public override int GetHashCode() => Value ? 1 : 0;
     }
     public interface IRunnable : Android.Runtime.IJavaObject { void Run(); }
@@ -139,7 +139,6 @@ namespace Java.IO
         public bool IsDirectory => System.IO.Directory.Exists(AbsolutePath);
         public bool IsFile => System.IO.File.Exists(AbsolutePath);
         public long Length() => IsFile ? new System.IO.FileInfo(AbsolutePath).Length : 0;
-        public bool Mkdir() { if (Exists()) return false; System.IO.Directory.CreateDirectory(AbsolutePath); return true; }
         public bool Delete()
         {
             if (IsFile) { System.IO.File.Delete(AbsolutePath); return true; }
@@ -153,7 +152,7 @@ namespace Java.IO
 
 namespace Java.Util
 {
-    public enum CalendarField { Era = 0, Year = 1, Month = 2, WeekOfYear = 3, DayOfMonth = 5, Date = 5, DayOfYear = 6, DayOfWeek = 7, HourOfDay = 11, Hour = 10, Minute = 12, Second = 13, Millisecond = 14 }
+    public enum CalendarField { Year = 1, Month = 2, DayOfMonth = 5, Date = 5, DayOfYear = 6, DayOfWeek = 7, HourOfDay = 11, Hour = 10, Minute = 12, Second = 13, Millisecond = 14 }
     public class TimeZone : Java.Lang.Object
     {
         public System.TimeZoneInfo Info = System.TimeZoneInfo.Local;

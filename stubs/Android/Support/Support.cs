@@ -20,7 +20,7 @@ namespace Android.Support.V4.Content
         public static Android.Net.Uri GetUriForFile(Context c, string authority, Java.IO.File file) => Android.Net.Uri.Parse("content://" + authority + file.AbsolutePath);
     }
 }
-namespace Android.Support.V4.Content.Res { public static class ResourcesCompat { public static Android.Graphics.Drawables.Drawable GetDrawable(Android.Content.Res.Resources r, int id, Android.Content.Res.Resources.Theme t) => r.GetDrawable(id); } }
+namespace Android.Support.V4.Content.Res { sealed class Namespace { } }
 namespace Android.Support.V4.OS { sealed class Namespace { } }
 namespace Android.Support.V4.App
 {
@@ -46,7 +46,6 @@ namespace Android.Support.V7.Widget
         void LayOut() { RemoveAllViews(); for (int i = 0; adapter != null && i < adapter.ItemCount; i++) AddView(Row(i).ItemView); }
         public void SetLayoutManager(LayoutManager l) => layout = l;
         LayoutManager layout;
-        public bool HasFixedSize { get; private set; }
         /// <summary>The row view at a position, made through the adapter's view holder.</summary>
         public ViewHolder Row(int position)
         {
