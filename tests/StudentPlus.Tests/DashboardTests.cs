@@ -101,6 +101,17 @@ namespace StudentPlus.Tests
         }
 
         [Theory]
+        [InlineData("E_PortfolioActivity", "menu")]
+        [InlineData("GroupsActivity", "loginmainmenu")]
+        public void SideMenuOpensOnAScreenReturnedTo(string screen, string menuButton)
+        {
+            SignIn("alice", "alice-pass-1");
+            Do("start HomeActivity", "start " + screen, "start AppLoginActivity", "back");
+            Assert.Equal(screen, Top);
+            Assert.Contains("menu_item_calendar LinearLayout", Do("tap " + menuButton));
+        }
+
+        [Theory]
         [InlineData("tap btn_open_right_menu", "tap menu_item_logout")]
         [InlineData("back", null)]
         public void LogOutAsksThenReturnsToLogin(string first, string second)

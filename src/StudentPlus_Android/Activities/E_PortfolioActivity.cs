@@ -71,6 +71,13 @@ namespace StudentPlus_Android.Activities
             insightApplication.activityRestarted(this);
         }
 
+        private void Menu_Click(object sender, EventArgs e)
+        {
+            FlyOutMenu.FlyOutContainer menu = FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutContainer);
+            menu.AnimatedOpened = !menu.AnimatedOpened;
+            TimerReset(this);
+        }
+
         /// <summary>
         /// Rebuilds the menu, the counters and the pupil data on every start. This runs after an
         /// OnRestart as well as after OnCreate.
@@ -81,11 +88,8 @@ namespace StudentPlus_Android.Activities
             {
                 base.OnStart();
                 FlyOutMenu.FlyOutContainer menu = FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutContainer);
-                FindViewById(Resource.Id.menu).Click += (sender, e) =>
-                {
-                    menu.AnimatedOpened = !menu.AnimatedOpened;
-                    TimerReset(this);
-                };
+                FindViewById(Resource.Id.menu).Click -= Menu_Click;
+                FindViewById(Resource.Id.menu).Click += Menu_Click;
                 menuPermissions(this);
                 FindViewById<LinearLayout>(Resource.Id.moreSubmenu).Visibility = ViewStates.Gone;
                 FindViewById<LinearLayout>(Resource.Id.EportfolioSubmenu).Visibility = ViewStates.Gone;
