@@ -32,6 +32,10 @@ namespace StudentPlus_Android
         string reci_page;
         bool isReply;
 
+        public AddRecipientsMessageFragment()
+        {
+        }
+
         public AddRecipientsMessageFragment(string _fromPage)
         {
             fromPage = _fromPage;
@@ -75,9 +79,15 @@ namespace StudentPlus_Android
 
                 ISharedPreferences pref = PreferenceManager.GetDefaultSharedPreferences(Activity.ApplicationContext);
                 // Read as a boolean here, while SendEmailsFragment writes "isReply" as a string.
-                // Reading a key stored with a different type throws ClassCastException, which the
-                // outer catch absorbs, and the rest of the setup is skipped.
-                isReply = pref.GetBoolean("isReply", false);
+                // A read that throws ClassCastException falls back to parsing the stored string.
+                try
+                {
+                    isReply = pref.GetBoolean("isReply", false);
+                }
+                catch (Java.Lang.ClassCastException)
+                {
+                    bool.TryParse(pref.GetString("isReply", "false"), out isReply);
+                }
 
                 PlusPortals.plusPortals().toMessageAddress = "";
 
@@ -93,6 +103,13 @@ namespace StudentPlus_Android
                 {
                     PlusPortals.plusPortals().MsgsRecAdminList.Clear();
                 }
+
+                bool adminFirst = PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.NewYearTransitionEnabled == true;
+                ISharedPreferencesEditor pageEditor = pref.Edit();
+                pageEditor.PutString("recipientpage", adminFirst ? "admin" : "staff");
+                pageEditor.Apply();
+                reusables.isSelectAll = false;
+                reusables.isRecipientsTeacher = !adminFirst;
 
                 if (VelbeTix.Common.isReachable())
                 {
@@ -120,7 +137,7 @@ namespace StudentPlus_Android
                 }
 
                 // The filter needs objAdapter, which exists only after the recipient download
-                // completes. Typing earlier throws inside the async handler.
+                // completes. Typing earlier only updates the clear button.
                 searchText.TextChanged += async (object sender, TextChangedEventArgs e) =>
             {
                     if (searchText.Text.Length > 0)
@@ -133,14 +150,20 @@ namespace StudentPlus_Android
                     }
                     recipientList.SetBackgroundColor(Color.ParseColor("#FFFFFF"));
 
-                await objAdapter.Filter(searchText.Text);
+                if (objAdapter != null)
+                {
+                    await objAdapter.Filter(searchText.Text);
+                }
             };
 
             searchClr.Click += (object sender, EventArgs e) =>
                 {
                     linearLayout_Search.SetBackgroundColor(Color.ParseColor("#918A80"));
                     searchText.Text = "";
-                    objAdapter.Filter(searchText.Text);
+                    if (objAdapter != null)
+                    {
+                        objAdapter.Filter(searchText.Text);
+                    }
 
                     reusables.TimerReset(Activity);
                 };

@@ -109,6 +109,7 @@ namespace Java.Lang
     }
     public class Exception : Throwable { public Exception() { } public Exception(string m) : base(m) { } }
     public class RuntimeException : Exception { public RuntimeException() { } public RuntimeException(string m) : base(m) { } }
+    public class ClassCastException : RuntimeException { public ClassCastException() { } public ClassCastException(string m) : base(m) { } }
 }
 
 namespace Java.Interop
