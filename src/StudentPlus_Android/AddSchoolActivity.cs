@@ -280,7 +280,7 @@ namespace StudentPlus_Android
                 mDialog.SetMessage("Loading...");
                 mDialog.SetCancelable(false);
                 mDialog.Show();
-                userName = txtSchoolCode.Text;
+                userName = txtSchoolCode.Text.Trim();
 
                 AccountService service = new AccountService(ServiceTag.SearchUsername, this);
 
@@ -372,6 +372,10 @@ namespace StudentPlus_Android
 
 
                             reusables.navigate(this, "HomeActivity", null, 0);
+                            mDialog.Hide();
+                        }
+                        else
+                        {
                             mDialog.Hide();
                         }
 
@@ -479,7 +483,7 @@ namespace StudentPlus_Android
                                     // If the remembered school was one of the rewritten rows, the
                                     // stored name and link are updated to match, so later lookups
                                     // by InstallationName still find it.
-                                    if (selectedSchool.SchoolLink.ToLower().Equals(updatedTableItem.SchoolLink.ToLower()))
+                                    if (selectedSchool != null && selectedSchool.SchoolLink.ToLower().Equals(updatedTableItem.SchoolLink.ToLower()))
                                     {
                                         ISharedPreferencesEditor switcheditor = loginprefs.Edit();
                                         switcheditor.PutString("SchoolName", updatedTableItem.InstallationName);

@@ -2,6 +2,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Android.Widget;
 using StandIn;
 using VelbeTix;
 using Xunit;
@@ -41,6 +42,7 @@ namespace StudentPlus.Tests
         {
             Do("start AddSchoolActivity");
             var screen = Register("alice", "alice-pass-1");
+            Assert.DoesNotContain("Loading...", screen);
             Assert.Equal(new[] { "pcaupper" }, Stored());
             Assert.Equal("Alice Brown", PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.UserFullName);
             Assert.False(PlusPortals.mobileContext.ParentMobileAppLicense);
@@ -53,6 +55,15 @@ namespace StudentPlus.Tests
             // Add School again from the old login: the school is there already.
             Do("tap addSchoolBtn");
             Assert.Contains(Alert("School(s) associated with this user is already registered."), Register("alice", "alice-pass-1"));
+            Assert.Equal(new[] { "pcaupper" }, Stored());
+        }
+
+        [Fact]
+        public void UsernameWithATrailingSpaceRegistersTheSchool()
+        {
+            Do("start AddSchoolActivity");
+            Host.Loop.Invoke(() => ((TextView)Phone.Find("txtSchoolCode")).Text = "alice ");
+            Do("tap searchIcon", "item SchoolListView 0", "tap registerBtn", "type Password alice-pass-1", "tap btn_login");
             Assert.Equal(new[] { "pcaupper" }, Stored());
         }
 
