@@ -473,6 +473,7 @@ namespace StudentPlus_Android
             catch (System.Exception ec)
             {
                 reusables.generalInsight(ec, GetType().Name, MethodBase.GetCurrentMethod().Name);
+                HideProgressDialog();
             }
         }
 
@@ -512,6 +513,7 @@ namespace StudentPlus_Android
                             var obji = new SharedPreferencesDataLayer();
                             obji.SaveUserDeatailsInfo(PlusPortals.plusPortals().userDetailsInfo);
                             reusables.navigate(cntxt, "HomeActivity", "stuRef", 0);
+                            return;
                         }
 
                         if (PlusPortals.plusPortals().userAuthTokenPermissions.IsPermissionChanged)
@@ -537,9 +539,9 @@ namespace StudentPlus_Android
                 }
                 else
                 {
-                    // This branch is also reached when userAuthTokenPermissions is null, and that
-                    // null is then dereferenced here.
-                    var messageid = PlusPortals.plusPortals().userAuthTokenPermissions.IsPasswordChanged ? Resource.String.changedPasswordNavMsg : Resource.String.expiredPasswordNavMsg; 
+                    // This branch is also reached when userAuthTokenPermissions is null, and the
+                    // expired message is then shown.
+                    var messageid = PlusPortals.plusPortals().userAuthTokenPermissions?.IsPasswordChanged == true ? Resource.String.changedPasswordNavMsg : Resource.String.expiredPasswordNavMsg; 
 
                     Android.App.AlertDialog.Builder alert = new Android.App.AlertDialog.Builder(cntxt);
                     alert.SetTitle("Alert");
