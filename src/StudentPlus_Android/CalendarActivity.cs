@@ -757,7 +757,7 @@ namespace StudentPlus_Android
                             }
                             // Rewinds the cursor so the next portal event scans the device events
                             // again. Each portal event costs one pass over the cursor.
-                            eventCursor.MoveToFirst();
+                            eventCursor.MoveToPosition(-1);
                         }
                         builder = new AlertDialog.Builder(this);
                         if (isSuccessful)
@@ -829,7 +829,7 @@ namespace StudentPlus_Android
                                 isSuccessful = false;
                             }
                         }
-                        eventCursor.MoveToFirst();
+                        eventCursor.MoveToPosition(-1);
                     }
                     builder = new AlertDialog.Builder(this);
                     if (isSuccessful)

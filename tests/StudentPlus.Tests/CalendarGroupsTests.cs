@@ -84,6 +84,23 @@ namespace StudentPlus.Tests
         }
 
         [Fact]
+        public void SyncSkipsAnEventTheDeviceCalendarAlreadyHolds()
+        {
+            // Alice put the excursion into her phone's calendar herself.
+            Host.Loop.Invoke(() =>
+            {
+                var excursion = new ContentValues();
+                excursion.Put(CalendarContract.Events.InterfaceConsts.CalendarId, 1);
+                excursion.Put(CalendarContract.Events.InterfaceConsts.Title, "Chemistry excursion");
+                excursion.Put(CalendarContract.Events.InterfaceConsts.Dtstart, new DateTimeOffset(First.AddMonths(2).AddDays(9).AddHours(9)).ToUnixTimeMilliseconds());
+                new ContentResolver().Insert(CalendarContract.Events.ContentUri, excursion);
+            });
+            Do("start CalendarActivity", "tap importicon");
+            Assert.Contains(Alert("Calendar sync has been successfully completed."), Do("dialog positive"));
+            Assert.Equal(new[] { "Parent-teacher evening", "Chemistry excursion" }, DeviceEvents().Select(e => e.Values["title"]));
+        }
+
+        [Fact]
         public void RevokedCalendarPermissionIsAskedForBeforeTheSync()
         {
             Do("start CalendarActivity");
@@ -118,7 +135,9 @@ namespace StudentPlus.Tests
             screen = Do("tap btn_linksfile");
             Assert.Contains("[0] \"Debating rules\" | \"Competition rules\"", screen);
             Assert.Contains("[1] \"Topics.txt\" | \"This term's topics\"", screen);
-            screen = Do("tap btn_alertannouncement");
+            Assert.Contains("/external/files/topics.txt type=text/plain", Do("item groupsLinksNFileslist 1", "tap linksNFilesRow"));
+            Assert.StartsWith("Topics:", File.ReadAllText(Path.Combine(Phone.DataDir, "external", "files", "topics.txt")));
+            screen = Do("tap btn_ok", "tap btn_alertannouncement");
             Assert.Contains("[0] \"Regional final\" | \"We are in the regional final.\"", screen);
             Assert.DoesNotContain("Term 3 trials", screen);   // over: members see what runs now
 
