@@ -28,6 +28,8 @@ namespace StudentPlus_Android
 		
 		#region ClassActivity
 
+		private EventHandler<AdapterView.ItemSelectedEventArgs> courseIdsItemSelected;
+
 		public void populateSections()
 		{
 			try
@@ -228,9 +230,11 @@ namespace StudentPlus_Android
 
 					spinnerArrayAdapter = new ArrayAdapter<string>(this, Resource.Layout.simple_spinner_dropdown_item, DDcourse);
 					spinnerArrayAdapter.SetDropDownViewResource(Resource.Layout.simple_spinner_dropdown_item);
-					// This handler is anonymous and added on each pass, so repeated calls attach
-					// it more than once to courseIds.
-					courseIds.ItemSelected += (object sender, AdapterView.ItemSelectedEventArgs e) =>
+					// The previous handler is removed before the new one is added, so repeated
+					// calls keep a single subscriber on courseIds.
+					if (courseIdsItemSelected != null)
+						courseIds.ItemSelected -= courseIdsItemSelected;
+					courseIdsItemSelected = (object sender, AdapterView.ItemSelectedEventArgs e) =>
 					{
 						Spinner sp = (Spinner)sender;
 						int position = sp.SelectedItemPosition;
@@ -282,6 +286,10 @@ namespace StudentPlus_Android
 									{
 										s.downloadSectionGrades(section_list[sp.SelectedItemPosition]);
 									}
+									else
+									{
+										dilogHide();
+									}
 								}
 								else if (current_tag == "CatAvg")
 								{
@@ -306,6 +314,7 @@ namespace StudentPlus_Android
 							}
 						}
 					};
+					courseIds.ItemSelected += courseIdsItemSelected;
 					courseIds.Adapter = spinnerArrayAdapter;
 					// With no courses, a NO-INFO row is shown instead of selecting a course, so no
 					// download is triggered for an empty list.
