@@ -434,6 +434,11 @@ namespace StudentPlus_Android
                                         Alert1.SetPositiveButton("Open Existing File", (a, c) => { openFileNew(getfile); });
                                         Alert1.SetNegativeButton("Download Again", (a, c) =>
                                         {
+                                            if (!VelbeTix.Common.isReachable())
+                                            {
+                                                NetworkAlertMessage();
+                                                return;
+                                            }
                                             // Before deleting, the reference is marked as
                                             // downloading and not found, so a reopened popup shows
                                             // progress instead of "Found".
@@ -468,9 +473,15 @@ namespace StudentPlus_Android
                                     }
                                     else if (clicklayout.FindViewById<TextView>(Resource.Id.file_type).Text == "yet to download")
                                     {
-                                        // The row is moved to "downloading" and its progress panel
-                                        // is shown before the reachability check. When offline the
-                                        // row stays in that state and linkClicked is not released.
+                                        // When offline the row keeps its state and linkClicked is
+                                        // released. Otherwise the row is moved to "downloading" and
+                                        // its progress panel is shown.
+                                        if (!VelbeTix.Common.isReachable())
+                                        {
+                                            NetworkAlertMessage();
+                                            linkClicked = false;
+                                            return;
+                                        }
                                         reusables.FileRef searchrefInfo = new reusables.FileRef();
                                         searchrefInfo.downloading = true;
                                         searchrefInfo.found = false;
