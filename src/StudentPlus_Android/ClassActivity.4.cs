@@ -394,6 +394,8 @@ namespace StudentPlus_Android
         }
         #endregion
 
+        private EventHandler stuImageClickHandler;
+
         void updateStudent()
         {
             if (Common.isReachable())
@@ -457,10 +459,10 @@ namespace StudentPlus_Android
                                 stuImage.SetBackgroundDrawable(bitmapDrawable);
                             }
 							stuImage.Clickable = true;
-							// This handler is added again on each call, so after several switches
-							// one tap runs it several times, toggling AnimatedOpened once per
-							// handler.
-							stuImage.Click += delegate
+							// The handler from the previous call is removed before a new one is
+							// added, so one tap runs it once.
+							stuImage.Click -= stuImageClickHandler;
+							stuImageClickHandler = delegate
 							{
 								reusables.TimerReset(this);
 								FlyOutMenu.FlyOutContainer ffm = FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyout_container);
@@ -475,6 +477,7 @@ namespace StudentPlus_Android
 									tabchange(rb);
 								}
 							};
+							stuImage.Click += stuImageClickHandler;
 							stuname.Text = student.FirstName + " " + student.LastName;
 						}
 						else
