@@ -701,6 +701,7 @@ namespace StudentPlus_Android
                             // An unknown tag only shows a placeholder alert. The menu stays
                             // visible so another choice can be made.
                             mMenu.Visibility = ViewStates.Visible;
+                            dilogHide();
 
                             AlertDialog.Builder alertDiag = new AlertDialog.Builder(this);
                             alertDiag.SetTitle("Alert");
