@@ -23,6 +23,7 @@ namespace StudentPlus_Android
 {
     public partial class ClassActivity : Activity, VelbeTix.iPlusPortalService
     {
+        private EventHandler<AdapterView.ItemSelectedEventArgs> folderIdsItemSelectedHandler;
         /// <summary>
         /// Design the TabView according to the option selected.
         /// </summary>
@@ -911,10 +912,12 @@ namespace StudentPlus_Android
 
                 folderIds.Adapter = FilesSpinnerArrayAdapter;
 
-                // The handler is added again on every call, so repeated calls stack handlers and
-                // one selection can start several downloads. Android also fires ItemSelected for
+                // The previous handler is removed before the new one is added, so one selection
+                // starts one download. Android also fires ItemSelected for
                 // the initial selection, which loads position 0 right away.
-                folderIds.ItemSelected += new EventHandler<AdapterView.ItemSelectedEventArgs>((sender, e) =>
+                if (folderIdsItemSelectedHandler != null)
+                    folderIds.ItemSelected -= folderIdsItemSelectedHandler;
+                folderIdsItemSelectedHandler = new EventHandler<AdapterView.ItemSelectedEventArgs>((sender, e) =>
                 {
                     dilogshow();
                     int selectedIndex = ((Spinner)sender).SelectedItemPosition;
@@ -928,6 +931,7 @@ namespace StudentPlus_Android
                         CourseSevice.downloadClassesFilesDetailInformation(section_list[sectionPos], FolderId_list[selectedIndex]);
                     }                    
                 });
+                folderIds.ItemSelected += folderIdsItemSelectedHandler;
             }
             catch (Exception e)
             {
