@@ -63,9 +63,8 @@ namespace StudentPlus_Android
                             item.links = links;
                             var FromResult = VelbeTix.PlusPortals.plusPortals().student.NotificationAlertDetailInfo.Where(r => r.Title == "From").Select(m => m.Description);
                             // Where() never returns null, so this check always passes. If no entry
-                            // has the title "From", ElementAt(0) throws, and the catch below hides
-                            // the spinner and logs the error.
-                            if (FromResult != null) item.from = FromResult.ElementAt(0);
+                            // has the title "From", from is left null.
+                            if (FromResult != null) item.from = FromResult.FirstOrDefault();
 
                             if (reusables.LinksInformation == null)
                             {
@@ -446,8 +445,8 @@ namespace StudentPlus_Android
                 {
                     try
                     {
-                        // This branch has no empty-bytes check. A zero-length result is written as
-                        // an empty file and then opened.
+                        // A zero-length result means the download failed. No file is written and
+                        // an error is shown.
                         DigitalResourcesInfo data = VelbeTix.PlusPortals.plusPortals().student.lessonDigitalResourcesFileInfo;
                         byte[] FileByteContent = VelbeTix.PlusPortals.plusPortals().student.SchoolFileInBytes;
                         linkClicked = false;
@@ -459,8 +458,16 @@ namespace StudentPlus_Android
                         item.StorageFilePath = data.ResourceMetadata;
                         item.downloading = false;
                         reusables.LinkedFileStatus.Add(item);
-                        File.WriteAllBytes(filename, FileByteContent);
-                        openFile(filename);
+                        if (FileByteContent.Length == 0)
+                        {
+                            popupWindow_layout.FindViewById<RelativeLayout>(Resource.Id.loadingLayout).Visibility = ViewStates.Gone;
+                            socketError(data.ResourceName + "- Encountered error while downloading.Please try downloading again.");
+                        }
+                        else
+                        {
+                            File.WriteAllBytes(filename, FileByteContent);
+                            openFile(filename);
+                        }
                     }
                     catch (Exception e)
                     {
