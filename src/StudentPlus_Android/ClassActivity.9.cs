@@ -194,14 +194,13 @@ namespace StudentPlus_Android
             {
                 // With no periods, the list shows a single "no records" row. The second entry in
                 // the list is only filler for the adapter.
-                if (PlusPortals.plusPortals().student.markingPeriods == null) { tabPref(3); List<string> cls = new List<string> { GetString(Resource.String.ssd_msg_no_records), "test" }; datalist.Adapter = new general_adapter_1(this, sturef, "NO-INFO", cls); dilogHide(); }
+                if (PlusPortals.plusPortals().student.markingPeriods == null || PlusPortals.plusPortals().student.markingPeriods.Length == 0) { tabPref(3); List<string> cls = new List<string> { GetString(Resource.String.ssd_msg_no_records), "test" }; datalist.Adapter = new general_adapter_1(this, sturef, "NO-INFO", cls); dilogHide(); }
                 else
                 {
                     dilogshow();
                     StudentsService s = new StudentsService(ServiceTag.StudentProgressMarkingPeriod, this);
-                    // currentMPId must be a valid index. If it is -5 (no periods after filtering)
-                    // or out of range, this throws, and the catch hides the dialog that was just
-                    // shown.
+                    // currentMPId must be a valid index. If it is out of range, this throws, and
+                    // the catch hides the dialog that was just shown.
                     s.downloadStudentProgressByMarkingPeriod(PlusPortals.plusPortals().student.markingPeriods[reusables.currentMPId].MarkingPeriodId);
                     // Unsubscribe before subscribing so repeated loads leave exactly one handler
                     // and a tap fires only once.
