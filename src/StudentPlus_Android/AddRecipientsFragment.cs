@@ -41,6 +41,10 @@ namespace StudentPlus_Android
         int emailId;
         string fromPage;
 
+        public AddRecipientsFragment()
+        {
+        }
+
         public AddRecipientsFragment(int _emailId, string _fromPage)
         {
            emailId = _emailId;

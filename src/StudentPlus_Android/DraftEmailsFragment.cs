@@ -32,15 +32,27 @@ namespace StudentPlus_Android
         private CheckBox delSelectAll;
         private LinearLayout searchClr;
         private RelativeLayout delete_selectall;
+        private EventHandler searchClrClick;
+        private EventHandler<TextChangedEventArgs> searchTextChanged;
+        private EventHandler<CompoundButton.CheckedChangeEventArgs> delSelectAllCheckedChange;
+
+        public DraftEmailsFragment()
+        {
+        }
 
         public DraftEmailsFragment(string _deleteOption)
         {
             deleteOption = _deleteOption;
+            Bundle args = new Bundle();
+            args.PutString("deleteOption", _deleteOption);
+            Arguments = args;
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             View view = inflater.Inflate(Resource.Layout.email_view_list, container, false);
+            if (Arguments != null)
+                deleteOption = Arguments.GetString("deleteOption", "");
             try
             {
                 // Every user action on this screen resets the same session timer, so the session
@@ -159,18 +171,18 @@ namespace StudentPlus_Android
                 searchClr.Visibility = ViewStates.Gone;
                 searchText.Text = "";
 
-                searchClr.Click += (sender, e) =>
+                searchClr.Click += searchClrClick = (sender, e) =>
                 {
                     searchText.Text = "";
                     // searchEmailText is awaited in TextChanged but not here; setting Text to
                     // empty also raises TextChanged, so the filter runs twice for one clear.
-                    emailDraftadapter.searchEmailText(searchText.Text.ToString());
+                    emailDraftadapter?.searchEmailText(searchText.Text.ToString());
 
                     reusables.TimerReset(Activity);
                 };
                 // Runs on every keystroke; the clear button is shown only while the box holds
                 // text.
-                searchText.TextChanged += async delegate (object sender, TextChangedEventArgs e)
+                searchText.TextChanged += searchTextChanged = async delegate (object sender, TextChangedEventArgs e)
                 {
                     reusables.TimerReset(Activity);
 
@@ -179,12 +191,13 @@ namespace StudentPlus_Android
                     else
                         searchClr.Visibility = ViewStates.Gone;
 
-                    await emailDraftadapter.searchEmailText(searchText.Text.ToString());
+                    if (emailDraftadapter != null)
+                        await emailDraftadapter.searchEmailText(searchText.Text.ToString());
                 };
 
                 delSelectAll = Activity.FindViewById<CheckBox>(Resource.Id.draft_delete_selectAll);
                 delSelectAll.Checked = false;
-                delSelectAll.CheckedChange += (sender, e) =>
+                delSelectAll.CheckedChange += delSelectAllCheckedChange = (sender, e) =>
                 {
                     reusables.TimerReset(Activity);
                     if (e.IsChecked)
@@ -225,6 +238,22 @@ namespace StudentPlus_Android
             return view;
         }
 
+        public override void OnDestroyView()
+        {
+            if (searchClr != null)
+                searchClr.Click -= searchClrClick;
+            if (searchText != null)
+                searchText.TextChanged -= searchTextChanged;
+            // Unchecked while its handler is still attached, so the select-all state is cleared
+            // with the box.
+            if (delSelectAll != null)
+            {
+                delSelectAll.Checked = false;
+                delSelectAll.CheckedChange -= delSelectAllCheckedChange;
+            }
+            base.OnDestroyView();
+        }
+
         public void SortMails()
         {
             try
@@ -243,7 +272,7 @@ namespace StudentPlus_Android
 
                 reusables.DraftItems t1 = new reusables.DraftItems();
                 
-                List<EmailRecipientListDetail> tempList= (PlusPortals.plusPortals().EmailDetailInfo.EmailReceipientList).ToList();
+                List<EmailRecipientListDetail> tempList= PlusPortals.plusPortals().EmailDetailInfo?.EmailReceipientList?.ToList() ?? new List<EmailRecipientListDetail>();
                 // Comparing on .Date ignores the time of day; a draft saved at 23:59 and one saved
                 // at 00:01 fall into different groups.
                 List<EmailRecipientListDetail> tempFinal = tempList.FindAll(m => m.LastModifiedOn.Date == DateTime.Today.Date);

@@ -35,6 +35,9 @@ namespace StudentPlus_Android
         private Android.Views.View popupWindow_layout;
         private ToggleButton attachImg;
         private Android.Content.ISharedPreferences preference;
+        public EmailDetailFragment()
+        {
+        }
         public EmailDetailFragment(int _emailId,string _fromPage)
         {
             emailId = _emailId;

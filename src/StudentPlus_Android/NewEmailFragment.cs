@@ -61,6 +61,9 @@ namespace StudentPlus_Android
         ProgressDialog mDialog;
         AddRecipientsFragment emailaddReciFragment;
         bool replySaved;
+        public NewEmailFragment()
+        {
+        }
         public NewEmailFragment(string _isReply)
         {
             isReply = _isReply;
