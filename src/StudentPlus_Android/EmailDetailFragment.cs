@@ -290,6 +290,10 @@ namespace StudentPlus_Android
                                 }
                                 else
                                 {
+                                    storageFileRef.downloading = false;
+                                    updateStorageFileRef(storageFileRef);
+                                    currentlayout.FindViewById<TextView>(Resource.Id.popupStatus).Text = "yet to download";
+                                    currentlayout.FindViewById<RelativeLayout>(Resource.Id.popupProgress).Visibility = Android.Views.ViewStates.Gone;
                                     progressBar.Visibility = Android.Views.ViewStates.Gone;
                                     reusables.ShowNetworkAlertMessage(this.Activity);
                                 }
@@ -429,7 +433,7 @@ namespace StudentPlus_Android
                 return null;
             }
             string baseDir = System.IO.Path.GetFullPath(this.Activity.GetExternalFilesDir(null).AbsolutePath).TrimEnd('/');
-            string fullPath = System.IO.Path.GetFullPath(baseDir + storageFileName);
+            string fullPath = System.IO.Path.GetFullPath(baseDir + "/" + storageFileName);
             if (fullPath.StartsWith(baseDir + "/", StringComparison.Ordinal) || storageFileName.IndexOf('/') < 0)
             {
                 return fullPath;

@@ -1108,6 +1108,10 @@ namespace StudentPlus_Android
                                         }
                                         else
                                         {
+                                            objstatus.downloading = false;
+                                            updateStorageFileRef(objstatus);
+                                            clicklayout.FindViewById<TextView>(Resource.Id.FileStatus).Text = "yet to download";
+                                            clicklayout.FindViewById<RelativeLayout>(Resource.Id.loadback).Visibility = ViewStates.Gone;
                                             dilogHide();
                                             AlertDialog.Builder dlgAlert1 = new AlertDialog.Builder(this);
                                             dlgAlert1.SetTitle("Error");

@@ -1487,6 +1487,10 @@ namespace StudentPlus_Android
                                         }
                                         else
                                         {
+                                            sendData.downloading = false;
+                                            updateStorageFileRef(sendData);
+                                            clicklayout.FindViewById<TextView>(Resource.Id.path_status).Text = "yet to download";
+                                            clicklayout.FindViewById<RelativeLayout>(Resource.Id.progress).Visibility = ViewStates.Gone;
                                             dilogHide();
                                             Android.App.AlertDialog.Builder builder1 = new Android.App.AlertDialog.Builder(this);
                                             builder1.SetTitle("Error");
