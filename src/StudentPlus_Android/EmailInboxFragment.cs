@@ -29,6 +29,13 @@ namespace StudentPlus_Android
 
         LinearLayout searchClr;
         RelativeLayout delete_selectall;
+        EventHandler searchClrClick;
+        EventHandler<Android.Text.TextChangedEventArgs> searchTextChanged;
+        EventHandler<CompoundButton.CheckedChangeEventArgs> delSelectAllChanged;
+
+        public EmailInboxFragment()
+        {
+        }
 
         public EmailInboxFragment(string _deleteOption)
         {
@@ -84,15 +91,15 @@ namespace StudentPlus_Android
                 searchText.Text = "";
                 searchClr.Visibility = ViewStates.Gone;
                 // This handler relies on emailInboxadapter, which is only assigned in SortMails or
-                // ForDeleteEmail. A tap before either has run finds the adapter still null.
-                searchClr.Click += delegate {
+                // ForDeleteEmail. A tap before either has run filters nothing.
+                searchClr.Click += searchClrClick = delegate {
                     searchText.Text = "";
-                    emailInboxadapter.searchEmailText(searchText.Text);
+                    emailInboxadapter?.searchEmailText(searchText.Text);
                     reusables.TimerReset(Activity);
                 };
                 // Runs on every keystroke. An empty string hides the clear button and still passes
                 // "" to the adapter, so the filter is cleared.
-                searchText.TextChanged += async delegate (object sender, Android.Text.TextChangedEventArgs e) {
+                searchText.TextChanged += searchTextChanged = async delegate (object sender, Android.Text.TextChangedEventArgs e) {
                     reusables.TimerReset(Activity);
                     if (searchText.Text.Length > 0)
                     {
@@ -102,7 +109,7 @@ namespace StudentPlus_Android
                     {
                         searchClr.Visibility = ViewStates.Gone;
                     }
-                    await emailInboxadapter.searchEmailText(searchText.Text);
+                    if (emailInboxadapter != null) await emailInboxadapter.searchEmailText(searchText.Text);
                 };
                 email_Expandlist = (ExpandableListView)view.FindViewById(Resource.Id.expandablelist);
                 delete_selectall = (RelativeLayout)Activity.FindViewById(Resource.Id.ToDelete_SelectAll_Block);
@@ -180,7 +187,7 @@ namespace StudentPlus_Android
                 // Checking the box rebuilds the delete list from every message in InboxSorted.
                 // Unchecking empties it. Either way the adapter is rebuilt in delete mode so the
                 // checkmarks show the change.
-                delSelectAll.CheckedChange += delegate (object sender, CompoundButton.CheckedChangeEventArgs e) {
+                delSelectAll.CheckedChange += delSelectAllChanged = delegate (object sender, CompoundButton.CheckedChangeEventArgs e) {
                     reusables.TimerReset(Activity);
                     if (e.IsChecked)
                     {
@@ -240,7 +247,7 @@ namespace StudentPlus_Android
                 }
                 reusables.InboxSorted = new List<InboxItems>();
                 reusables.InboxItems item1 = new reusables.InboxItems();
-                List<EmailRecipientListDetail> QueryResult = PlusPortals.plusPortals().EmailDetailInfo.EmailReceipientList.ToList();
+                List<EmailRecipientListDetail> QueryResult = PlusPortals.plusPortals().EmailDetailInfo?.EmailReceipientList?.ToList() ?? new List<EmailRecipientListDetail>();
                 // Matching uses only LastModifiedOn.Date against the device's local today.
                 // Messages dated after today match none of the three filters and do not appear.
                 List<EmailRecipientListDetail> item1List = QueryResult.FindAll(m => m.LastModifiedOn.Date == DateTime.Today.Date);
@@ -407,6 +414,16 @@ namespace StudentPlus_Android
                reusables.generalInsight(e, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
             }
         }
+        public override void OnDestroyView()
+        {
+            if (searchClr != null) searchClr.Click -= searchClrClick;
+            if (searchText != null) searchText.TextChanged -= searchTextChanged;
+            // Unchecked while its handler is still attached, so the select-all state is cleared
+            // with the box.
+            if (delSelectAll != null) { delSelectAll.Checked = false; delSelectAll.CheckedChange -= delSelectAllChanged; }
+            base.OnDestroyView();
+        }
+
         public override void OnResume()
         {
             base.OnResume();

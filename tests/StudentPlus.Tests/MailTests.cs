@@ -95,6 +95,15 @@ namespace StudentPlus.Tests
         }
 
         [Fact]
+        public void SearchBeforeTheListHasLoadedFiltersNothing()
+        {
+            Do("network off", "start EmailActivity", "dialog positive");
+            Assert.DoesNotContain("! crash", Do("type searchText Welcome"));
+            Assert.DoesNotContain("! crash", Do("tap emailFilteritems", "menu Sent Items", "dialog positive", "type emailing_search_filter_text Lab"));
+            Assert.DoesNotContain("! crash", Do("tap emailFilteritems", "menu Drafts", "dialog positive", "type draft_search_search_text Trip"));
+        }
+
+        [Fact]
         public void SentMessageIsListedReadAndReachesTheRecipient()
         {
             Assert.Contains("\"School Office\" | [ ]", Do("start MessageActivity", "tap btn_new_message", "tap toBtn", "tap msg_rec_admin"));
@@ -150,6 +159,24 @@ namespace StudentPlus.Tests
             Assert.DoesNotContain("Room change", Do("screen"));
             Host.Loop.Invoke(() => ((IPullToRefresharpView)Phone.Find("expandableListView1")).BeginRefresh());
             Assert.Contains("\"James White\" | \"Room change\"", Do("screen", "screen"));
+        }
+
+        [Fact]
+        public void SentFilterStaysAfterPullToRefresh()
+        {
+            Assert.DoesNotContain("\"Debate practice\"", Do("start MessageActivity", "select filterMsgList 1"));
+            Host.Loop.Invoke(() => ((IPullToRefresharpView)Phone.Find("expandableListView1")).BeginRefresh());
+            var list = Do("screen", "screen");
+            Assert.Contains("\"School Office\" | \"Locker key\"", list);
+            Assert.DoesNotContain("\"Debate practice\"", list);
+        }
+
+        [Fact]
+        public void TickedRecipientIsBackTickedAfterASearchWithNoMatch()
+        {
+            Do("start MessageActivity", "tap btn_new_message", "tap toBtn", "item EmailRecipients_Client 0", "type staff_addrec_search_filter_text x");
+            Assert.Contains("\"James White\" | [x]", Do("tap ClearLayout"));
+            Assert.Contains("toAddress TextView \"James White\"", Do("tap AddBtn"));
         }
     }
 }
