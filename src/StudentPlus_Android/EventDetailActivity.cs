@@ -276,7 +276,7 @@ namespace StudentPlus_Android
                                 delayTimer.Interval = 50;
                                 delayTimer.Elapsed += (sender, e) =>
                                 {
-                                    layoutLoad.Visibility = ViewStates.Visible;
+                                    RunOnUiThread(() => layoutLoad.Visibility = ViewStates.Visible);
                                     delayTimer.Stop();
                                 };
                                 delayTimer.Start();
