@@ -339,7 +339,7 @@ namespace StudentPlus_Android
                             delayTimer.Interval = 50;
                             delayTimer.Elapsed += (sender, e) =>
                             {
-                                layoutLoad.Visibility = ViewStates.Visible;
+                                RunOnUiThread(() => layoutLoad.Visibility = ViewStates.Visible);
 
                                 delayTimer.Stop();
                             };
