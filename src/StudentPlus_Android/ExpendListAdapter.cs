@@ -1423,10 +1423,9 @@ namespace StudentPlus_Android
                     {
                         for (int i = 0; i < reusables.EmailIds_todelete.Count; i++)
                         {
-                            // The id is read from InboxSorted at the working-list position; after
-                            // a search narrows the working list, this position can point to a
-                            // different mail in InboxSorted.
-                            if (reusables.EmailIds_todelete.Contains(reusables.InboxSorted[groupPosition].emailDetails[childPosition].EmailID))
+                            // The id is read from the working list at this position, so it matches
+                            // the row shown even after a search narrows the list.
+                            if (reusables.EmailIds_todelete.Contains(reusables.tempEmailsInbox[groupPosition].emailDetails[childPosition].EmailID))
                             {
                                 chkselect.Checked = true;
                             }
@@ -1472,7 +1471,7 @@ namespace StudentPlus_Android
                     {
                         for (int i = 0; i < reusables.EmailIds_todelete.Count; i++)
                         {
-                            if (reusables.EmailIds_todelete.Contains(reusables.SentSorted[groupPosition].emailDetails[childPosition].EmailID))
+                            if (reusables.EmailIds_todelete.Contains(reusables.tempEmailsSent[groupPosition].emailDetails[childPosition].EmailID))
                             {
                                 chkselect.Checked = true;
                             }
@@ -1521,7 +1520,7 @@ namespace StudentPlus_Android
                     {
                         for (int i = 0; i < reusables.EmailIds_todelete.Count; i++)
                         {
-                            if (reusables.EmailIds_todelete.Contains(reusables.DraftSorted[groupPosition].emailDetails[childPosition].EmailID))
+                            if (reusables.EmailIds_todelete.Contains(reusables.tempEmailsDraft[groupPosition].emailDetails[childPosition].EmailID))
                             {
                                 chkselect.Checked = true;
                             }
@@ -1891,11 +1890,11 @@ namespace StudentPlus_Android
                     {
                         if (isChecked)
                         {
-                            // Ids are read from the sorted source, not the working list, the same
-                            // as the check in GetChildView.
-                            if (!reusables.EmailIds_todelete.Contains(reusables.InboxSorted[_groupPosition].emailDetails[_childPosition].EmailID))
+                            // Ids are read from the working list, the same as the check in
+                            // GetChildView.
+                            if (!reusables.EmailIds_todelete.Contains(reusables.tempEmailsInbox[_groupPosition].emailDetails[_childPosition].EmailID))
                             {
-                                reusables.EmailIds_todelete.Add(reusables.InboxSorted[_groupPosition].emailDetails[_childPosition].EmailID);
+                                reusables.EmailIds_todelete.Add(reusables.tempEmailsInbox[_groupPosition].emailDetails[_childPosition].EmailID);
                             }
                         }
                         else
@@ -1904,9 +1903,9 @@ namespace StudentPlus_Android
                             // is set on it.
                             chkselectAll.Checked = false;
                             reusables.isDeleted = true;
-                            if (reusables.EmailIds_todelete.Contains(reusables.InboxSorted[_groupPosition].emailDetails[_childPosition].EmailID))
+                            if (reusables.EmailIds_todelete.Contains(reusables.tempEmailsInbox[_groupPosition].emailDetails[_childPosition].EmailID))
                             {
-                                reusables.EmailIds_todelete.Remove(reusables.InboxSorted[_groupPosition].emailDetails[_childPosition].EmailID);
+                                reusables.EmailIds_todelete.Remove(reusables.tempEmailsInbox[_groupPosition].emailDetails[_childPosition].EmailID);
                             }
                         }
 
@@ -1915,18 +1914,18 @@ namespace StudentPlus_Android
                     {
                         if (isChecked)
                         {
-                            if (!reusables.EmailIds_todelete.Contains(reusables.SentSorted[_groupPosition].emailDetails[_childPosition].EmailID))
+                            if (!reusables.EmailIds_todelete.Contains(reusables.tempEmailsSent[_groupPosition].emailDetails[_childPosition].EmailID))
                             {
-                                reusables.EmailIds_todelete.Add(reusables.SentSorted[_groupPosition].emailDetails[_childPosition].EmailID);
+                                reusables.EmailIds_todelete.Add(reusables.tempEmailsSent[_groupPosition].emailDetails[_childPosition].EmailID);
                             }
                         }
                         else
                         {
                             chkselectAll.Checked = false;
                             reusables.isDeleted = true;
-                            if (reusables.EmailIds_todelete.Contains(reusables.SentSorted[_groupPosition].emailDetails[_childPosition].EmailID))
+                            if (reusables.EmailIds_todelete.Contains(reusables.tempEmailsSent[_groupPosition].emailDetails[_childPosition].EmailID))
                             {
-                                reusables.EmailIds_todelete.Remove(reusables.SentSorted[_groupPosition].emailDetails[_childPosition].EmailID);
+                                reusables.EmailIds_todelete.Remove(reusables.tempEmailsSent[_groupPosition].emailDetails[_childPosition].EmailID);
 
                             }
                         }
@@ -1936,18 +1935,18 @@ namespace StudentPlus_Android
                     {
                         if (isChecked)
                         {
-                            if (!reusables.EmailIds_todelete.Contains(reusables.DraftSorted[_groupPosition].emailDetails[_childPosition].EmailID))
+                            if (!reusables.EmailIds_todelete.Contains(reusables.tempEmailsDraft[_groupPosition].emailDetails[_childPosition].EmailID))
                             {
-                                reusables.EmailIds_todelete.Add(reusables.DraftSorted[_groupPosition].emailDetails[_childPosition].EmailID);
+                                reusables.EmailIds_todelete.Add(reusables.tempEmailsDraft[_groupPosition].emailDetails[_childPosition].EmailID);
                             }
                         }
                         else
                         {
                             chkselectAll.Checked = false;
                             reusables.isDeleted = true;
-                            if (reusables.EmailIds_todelete.Contains(reusables.DraftSorted[_groupPosition].emailDetails[_childPosition].EmailID))
+                            if (reusables.EmailIds_todelete.Contains(reusables.tempEmailsDraft[_groupPosition].emailDetails[_childPosition].EmailID))
                             {
-                                reusables.EmailIds_todelete.Remove(reusables.DraftSorted[_groupPosition].emailDetails[_childPosition].EmailID);
+                                reusables.EmailIds_todelete.Remove(reusables.tempEmailsDraft[_groupPosition].emailDetails[_childPosition].EmailID);
                             }
                         }
                     }
