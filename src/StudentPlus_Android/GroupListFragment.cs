@@ -52,9 +52,10 @@ namespace StudentPlus_Android
                 searchClr.Click += (object sender, EventArgs e) =>
                 {
                     ((TextView)searchText).Text = "";
-                    // CurrentFocus can be null when nothing has focus; the resulting exception is
-                    // caught and logged.
-                    inputManager.HideSoftInputFromWindow(Activity.CurrentFocus.WindowToken, Android.Views.InputMethods.HideSoftInputFlags.NotAlways);
+                    // CurrentFocus can be null when nothing has focus; the keyboard is then left
+                    // alone.
+                    if (Activity.CurrentFocus != null)
+                        inputManager.HideSoftInputFromWindow(Activity.CurrentFocus.WindowToken, Android.Views.InputMethods.HideSoftInputFlags.NotAlways);
                     // Clearing the text also fires TextChanged, which rebuilds the list a second
                     // time through FilterListview.
                     groupsAdapter = new GroupsAdapter(Activity, PlusPortals.plusPortals().customGroupInfoList, "groupsList");
