@@ -65,8 +65,8 @@ namespace StudentPlus_Android
                 searchClr.Click += delegate
                 {
                     searchText.Text = "";
-                    // Activity.CurrentFocus can be null when no view has focus, which throws here.
-                    inputManager.HideSoftInputFromWindow(Activity.CurrentFocus.WindowToken, HideSoftInputFlags.NotAlways);
+                    // The search field's window token is used, since Activity.CurrentFocus can be null when no view has focus.
+                    inputManager.HideSoftInputFromWindow(searchText.WindowToken, HideSoftInputFlags.NotAlways);
                     groupsAdapter = new GroupsAdapter(Activity, groupMemberList, "groupMemberList");
                     memberslist.Adapter = groupsAdapter;
                     reusables.TimerReset(Activity);
