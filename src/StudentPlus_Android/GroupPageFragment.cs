@@ -275,8 +275,9 @@ namespace StudentPlus_Android
 						SectionClassFileInfo data = VelbeTix.PlusPortals.plusPortals().student.SectionFileInfo;
 						byte[] actual_File_In_Bytes = VelbeTix.PlusPortals.plusPortals().student.SchoolFileInBytes;
 
-						// linkClicked is cleared just before it is tested, so only the else branch
-						// runs here: the bytes are always written and the file is opened.
+						// linkClicked is cleared just before it is tested, so only the later branches
+						// run here: an empty download is reported, otherwise the bytes are written
+						// and the file is opened.
 						linkClicked = false;
 
 						if (linkClicked)
@@ -287,6 +288,15 @@ namespace StudentPlus_Android
 							ob.StorageFileName = storageFileName;
 
 							updateStorageFileRef(ob);
+						}
+						else if (actual_File_In_Bytes.Length == 0)
+						{
+							reusables.FileRef ob = new reusables.FileRef();
+							ob.downloading = false;
+							ob.found = false;
+							ob.StorageFileName = storageFileName;
+							updateStorageFileRef(ob);
+							socketError(storageFileName + "- Encountered error while downloading.Please try downloading again.");
 						}
 						else
 						{
@@ -607,11 +617,11 @@ namespace StudentPlus_Android
                             popupView.FindViewById<RelativeLayout>(Resource.Id.downloadingLayout).Visibility = ViewStates.Visible;
 
 							string path = Activity.GetExternalFilesDir(null).AbsolutePath;
-							// Path and name are joined with no separator here, while a completed
+							// Path and name are joined with a separator here, as a completed
 							// download is saved through StorageFilePath with the same folder and
 							// name. Both must build the path the same way for this exists check to
 							// find the saved file.
-							string filename = path + storageFileName;
+							string filename = System.IO.Path.Combine(path, storageFileName);
 							if (File.Exists(filename))
 							{
                                 AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
@@ -669,6 +679,7 @@ namespace StudentPlus_Android
 				else
 				{
 					popupOpened = false;
+					dilogHide();
 				}
 			}
 			catch (Exception ex)
@@ -746,7 +757,7 @@ namespace StudentPlus_Android
 							// This check and StorageFileStatus use the display ResourceName, while
 							// the refs are stored under the storage name parts[1]. The two only
 							// agree when those names are equal.
-							if (System.IO.File.Exists(path + numberofstoragefiles[i].ResourceName))
+							if (System.IO.File.Exists(path + "/" + numberofstoragefiles[i].ResourceName))
 							{
 								reusables.FileRef ob = new reusables.FileRef();
 								ob.downloading = false;
@@ -822,7 +833,7 @@ namespace StudentPlus_Android
 													ob.StorageFileName = getfile;
 													updateStorageFileRef(ob);
 
-													File.Delete(path + getfile);
+													File.Delete(System.IO.Path.Combine(path, getfile));
 													clicklayout.FindViewById<TextView>(Resource.Id.status).Text = "downloading";
 
 													RelativeLayout layout = clicklayout.FindViewById<RelativeLayout>(Resource.Id.downloadingLayout);
@@ -885,6 +896,10 @@ namespace StudentPlus_Android
 											}
 											else
 											{
+												ob.downloading = false;
+												updateStorageFileRef(ob);
+												clicklayout.FindViewById<TextView>(Resource.Id.status).Text = "yet to download";
+												layout.Visibility = ViewStates.Gone;
 												dilogHide();
 												AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
 												alert.SetTitle("Error");
@@ -976,6 +991,7 @@ namespace StudentPlus_Android
 				else
 				{
 					popupOpened = false;
+					dilogHide();
 				}
 			}
 			catch (Exception ex)
@@ -1089,9 +1105,9 @@ namespace StudentPlus_Android
 			// path is built.
 			if (String.IsNullOrEmpty(name) || System.IO.Path.GetFileName(name) != name)
 				throw new ArgumentException("Invalid file name: " + name);
-			// The folder and the name are joined with no separator, so the folder passed in must
-			// already end with one for the file to land inside it.
-			return folder + name;
+			// The folder and the name are joined with a separator, so the file lands inside the
+			// folder.
+			return System.IO.Path.Combine(folder, name);
 		}
 
 		public void openFileNew(string path)
