@@ -46,6 +46,7 @@ namespace StudentPlus_Android
         public static TextView notifCount;
         public static LinearLayout myGallerymenu;
         ScrollView scView;
+        EventHandler menuClickHandler;
         protected override void OnCreate(Bundle savedInstanceState)
         {
             try
@@ -123,14 +124,18 @@ namespace StudentPlus_Android
                 img.SetImageResource(Resource.Drawable.leftArrowDD);
 
 
-                // A new handler is added on each OnStart. After a stop and restart, one tap runs
-                // more than one handler and toggles the menu more than once.
-                FindViewById(Resource.Id.loginmainmenu).Click += (sender, e) =>
+                // The previous handler is removed before a new one is added on each OnStart, so
+                // one tap toggles the menu once.
+                View menuButton = FindViewById(Resource.Id.loginmainmenu);
+                if (menuClickHandler != null)
+                    menuButton.Click -= menuClickHandler;
+                menuClickHandler = (sender, e) =>
                 {
                     menu.AnimatedOpened = !menu.AnimatedOpened;
                     reusables.TimerReset(this);
                     
                 };
+                menuButton.Click += menuClickHandler;
 
                 scView = FindViewById<ScrollView>(Resource.Id.scView);
 
