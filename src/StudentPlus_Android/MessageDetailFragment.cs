@@ -58,19 +58,32 @@ namespace StudentPlus_Android
         bool isRecievedSpecied;
         bool isRecieved;
 
+        public MessageDetailFragment()
+        {
+        }
+
         /// <summary>
-        /// The message ID and source page are taken only through this constructor. They are kept in
-        /// fields and not saved in a Bundle.
+        /// The message ID and source page are taken through this constructor. They are kept in
+        /// fields and also saved in the Arguments Bundle so they survive recreation.
         /// </summary>
         public MessageDetailFragment(int _msgId, string _fromPage)
         {
             msgId = _msgId;
             fromPage = _fromPage;
+            Bundle args = new Bundle();
+            args.PutInt("msgId", _msgId);
+            args.PutString("fromPage", _fromPage);
+            Arguments = args;
         }
 
         public override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);
+            if (Arguments != null)
+            {
+                msgId = Arguments.GetInt("msgId");
+                fromPage = Arguments.GetString("fromPage");
+            }
         }
 
         /// <summary>
@@ -109,8 +122,8 @@ namespace StudentPlus_Android
                 // defaults and only the error alert appears.
                 if (Common.isReachable())
                 {
-                    // The progress dialog stays up until a callback hides it. Databinding, error
-                    // or socketError(string) does this.
+                    // The progress dialog stays up until a callback hides it. downloadComplete,
+                    // error or socketError does this.
                     dilogshow();
                     // get message details
                     CommunicationService service = new CommunicationService(ServiceTag.MessageDetail, this);
@@ -399,11 +412,15 @@ namespace StudentPlus_Android
                 // own block, and a tag with no matching block only resets the timer.
                 if (tag == ServiceTag.MessageDetail)
                 {
-                    // When the detail is null, nothing is bound and the progress dialog stays up,
-                    // because dilogHide is only called from Databinding on this path.
+                    // When the detail is null, nothing is bound and only the progress dialog is
+                    // hidden.
                     if (PlusPortals.plusPortals().MessagesDetailsInfo != null)
                     {
                         Databinding();
+                    }
+                    else
+                    {
+                        dilogHide();
                     }
                 }
                 // Both delete services end the same way: hide the progress dialog and show the
@@ -494,13 +511,13 @@ namespace StudentPlus_Android
             }
         }
         /// <summary>
-        /// This overload shows the resource connection error and does not touch the progress
-        /// dialog.
+        /// This overload hides the progress dialog and shows the resource connection error.
         /// </summary>
         public void socketError()
         {
             try
             {
+                dilogHide();
                 AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                 alert.SetTitle("Alert");
                 alert.SetMessage(Resource.String.conntectionError);

@@ -40,6 +40,11 @@ namespace StudentPlus_Android
         LinearLayout composeMsg_back;
 
         bool replySaved = false;
+
+        public NewMessageFragment()
+        {
+        }
+
         /// <summary>
         /// _isReply picks the mode for the whole lifetime of the fragment. It controls which views
         /// are shown in OnCreateView and which request sendImg builds.
