@@ -109,7 +109,10 @@ namespace StudentPlus_Android
                 searchClr.Click += delegate
                 {
                     searchText.Text = "";
-                    messageListadapter.searchEmailText(searchText.Text);
+                    if (messageListadapter != null)
+                    {
+                        messageListadapter.searchEmailText(searchText.Text);
+                    }
                     reusables.TimerReset(Activity);
                 };
                 // Each keystroke resets the session timer, toggles the clear button and reruns the
@@ -125,7 +128,10 @@ namespace StudentPlus_Android
                     {
                         searchClr.Visibility = ViewStates.Gone;
                     }
-                    await messageListadapter.searchEmailText(searchText.Text);
+                    if (messageListadapter != null)
+                    {
+                        await messageListadapter.searchEmailText(searchText.Text);
+                    }
                 };
 
                 spinnerArrayAdapter = new ArrayAdapter<string>(Activity, Resource.Layout.simple_spinner_item, optionList);
@@ -348,6 +354,10 @@ namespace StudentPlus_Android
                 // built reusables data.
                 messageListadapter = new ExpendListAdapter(Activity, -1, "MessageList");
                 message_Expandlist.SetAdapter(messageListadapter);
+                if (selectedIndex != 0)
+                {
+                    messageListadapter.filterMessages(selectedIndex);
+                }
                 messageListadapter.NotifyDataSetChanged();
                 message_Expandlist.InvalidateViews();
 
@@ -456,6 +466,7 @@ namespace StudentPlus_Android
         {
             try
             {
+                dilogHide();
                 AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                 alert.SetTitle("Alert");
                 alert.SetMessage(Resource.String.servicenotavailable);
