@@ -29,6 +29,13 @@ namespace StudentPlus_Android
         CheckBox delSelectAll;
         RelativeLayout delete_selectall;
         string deleteOption = "";
+        EventHandler searchClrClick;
+        EventHandler<Android.Text.TextChangedEventArgs> searchTextChanged;
+        EventHandler<CompoundButton.CheckedChangeEventArgs> delSelectAllChanged;
+
+        public SendEmailsFragment()
+        {
+        }
 
         /// <summary>
         /// Only the exact value "enable" switches on delete mode. Any other value, including null,
@@ -162,21 +169,21 @@ namespace StudentPlus_Android
                 editor3.Apply();
 
                 // The search box and clear button are looked up in the activity, not in this
-                // fragment's view. Each time the view is created, one more Click and TextChanged
-                // handler is attached to these same widgets.
+                // fragment's view. The Click and TextChanged handlers attached here are removed
+                // again in OnDestroyView.
                 searchText = (EditText)Activity.FindViewById(Resource.Id.emailing_search_filter_text);
                 searchClr = (LinearLayout)Activity.FindViewById(Resource.Id.ClearLayout);
                 searchClr.Visibility = ViewStates.Gone;
                 // Clearing the text here fires TextChanged. If that happens before any download
-                // has created emailSentadapter, the handler hits a null adapter.
+                // has created emailSentadapter, the handler skips the filter.
                 searchText.Text = "";
-                searchClr.Click += (object sender, EventArgs e) =>
+                searchClr.Click += searchClrClick = (object sender, EventArgs e) =>
                 {
                     searchText.Text = "";
-                    emailSentadapter.searchEmailText(searchText.Text);
+                    emailSentadapter?.searchEmailText(searchText.Text);
                     reusables.TimerReset(Activity);
                 };
-                searchText.TextChanged += async (object sender, Android.Text.TextChangedEventArgs e) =>
+                searchText.TextChanged += searchTextChanged = async (object sender, Android.Text.TextChangedEventArgs e) =>
                 {
                     if (searchText.Text.Length > 0)
                     {
@@ -187,9 +194,9 @@ namespace StudentPlus_Android
                         searchClr.Visibility = ViewStates.Gone;
                     }
                     // Every keystroke filters again through the adapter. With no adapter yet, for
-                    // example while the download is still pending, this throws inside an async
-                    // void handler.
-                    await emailSentadapter.searchEmailText(searchText.Text);
+                    // example while the download is still pending, nothing is filtered.
+                    if (emailSentadapter != null)
+                        await emailSentadapter.searchEmailText(searchText.Text);
                 };
 
                 delSelectAll = Activity.FindViewById<CheckBox>(Resource.Id.cb_delall);
@@ -197,7 +204,7 @@ namespace StudentPlus_Android
                 // Select-all rebuilds EmailIds_todelete from nothing, taking every EmailID in
                 // every SentSorted group. Unchecking empties it. In both cases the list is rebuilt
                 // in delete mode so the checkboxes show the new state.
-                delSelectAll.CheckedChange += (object sender, CompoundButton.CheckedChangeEventArgs e) => {
+                delSelectAll.CheckedChange += delSelectAllChanged = (object sender, CompoundButton.CheckedChangeEventArgs e) => {
                     if (e.IsChecked == true)
                     {
                         // The null check covers only Clear. If EmailIds_todelete is null, the Add
@@ -238,6 +245,16 @@ namespace StudentPlus_Android
             return view;
         }
 
+        public override void OnDestroyView()
+        {
+            if (searchClr != null) searchClr.Click -= searchClrClick;
+            if (searchText != null) searchText.TextChanged -= searchTextChanged;
+            // Unchecked while its handler is still attached, so the select-all state is cleared
+            // with the box.
+            if (delSelectAll != null) { delSelectAll.Checked = false; delSelectAll.CheckedChange -= delSelectAllChanged; }
+            base.OnDestroyView();
+        }
+
 
         /// <summary>
         /// Sorts the downloaded sent emails into up to three groups: Today, Yesterday and Older,
@@ -264,7 +281,7 @@ namespace StudentPlus_Android
 
 
                 reusables.SentItems stemp = new reusables.SentItems();
-                List<EmailRecipientListDetail> temEmails = PlusPortals.plusPortals().EmailDetailInfo.EmailReceipientList.ToList();
+                List<EmailRecipientListDetail> temEmails = PlusPortals.plusPortals().EmailDetailInfo?.EmailReceipientList?.ToList() ?? new List<EmailRecipientListDetail>();
 
                 // The groups compare LastModifiedOn.Date with the device's local today. An email
                 // dated after today matches no group and is never shown.
