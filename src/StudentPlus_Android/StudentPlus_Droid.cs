@@ -89,9 +89,12 @@ namespace StudentPlus_Android
                                 UserLoginInfo userinfo = PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo;
                                 PlusPortals.plusPortals().userContactInfo = userinfo;
                                 PlusPortals.plusPortals().isDashboardInfoServiceCalled = false;
-                                PlusPortals.plusPortals().context.APRecordId = userinfo.APRecordID;
-                                PlusPortals.plusPortals().context.APRecordGUID = userinfo.UserGUID;
-                                PlusPortals.plusPortals().context.UserId = userinfo.UserID;
+                                if (PlusPortals.plusPortals().context != null)
+                                {
+                                    PlusPortals.plusPortals().context.APRecordId = userinfo.APRecordID;
+                                    PlusPortals.plusPortals().context.APRecordGUID = userinfo.UserGUID;
+                                    PlusPortals.plusPortals().context.UserId = userinfo.UserID;
+                                }
                                 PlusPortals.plusPortals().UserNameForInsights = PlusPortals.plusPortals().userContactInfo.UserFullName;
                                 PlusPortals.plusPortals().UserLoginIDForInsights = PlusPortals.plusPortals().userContactInfo.UserLoginID;
                                 PlusPortals.plusPortals().SchoolDBNameForInsights = PlusPortals.plusPortals().userContactInfo.SchoolName;
