@@ -98,9 +98,9 @@ namespace StudentPlus_Android
                     // The entry with address "plusportalAdmin" is dropped before "Select All" is
                     // added, so it is never shown or selected. Single throws if there is more than
                     // one such entry, and the catch below then leaves the list partly set up.
-                    if (tempEmails.Exists(s => s.EmailAddress.Equals("plusportalAdmin")))
+                    if (tempEmails.Exists(s => "plusportalAdmin".Equals(s.EmailAddress)))
                     {
-                        tempEmails.Remove(tempEmails.Single(s => s.EmailAddress.Equals("plusportalAdmin")));
+                        tempEmails.Remove(tempEmails.Single(s => "plusportalAdmin".Equals(s.EmailAddress)));
                     }
                     if (tempEmails != null && tempEmails.Count > 1)
                     {
@@ -192,11 +192,12 @@ namespace StudentPlus_Android
                     }
                     else if (_tag == "All Messages")
                     {
+                        cnt = 0;
                         if (PlusPortals.plusPortals().announcements != null)
                         {
                             cnt = PlusPortals.plusPortals().announcements.Length;
                         }
-                        // anounceCnt is read from cnt, and cnt keeps its old value when
+                        // anounceCnt is read from cnt, and cnt is zero when
                         // announcements is null. GetView uses anounceCnt and alrtcnt as the split
                         // points when it maps one flat position onto three arrays.
                         anounceCnt = cnt;
@@ -589,11 +590,12 @@ namespace StudentPlus_Android
                             _no_info_text = DispDetail[0];
                         }
                     }
-                    // Any tag whose count comes out as zero is switched for good to "NO-INFO" (or
+                    // Any tag whose count comes out as zero, except a filtered non-empty
+                    // "AddRecipients_Message" list, is switched for good to "NO-INFO" (or
                     // kept as "NOT-ENABLED"), with a count of one, so the list shows a single
                     // message row. Because _tag itself changes, later GetView calls and later
                     // Count calls take the message branch until a new adapter is made.
-                    if (cnt == 0)
+                    if (cnt == 0 && !(_tag == "AddRecipients_Message" && tempMessagesFilteredList != null && tempMessagesFilteredList.Count > 0))
                     {
                         if (_tag == "NOT-ENABLED")
                         {
@@ -2872,9 +2874,13 @@ namespace StudentPlus_Android
                     {
                         tempCheck.Checked = true;
                     }
+                    else if (reusables.isRecipientsTeacher)
+                    {
+                        tempCheck.Checked = PlusPortals.plusPortals().MsgsRecTeacherList.Exists(s => s.RecipientID == tempMessages[position].RecipientID && s.RecipientTypeID == tempMessages[position].RecipientTypeID);
+                    }
                     else
                     {
-                        tempCheck.Checked = false;
+                        tempCheck.Checked = PlusPortals.plusPortals().MsgsRecAdminList.Exists(s => s.RecipientID == tempMessages[position].RecipientID && s.RecipientTypeID == tempMessages[position].RecipientTypeID);
                     }
 
                     tempCheck.Click += delegate (object sender, EventArgs args)
@@ -3053,10 +3059,9 @@ namespace StudentPlus_Android
                 {
                     if (PlusPortals.plusPortals().MsgsRecTeacherList.Count > 0)
                     {
-                        // A recipient is appended only if some existing entry of the same type has
-                        // a different id. This means a list that only holds entries of another
-                        // type does not grow. An empty list always takes the first entry.
-                        if (PlusPortals.plusPortals().MsgsRecTeacherList.Exists(s => s.RecipientID != recipients.RecipientID && s.RecipientTypeID == recipients.RecipientTypeID))
+                        // A recipient is appended only if no existing entry has the same id and
+                        // type. An empty list always takes the first entry.
+                        if (!PlusPortals.plusPortals().MsgsRecTeacherList.Exists(s => s.RecipientID == recipients.RecipientID && s.RecipientTypeID == recipients.RecipientTypeID))
                         {
                             PlusPortals.plusPortals().MsgsRecTeacherList.Add(recipients);
                             if (PlusPortals.plusPortals().toTeacherMsgRecipientNames == "" || PlusPortals.plusPortals().toTeacherMsgRecipientNames == null)
@@ -3113,7 +3118,7 @@ namespace StudentPlus_Android
                 {
                     if (PlusPortals.plusPortals().MsgsRecAdminList.Count > 0)
                     {
-                        if (PlusPortals.plusPortals().MsgsRecAdminList.Exists(s => s.RecipientID != recipients.RecipientID && s.RecipientTypeID == recipients.RecipientTypeID))
+                        if (!PlusPortals.plusPortals().MsgsRecAdminList.Exists(s => s.RecipientID == recipients.RecipientID && s.RecipientTypeID == recipients.RecipientTypeID))
                         {
                             PlusPortals.plusPortals().MsgsRecAdminList.Add(recipients);
                             if (PlusPortals.plusPortals().toAdminMsgRecipientNames == "" || PlusPortals.plusPortals().toAdminMsgRecipientNames == null)
