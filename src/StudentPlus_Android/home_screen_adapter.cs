@@ -88,6 +88,10 @@ namespace StudentPlus_Android
                 {
                     descriptionQuestions.Visibility = ViewStates.Gone;
                 }
+                else
+                {
+                    descriptionQuestions.Visibility = ViewStates.Visible;
+                }
 
                 view.FindViewById<ImageView>(Resource.Id.group_image).SetImageResource(ind_images[position]);
 
