@@ -279,6 +279,7 @@ namespace VelbeTix
             catch (Exception ex)
             {
                 ((iPlusPortalService)serviceDelegate).socketError();
+                return;
             }
             ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
         }
