@@ -79,9 +79,8 @@ namespace VelbeTix
                     return;
                 }
                 PlusPortals.plusPortals().communicationInfo = args.Result;
-                // If the service returns no CalendarEvents array, this line throws, and the catch
-                // reports socketError() even though the data was already stored above.
-                Console.WriteLine(PlusPortals.plusPortals().communicationInfo.CalendarEvents.Length);
+                // If the service returns no CalendarEvents array, the count is written as 0.
+                Console.WriteLine(PlusPortals.plusPortals().communicationInfo.CalendarEvents != null ? PlusPortals.plusPortals().communicationInfo.CalendarEvents.Length : 0);
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)
@@ -149,7 +148,6 @@ namespace VelbeTix
                 }
 
                 PlusPortals.plusPortals().calendarEvents = args.Result;
-                ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
 
                 // The merge works on a list built from args.Result, not on the array itself.
                 List<CalendarEventsInfo> calendarEventInfoList = args.Result.ToList();
@@ -189,6 +187,7 @@ namespace VelbeTix
                     }
 
                 }
+                ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)
             {
@@ -217,7 +216,6 @@ namespace VelbeTix
                     return;
                 }
                 PlusPortals.plusPortals().calendarEventInfo = args.Result;
-                ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
 
                 // Same row merge as the student handler, but for NewCalendarEventInfo rows. The
                 // members here are EventID, MultipleCalendarFile and CalendarLink.
@@ -254,6 +252,7 @@ namespace VelbeTix
                     }
 
                 }
+                ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)
             {
