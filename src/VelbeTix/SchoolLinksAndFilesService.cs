@@ -122,8 +122,9 @@ namespace VelbeTix
             try
             {
                 FileFactoryExtension getSender = (FileFactoryExtension)sender;
-                // Throws when SectionFileInfo is null, as after a failed path lookup; the catch
-                // then gives empty bytes.
+                // A failed path lookup leaves SectionFileInfo null; it is then created here.
+                if (PlusPortals.plusPortals().student.SectionFileInfo == null)
+                    PlusPortals.plusPortals().student.SectionFileInfo = new SectionClassFileInfo();
                 PlusPortals.plusPortals().student.SectionFileInfo.StorageFileName = getSender.FileStorageName;
                 PlusPortals.plusPortals().student.SectionFileInfo.StorageFilePath = getSender.FileStoragePath;
 
@@ -155,6 +156,8 @@ namespace VelbeTix
             try
             {
                 FileFactoryExtension getSender = (FileFactoryExtension)sender;
+                if (PlusPortals.plusPortals().student.SectionFileInfo == null)
+                    PlusPortals.plusPortals().student.SectionFileInfo = new SectionClassFileInfo();
                 PlusPortals.plusPortals().student.SectionFileInfo.StorageFileName = getSender.FileStorageName;
                 PlusPortals.plusPortals().student.SectionFileInfo.StorageFilePath = getSender.FileStoragePath;
 
@@ -175,8 +178,7 @@ namespace VelbeTix
         /// <param name="filePath">File Path</param>
         public void DownloadFileForEmailAttachment(string fileName, string filePath)
         {
-            // SectionFileInfo is not reset here either, so a null value from an earlier failure
-            // ends in empty bytes.
+            // SectionFileInfo is not reset here either; the handler creates it when it is null.
             FileFactoryExtension service = new FileFactoryExtension() { FileStorageName = fileName, FileStoragePath = filePath };
             service.DownloadFileAsync(fileName, filePath, Student.getContext());
             service.DownloadFileCompleted += downloadSchoolFileCompleted;
@@ -257,13 +259,14 @@ namespace VelbeTix
         {
             try
             {
-                // On success the result goes to ProgressReportsFileResult, but on failure
-                // SchoolFileInBytes is emptied, not this field; both paths report completion.
+                // On success the result goes to ProgressReportsFileResult; on failure this field
+                // is cleared and SchoolFileInBytes is emptied; both paths report completion.
                 PlusPortals.plusPortals().ProgressReportsFileResult = args.Result;
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception)
             {
+                PlusPortals.plusPortals().ProgressReportsFileResult = null;
                 PlusPortals.plusPortals().student.SchoolFileInBytes = new byte[0];
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
