@@ -257,7 +257,7 @@ namespace VelbeTix
         }
 
         /// <summary>
-        /// A failure other than WebException is swallowed, so the delegate gets no callback at all.
+        /// A WebException or any other failure reports socketError to the delegate.
         /// </summary>
         void downloadStudentGradesCompleted(object sender, GetStudentGradesCompletedEventArgs args)
         {
@@ -273,7 +273,7 @@ namespace VelbeTix
             }
             catch
             {
-
+                ((iPlusPortalService)serviceDelegate).socketError();
             }
         }
         public void downloadStudentGPA()
@@ -285,7 +285,7 @@ namespace VelbeTix
             service.GetStudentGPACompleted += downloadStudentGPACompleted;
         }
         /// <summary>
-        /// As with grades, a non-network failure leaves the caller without any callback.
+        /// As with grades, a non-network failure also reports socketError.
         /// </summary>
         void downloadStudentGPACompleted(object sender, GetStudentGPACompletedEventArgs args)
         {
@@ -301,7 +301,7 @@ namespace VelbeTix
             }
             catch
             {
-
+                ((iPlusPortalService)serviceDelegate).socketError();
             }
         }
         public void downloadGradeLevelIdByStudentId()
