@@ -3,7 +3,7 @@ using System.Json;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.GestureDetectors;
+using Android.Gestures;
 using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.OS;

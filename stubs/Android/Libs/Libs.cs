@@ -75,7 +75,7 @@ namespace Android.Renderscripts { sealed class Namespace { } }
 namespace Android.Telephony { sealed class Namespace { } }
 namespace Android.Media { sealed class Namespace { } }
 namespace Android.Animation { sealed class Namespace { } }
-namespace Android.GestureDetectors { sealed class Namespace { } }
+namespace Android.Gestures { sealed class Namespace { } }
 namespace Xamarin.Android.Net { sealed class Namespace { } }
 namespace Android.Support.V4.View { sealed class Namespace { } }
 namespace Android.Support.V4.Widget { sealed class Namespace { } }
