@@ -102,7 +102,7 @@ namespace StudentPlus_Android
                             // The adapter is given a single placeholder string. With the
                             // "CLSLinks" mode, the rows come from the shared ClassLinksInfo and
                             // not from this list.
-                            FilesDatalist.Adapter = new general_adapter_1(this, (int)0, "CLSLinks", new List<string> { "" });
+                            FilesDatalist.Adapter = new general_adapter_1(this, 0, "CLSLinks", new List<string> { "" });
                         }
                         else
                         {
@@ -110,7 +110,7 @@ namespace StudentPlus_Android
                             // second element, "test", is a filler, and every empty-state list in
                             // this method follows the same two-item shape.
                             List<string> empty = new List<string> { this.GetString(Resource.String.msg_nav), "test" };
-                            FilesDatalist.Adapter = new general_adapter_1(this, (int)0, "NO-INFO", empty);
+                            FilesDatalist.Adapter = new general_adapter_1(this, 0, "NO-INFO", empty);
                         }
                         dilogHide();
                     }
@@ -131,12 +131,12 @@ namespace StudentPlus_Android
                         }
                         if (bindingreturndata == true)
                         {
-                            FilesDatalist.Adapter = new general_adapter_1(this, (int)0, "ClassFiles", new List<string> { "" });
+                            FilesDatalist.Adapter = new general_adapter_1(this, 0, "ClassFiles", new List<string> { "" });
                         }
                         else
                         {
                             List<string> empty = new List<string> { this.GetString(Resource.String.msg_nav), "test" };
-                            FilesDatalist.Adapter = new general_adapter_1(this, (int)0, "NO-INFO", empty);
+                            FilesDatalist.Adapter = new general_adapter_1(this, 0, "NO-INFO", empty);
                         }
                         dilogHide();
                     }

@@ -184,7 +184,7 @@ namespace StudentPlus_Android
 						courseIds.Visibility = ViewStates.Gone;
 
 						sectionPos = 0;
-						var adapter2 = new ArrayAdapter<string>((Context)this,
+						var adapter2 = new ArrayAdapter<string>(this,
 							Resource.Layout.simple_spinner_student_item, DDcourse);
 						adapter2.SetDropDownViewResource(Resource.Layout.simple_spinner_student_item);
 						ScrollSections.Adapter = adapter2;
@@ -208,7 +208,7 @@ namespace StudentPlus_Android
 				if (current_menu_option == "Classes")
 				{
 					sectionPos = 0;
-					var adapter2 = new ArrayAdapter<string>((Context)this,
+					var adapter2 = new ArrayAdapter<string>(this,
 						Resource.Layout.simple_spinner_student_item, DDcourse);
 					adapter2.SetDropDownViewResource(Resource.Layout.simple_spinner_student_item);
 					ScrollSections.Adapter = adapter2;

@@ -76,7 +76,7 @@ namespace StudentPlus_Android {
 				FlyOutMenu.FlyOutContainer menu = this.FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutMenu);
 				this.FindViewById<ImageView>(Resource.Id.backImg).Click+= (object sender ,EventArgs e)=>{
 					menu.AnimatedOpened = !menu.AnimatedOpened;
-					reusables.TimerReset((Activity)this);	
+					reusables.TimerReset(this);	
 				};
 				tabName = FindViewById<TextView>(Resource.Id.tabName);
 
@@ -160,7 +160,7 @@ namespace StudentPlus_Android {
 				ISharedPreferencesEditor editor = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext).Edit();
 				editor.PutString("recipientpage","staff");
 				editor.Apply();
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 				
 			} catch (Exception ex) {
 				reusables.generalInsight(ex, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
@@ -256,7 +256,7 @@ namespace StudentPlus_Android {
 					myGallerymenu.AddView(insertPhoto(bmimg, student.FirstName, n));
 					n++;
 				}
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 			} catch (Exception ex) {
 				DialogHide();
 				reusables.generalInsight(ex, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
@@ -318,11 +318,11 @@ namespace StudentPlus_Android {
 				// the photo is tapped.
 				view.Tag = tag;
 				view.Click += delegate {
-					reusables.TimerReset((Activity)this);
+					reusables.TimerReset(this);
 					// While the new-year transition is on and demographics is off, tapping a child
 					// only shows a notice.
 					if (VelbeTix.PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.NewYearTransitionEnabled && !reusables.isDemographics) {
-						AlertDialog.Builder alert1 = new AlertDialog.Builder((Context)this);
+						AlertDialog.Builder alert1 = new AlertDialog.Builder(this);
 						alert1.SetTitle("Alert");
 						alert1.SetMessage("This feature is temporarily unavailable. It will be re-enabled once your school has completed its scheduling process.");
 						alert1.SetCancelable(false);
@@ -344,7 +344,7 @@ namespace StudentPlus_Android {
 							VelbeTix.PlusPortals.plusPortals().student.studentGrades = null;
 							VelbeTix.PlusPortals.plusPortals().student.periodAttendance = null;
 							VelbeTix.PlusPortals.plusPortals().student.attendance = null;
-							reusables.navigate((Activity)this, "ClassActivity", "stuRef", tag);
+							reusables.navigate(this, "ClassActivity", "stuRef", tag);
 						}
 					}
 				};
@@ -376,11 +376,11 @@ namespace StudentPlus_Android {
 				// A "frmMenu" tag opens the last viewed student, but only while the menu is open.
 				// Any other tag goes home whether or not the menu is open.
 				if (menu.Opened && str == "frmMenu") {
-					reusables.navigate((Activity)this, "ClassActivity", "stuRef", reusables.lastSeenStu);
+					reusables.navigate(this, "ClassActivity", "stuRef", reusables.lastSeenStu);
 					menu.Opened = false;
 				} else if (str != "frmMenu") {
 					menu.Opened = false;
-					reusables.navigate((Activity)this, "HomeActivity", null, 0);
+					reusables.navigate(this, "HomeActivity", null, 0);
 				}
 
 			} catch (Exception ex) {
@@ -417,7 +417,7 @@ namespace StudentPlus_Android {
 			try {
 				scView.ScrollTo(5, 1000);
 				FindViewById<LinearLayout>(Resource.Id.childMenu).Visibility = ViewStates.Gone;
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 				FlyOutMenu.FlyOutContainer menu = this.FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutMenu);
 				// The menu is closed, the submenu toggled, then the menu reopened at once, so the
 				// menu stays on screen with the submenu expanded or collapsed.
@@ -459,7 +459,7 @@ namespace StudentPlus_Android {
 		[Export("openDashboard")]
 		public void openDashboard(View v) {
 			try {
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 				FlyOutMenu.FlyOutContainer menu = this.FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutMenu);
 				if (menu.Opened) {
 					menu.Opened = false;
@@ -476,7 +476,7 @@ namespace StudentPlus_Android {
 			try {
 				scView.ScrollTo(5, 1000);
 				FindViewById<LinearLayout>(Resource.Id.eportfolioMenu).Visibility = ViewStates.Gone;
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 				ISharedPreferences pref = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
 				ISharedPreferencesEditor editor = pref.Edit();
 				// Clearing "frompage" makes the next opening of this screen show the message list.
@@ -513,7 +513,7 @@ namespace StudentPlus_Android {
 
 			try {
 
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 				ISharedPreferences pref = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
 				ISharedPreferencesEditor editor = pref.Edit();
 				editor.PutString("frompage", "");
@@ -539,7 +539,7 @@ namespace StudentPlus_Android {
 		public void OpenMessage(View v) {
 
 			try {
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 				ISharedPreferences pref = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
 				ISharedPreferencesEditor editor = pref.Edit();
 				editor.PutString("frompage", "");
@@ -565,7 +565,7 @@ namespace StudentPlus_Android {
 		public void OpenPortfolio(View v) {
 
 			try {
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 
 				ISharedPreferences pref = PreferenceManager.GetDefaultSharedPreferences(this.ApplicationContext);
 				ISharedPreferencesEditor editor = pref.Edit();
@@ -593,7 +593,7 @@ namespace StudentPlus_Android {
 			try {
 				// Only the "Calendar" tag navigates; every tag closes the menu.
 				if (v.Tag.ToString().Equals("Calendar")) {
-					reusables.navigate((Activity)this, "CalendarActivity", null, 0);
+					reusables.navigate(this, "CalendarActivity", null, 0);
 
 				}
 
@@ -607,14 +607,14 @@ namespace StudentPlus_Android {
 		}
 		public override void OnBackPressed() {
 			try {
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 				FlyOutMenu.FlyOutContainer menu = this.FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutMenu);
 				// Back closes an open menu first. Only when the menu is closed does it leave for
 				// home.
 				if (menu.Opened)
 					menu.AnimatedOpened = false;
 				else {
-					reusables.navigate((Activity)this, "HomeActivity", null, 0);
+					reusables.navigate(this, "HomeActivity", null, 0);
 					menu.Opened = false;
 				}
 			} catch (Exception ex) {
@@ -628,7 +628,7 @@ namespace StudentPlus_Android {
 			try {
 				FlyOutMenu.FlyOutContainer menu = this.FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutMenu);
 				menu.Opened = false;
-				reusables.navigate((Activity)this, "SettingsActivity", null, 0);
+				reusables.navigate(this, "SettingsActivity", null, 0);
 			} catch (Exception ex) {
 				reusables.generalInsight(ex, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
 			}
@@ -652,7 +652,7 @@ namespace StudentPlus_Android {
 			try {
 				FlyOutMenu.FlyOutContainer menu = this.FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutMenu);
 				menu.Opened = false;
-				reusables.navigate((Activity)this, "GroupsActivity", null, 0);
+				reusables.navigate(this, "GroupsActivity", null, 0);
 			} catch (Exception ex) {
 				DialogHide();
 				reusables.generalInsight(ex, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);
@@ -665,19 +665,19 @@ namespace StudentPlus_Android {
 				// The tag picks the announcements tab: Newsfeed 4, Announcements or "0" 0, Alerts
 				// 1, Notifications 2. Unknown tags show "Coming soon".
 				if (str.Equals("Newsfeed")) {
-					reusables.navigate((Activity)this, "SchoolAnnouncements", "fromAnnoucements", 4);
+					reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 4);
 				}else if (str.Equals("Announcements") || str.Equals("0")) {
-					reusables.navigate((Activity)this, "SchoolAnnouncements", "fromAnnoucements", 0);
+					reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 0);
 				} else if (str.Equals("Alerts")) {
-					reusables.navigate((Activity)this, "SchoolAnnouncements", "fromAnnoucements", 1);
+					reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 1);
 				} else if (str.Equals("Notifications")) {
-					reusables.navigate((Activity)this, "SchoolAnnouncements", "fromAnnoucements", 2);
+					reusables.navigate(this, "SchoolAnnouncements", "fromAnnoucements", 2);
 				} else if (str.Equals("Calendar")) {
 					openCalendar(v);
 				} else if (str.Equals("directory")) {
-					reusables.navigate((Activity)this, "Directory", null, 0);
+					reusables.navigate(this, "Directory", null, 0);
 				} else if (str.Equals("LinksAndFiles")) {
-					reusables.navigate((Activity)this, "LinksAndFiles", null, 0);
+					reusables.navigate(this, "LinksAndFiles", null, 0);
 				} else if (str.Equals("Homework")) {
 					int stuId = reusables.lastSeenStu;
 					reusables.navigate(this, "Homework", "stuRef", reusables.lastSeenStu);
@@ -856,7 +856,7 @@ namespace StudentPlus_Android {
 				view.Tag = tag;
 				view.Click += delegate {
 
-					reusables.TimerReset((Activity)this);
+					reusables.TimerReset(this);
 					FlyOutMenu.FlyOutContainer menu = this.FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutMenu);
 					if (menu.Opened) {
 						menu.Opened = false;
@@ -866,7 +866,7 @@ namespace StudentPlus_Android {
 					VelbeTix.PlusPortals.plusPortals().student.studentGrades = null;
 					VelbeTix.PlusPortals.plusPortals().student.periodAttendance = null;
 					VelbeTix.PlusPortals.plusPortals().student.attendance = null;
-					reusables.navigate((Activity)this, "ClassActivity", "stuRef", tag);
+					reusables.navigate(this, "ClassActivity", "stuRef", tag);
 
 				};
 			} catch (Exception ex) {
@@ -877,7 +877,7 @@ namespace StudentPlus_Android {
 		}
 		public void downloadComplete(VelbeTix.ServiceTag tag) {
 			try {
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 				if (tag == VelbeTix.ServiceTag.Permissions) {
 					reusables.permissions = PlusPortals.plusPortals().portalAdminUserInfo;
 					// The shortcut is chosen only while ShrtCutImg is 0. checkfirstTab sets it to
@@ -1108,7 +1108,7 @@ namespace StudentPlus_Android {
 					// completion needs no action here.
 					BaseActivity.checkforfourparameters(this);
 				}
-				reusables.TimerReset((Activity)this);
+				reusables.TimerReset(this);
 			} catch (Exception ex) {
 				DialogHide();
 				reusables.generalInsight(ex, this.GetType().Name, System.Reflection.MethodBase.GetCurrentMethod().Name);

@@ -109,7 +109,7 @@ namespace StudentPlus_Android
 
 
                 reusables.TimerReset(Activity);
-                ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences((Context)Activity);
+                ISharedPreferences prefs = PreferenceManager.GetDefaultSharedPreferences(Activity);
                 emailId = prefs.GetInt("emailId", 0);
 
                 back_compose.Click += delegate
@@ -128,7 +128,7 @@ namespace StudentPlus_Android
                     }
                     else
                     {
-                        AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                        AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                         alert.SetTitle("Alert");
                         alert.SetMessage("Please enter the E-Mail Subject Or Content");
                         alert.SetCancelable(false);
@@ -140,7 +140,7 @@ namespace StudentPlus_Android
                 };
 
 
-                var editPrefsSubject = PreferenceManager.GetDefaultSharedPreferences((Context)Activity).Edit();
+                var editPrefsSubject = PreferenceManager.GetDefaultSharedPreferences(Activity).Edit();
                 editPrefsSubject.PutString("recipientpage", "staff");
                 editPrefsSubject.Apply();
 
@@ -204,7 +204,7 @@ namespace StudentPlus_Android
                         //Reply existing Email
                         if (VelbeTix.PlusPortals.plusPortals().EmailRecipientsFinalList == null && VelbeTix.PlusPortals.plusPortals().EmailRecipientsFinalList.Count <= 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please select at least one E-Mail Recipient");
                             alert.SetCancelable(false);
@@ -215,7 +215,7 @@ namespace StudentPlus_Android
                         }
                         else if (subjectEdit.Text == null || subjectEdit.Text == "" || subjectEdit.Text.Length == 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please enter the E-Mail Subject");
                             alert.SetCancelable(false);
@@ -226,7 +226,7 @@ namespace StudentPlus_Android
                         }
                         else if (composeEdit.Text == null || composeEdit.Text == "" || composeEdit.Text.Length == 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please enter the E-Mail Content");
                             alert.SetCancelable(false);
@@ -244,7 +244,7 @@ namespace StudentPlus_Android
                     {
                         if (VelbeTix.PlusPortals.plusPortals().toEmailAddressesnew.Length <= 0 && VelbeTix.PlusPortals.plusPortals().ccEmailAddressesnew.Length <= 0 && VelbeTix.PlusPortals.plusPortals().bccEmailAddressesnew.Length <= 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please select at least one E-Mail Recipient");
                             alert.SetCancelable(false);
@@ -255,7 +255,7 @@ namespace StudentPlus_Android
                         }
                         else if (subjectEdit.Text == null || subjectEdit.Text == "" || subjectEdit.Text.Length == 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please enter the E-Mail Subject");
                             alert.SetCancelable(false);
@@ -266,7 +266,7 @@ namespace StudentPlus_Android
                         }
                         else if (composeEdit.Text == null || composeEdit.Text == "" || composeEdit.Text.Length == 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please enter the E-Mail Content");
                             alert.SetCancelable(false);
@@ -306,7 +306,7 @@ namespace StudentPlus_Android
                     {
                         if (VelbeTix.PlusPortals.plusPortals().toEmailAddressesnew.Length <= 0 && VelbeTix.PlusPortals.plusPortals().ccEmailAddressesnew.Length <= 0 && VelbeTix.PlusPortals.plusPortals().bccEmailAddressesnew.Length <= 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please select at least one E-Mail Recipient");
                             alert.SetCancelable(false);
@@ -317,7 +317,7 @@ namespace StudentPlus_Android
                         }
                         else if (subjectEdit.Text == null || subjectEdit.Text == "" || subjectEdit.Text.Length == 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please enter the E-Mail Subject");
                             alert.SetCancelable(false);
@@ -328,7 +328,7 @@ namespace StudentPlus_Android
                         }
                         else if (composeEdit.Text == null || composeEdit.Text == "" || composeEdit.Text.Length == 0)
                         {
-                            AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                            AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                             alert.SetTitle("Alert");
                             alert.SetMessage("Please enter the E-Mail Content");
                             alert.SetCancelable(false);
@@ -1078,7 +1078,7 @@ namespace StudentPlus_Android
         {
             try
             {
-                AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                 alert.SetTitle("Error");
                 alert.SetMessage(PlusPortals.ErrrorMessage);
                 alert.SetCancelable(false);
@@ -1114,7 +1114,7 @@ namespace StudentPlus_Android
                 {
                     dilogHide();
 
-                    AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                    AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                     alert.SetTitle("PlusPortals");
                     alert.SetMessage("The E-Mail has been saved successfully");
                     alert.SetCancelable(false);
@@ -1139,7 +1139,7 @@ namespace StudentPlus_Android
             try
             {
                 dilogHide();
-                AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                 alert.SetTitle("Alert");
                 alert.SetMessage(Resource.String.txtInvalidResponse);
                 alert.SetCancelable(false);
@@ -1159,7 +1159,7 @@ namespace StudentPlus_Android
             try
             {
                 dilogHide();
-                AlertDialog.Builder alert = new AlertDialog.Builder((Context)Activity);
+                AlertDialog.Builder alert = new AlertDialog.Builder(Activity);
                 alert.SetTitle("Alert");
                 alert.SetMessage(Resource.String.txtInvalidResponse);
                 alert.SetCancelable(false);
