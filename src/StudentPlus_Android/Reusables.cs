@@ -644,7 +644,6 @@ namespace StudentPlus_Android
                     VelbeTix.PlusPortals.plusPortals().SchoolDBNameForInsights = "-";
                 }
 
-                Exception exx = ex;
                 // The login ID and school are joined with "&" in both orders, for example
                 // "42&SchoolDb" under LoginID and "SchoolDb&42" under School Name.
                 var dictionary = new Dictionary<string, string>
@@ -653,7 +652,7 @@ namespace StudentPlus_Android
                     { "UserName", VelbeTix.PlusPortals.plusPortals().UserNameForInsights },
                     {"School Name",VelbeTix.PlusPortals.plusPortals().SchoolDBNameForInsights + "&" + VelbeTix.PlusPortals.plusPortals().UserLoginIDForInsights }
                 };
-                Crashes.TrackError(exx, dictionary);
+                Crashes.TrackError(ex, dictionary);
             }
             catch (System.Exception)
             {
