@@ -370,7 +370,7 @@ namespace StudentPlus_Android
                 // Children are sorted newest first here. The adapter is expected to use the same
                 // order, or the tapped row would open a different file.
                 childData = filteredMPDataList[e.GroupPosition].MPDetails.OrderByDescending(o => o.DateModified).ToList();
-                schooFiles.downloadGradeFileCompleted(childData[e.ChildPosition].FileName, childData[e.ChildPosition].FilePath);
+                schooFiles.downloadGradeFile(childData[e.ChildPosition].FileName, childData[e.ChildPosition].FilePath);
                 // The period name is set after the download is requested, so it must be read only
                 // once the download callback runs.
                 markingPeriodNameForHTML = filteredMPDataList[e.GroupPosition].MPName;

@@ -242,7 +242,7 @@ namespace VelbeTix
         /// Starts the gradebook file download; errors thrown while starting are swallowed and the
         /// delegate is never told.
         /// </summary>
-        public void downloadGradeFileCompleted(string filename, string filePath)
+        public void downloadGradeFile(string filename, string filePath)
         {
             try
             {
