@@ -87,7 +87,6 @@ namespace StudentPlus_Android.Activities
             try
             {
                 base.OnStart();
-                FlyOutMenu.FlyOutContainer menu = FindViewById<FlyOutMenu.FlyOutContainer>(Resource.Id.flyOutContainer);
                 FindViewById(Resource.Id.menu).Click -= Menu_Click;
                 FindViewById(Resource.Id.menu).Click += Menu_Click;
                 menuPermissions(this);
