@@ -2060,15 +2060,18 @@ namespace StudentPlus_Android
                         if (menu.Opened)
                         {
                             // With the side menu open, back only closes the menu and stays on this
-                            // screen. Home is reached only when the menu is already closed.
+                            // screen, so the popped inbox is shown and stacked again. Home is
+                            // reached only when the menu is already closed.
                             menu.AnimatedOpened = false;
+                            fromStack.View.Visibility = ViewStates.Visible;
+                            mStackFragments.Push(fromStack);
                         }
                         else
                         {
                             reusables.navigate(this, "HomeActivity", null, 0);
                             menu.Opened = false;
+                            mStackFragments.Clear();
                         }
-                        mStackFragments.Clear();
                     }
                 }
                 else
@@ -2083,8 +2086,8 @@ namespace StudentPlus_Android
                     {
                         reusables.navigate(this, "HomeActivity", null, 0);
                         menu.Opened = false;
+                        mStackFragments.Clear();
                     }
-                    mStackFragments.Clear();
                 }
             }
             catch (Exception ex) { this.dialogHide(); reusables.generalInsight(ex, this.GetType().Name, MethodBase.GetCurrentMethod().Name); }

@@ -475,9 +475,13 @@ namespace VelbeTix
             }
             try
             {
-                // The service's result is read but not passed on. Completion is reported
-                // whatever it is.
+                // The result is the saved draft's id; 0 means the server did not save it.
                 int isEmailSaved = args.SaveDraftEmailResult;
+                if (isEmailSaved <= 0)
+                {
+                    ((iPlusPortalService)serviceDelegate).socketError();
+                    return;
+                }
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)
@@ -506,8 +510,13 @@ namespace VelbeTix
                     ((iPlusPortalService)serviceDelegate).socketError();
                     return;
                 }
-                // As with drafts, a false result from the server still reports downloadComplete.
+                // As with drafts, a result saying the server did not save the email is a failure.
                 bool isEmailSaved = args.SaveEmailResult;
+                if (!isEmailSaved)
+                {
+                    ((iPlusPortalService)serviceDelegate).socketError();
+                    return;
+                }
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)
@@ -779,9 +788,13 @@ namespace VelbeTix
                     ((iPlusPortalService)serviceDelegate).socketError();
                     return;
                 }
-                // The service's success flag is read but not stored, so callers cannot get it
-                // from this class.
+                // A false success flag from the service is reported as a failure.
                 bool messageId = args.AddNewMessageResult;
+                if (!messageId)
+                {
+                    ((iPlusPortalService)serviceDelegate).socketError();
+                    return;
+                }
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)
@@ -807,8 +820,13 @@ namespace VelbeTix
                     return;
                 }
 
-                // The reply's success flag is likewise read and dropped. Only completion is reported.
+                // The reply's success flag likewise: false is reported as a failure.
                 bool messageId = args.AddReplyedMessageResult;
+                if (!messageId)
+                {
+                    ((iPlusPortalService)serviceDelegate).socketError();
+                    return;
+                }
                 ((iPlusPortalService)serviceDelegate).downloadComplete(tag);
             }
             catch (Exception e)

@@ -112,7 +112,9 @@ namespace PortalServer
 
         public void SaveDraftEmail(EmailInfo email, EmailRecipientsInfo[] recipients, ApplicationContext context, out int SaveDraftEmailResult)
         {
-            SaveDraftEmailResult = email == null ? 0 : I(Store(email, recipients, context, true), "ID");
+            // A draft id that is no longer one of the sender's drafts (deleted meanwhile) is not saved: 0.
+            SaveDraftEmailResult = email == null || email.EmailID > 0 && !Folder("Draft", Me(context)).Any(m => I(m, "ID") == email.EmailID) ? 0
+                : I(Store(email, recipients, context, true), "ID");
         }
 
         public EmailAddressList[] GetEmailAddresses(ApplicationContext context, ApplicationEnumsUserType uType) =>

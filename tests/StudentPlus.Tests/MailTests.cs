@@ -44,6 +44,20 @@ namespace StudentPlus.Tests
             Assert.Contains("email_To TextView \"To: j.white@senior.example\"", Do("screen"));
         }
 
+        [Fact]
+        public void BackWithTheSideMenuOpenOnlyClosesTheMenuAndKeepsTheEmailPages()
+        {
+            Do("start EmailActivity", "tap headerMenubtn", "back");
+            Assert.Contains("tabName TextView \"E-Mail: Delete\"", Do("tap delete_mail"));
+            Assert.Contains("tabName TextView \"E-Mail: Inbox\"", Do("back"));
+            Folder("Sent Items");
+            Folder("Inbox");
+            Assert.Contains("\"James White\" | \"Welcome back\"", Do("tap headerMenubtn", "back"));
+            Assert.Contains("tabName TextView \"E-Mail: Delete\"", Do("tap delete_mail"));
+            Do("back", "back");
+            Assert.Equal("HomeActivity", Top);
+        }
+
         [Theory]
         [InlineData(false, "Lab report", "Done.", "Please select at least one E-Mail Recipient")]
         [InlineData(true, "", "", "Please enter the E-Mail Subject")]
@@ -177,6 +191,18 @@ namespace StudentPlus.Tests
             Do("start MessageActivity", "tap btn_new_message", "tap toBtn", "item EmailRecipients_Client 0", "type staff_addrec_search_filter_text x");
             Assert.Contains("\"James White\" | [x]", Do("tap ClearLayout"));
             Assert.Contains("toAddress TextView \"James White\"", Do("tap AddBtn"));
+        }
+
+        [Fact]
+        public void DraftThatTheServerDoesNotSaveShowsTheFailure()
+        {
+            Assert.Contains("subjectEdit EditText \"Question about the excursion\"", Do("start EmailActivity", "tap emailFilteritems", "menu Drafts", "screen", "item Draft_listOfEmails 0 0"));
+            new CommunicationService().DeleteEmailForUser(4, true, "Draft", As(1001), out bool deleted, out _);
+            Assert.True(deleted);
+            var screen = Do("type composeEdit Do we need lunch money on Friday?", "tap saveEmail");
+            Assert.Contains(Alert("Invalid response from the server. Please try again."), screen);
+            Assert.DoesNotContain("saved successfully", screen);
+            Assert.Empty(Mail(1001, "Draft"));
         }
     }
 }
