@@ -954,7 +954,14 @@ namespace StudentPlus_Android
 				{
 					reusables.TimerReset(this);
 					FindViewById<FlyOutContainer>(Resource.Id.flyout_container).Opened = false;
-					reusables.navigate(this, "ClassActivity", "stuRef");
+					// The previous student's cached data is cleared so ClassActivity loads it for
+					// the tapped student.
+					PlusPortals.plusPortals().student.sections = null;
+					PlusPortals.plusPortals().student.withdrawnCourses = null;
+					PlusPortals.plusPortals().student.studentGrades = null;
+					PlusPortals.plusPortals().student.periodAttendance = null;
+					PlusPortals.plusPortals().student.attendance = null;
+					reusables.navigate(this, "ClassActivity", "stuRef", tag);
 
 				};
 

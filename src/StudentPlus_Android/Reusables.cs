@@ -207,7 +207,7 @@ namespace StudentPlus_Android
                 if (prefs.GetBoolean("UsernameKeepMe", false) == false)
                 {
                     // The Activity is captured when the timer starts. If it finishes within the 24
-                    // hours, the dialog is not shown, and the login screen is then never reached.
+                    // hours, the dialog is not shown, and the Ok handler logs out at once instead.
                     Activity act = (Activity)context;
                     if (_timer != null)
                     {
@@ -227,7 +227,7 @@ namespace StudentPlus_Android
                         Builder.SetCancelable(false);
                         // Clears the same fields that logoutPro clears, then returns to login. If
                         // a field is added to one reset, add it to the other as well.
-                        Builder.SetButton("Ok", (c, ev) =>
+                        EventHandler<DialogClickEventArgs> logout = (c, ev) =>
                         {
                             StudentCourseSkillInfo = null;
                             parentname = "";
@@ -244,10 +244,15 @@ namespace StudentPlus_Android
                             // Disposing here also stops the 24-hour repeat given as the period
                             // argument below.
                             _timer.Dispose();
-                        });
+                        };
+                        Builder.SetButton("Ok", logout);
                         if (!act.IsFinishing)
                         {
                             Builder.Show();
+                        }
+                        else
+                        {
+                            logout(null, null);
                         }
                         Android.OS.Looper.Loop();
                     }, null, Convert.ToInt32(TimeSpan.FromHours(24).TotalMilliseconds), Convert.ToInt32(TimeSpan.FromHours(24).TotalMilliseconds));

@@ -56,6 +56,19 @@ namespace StudentPlus.Tests
         }
 
         [Fact]
+        public void SessionTimesOutAfterTheTimersScreenHasClosed()
+        {
+            SignIn("alice", "alice-pass-1");
+            // The host-opened login setting (keep-me off) starts the timer on itself, then closes;
+            // the news feed it returns to does not restart the timer.
+            Do("start HomeActivity", "item list_dashboard_info 1", "start AppLoginActivity", "back");
+            Assert.Equal("SchoolAnnouncements", Top);
+            reusables._timer.Change(0, Timeout.Infinite);
+            for (int i = 0; i < 100 && Top != "LoginActivity_MIS"; i++) Thread.Sleep(50);
+            Assert.Equal("LoginActivity_MIS", Top);
+        }
+
+        [Fact]
         public void NewsItemOpensItsDetailsLinkAndFile()
         {
             SignIn("alice", "alice-pass-1");
@@ -85,6 +98,19 @@ namespace StudentPlus.Tests
             Assert.Contains("\"English\" | \"Read Macbeth act 3\"", homework);
             Assert.Contains("shortCutText TextView \"Progress\"", Do("start HomeActivity", "tap layout_detail_home"));
             Assert.Equal("ClassActivity", Top);
+        }
+
+        [Fact]
+        public void StudentTileOpensThatStudentsClassPage()
+        {
+            // The student index lists a parent's children: Alice's index lists her and Ben.
+            Server.Portal.School.Elements("user").Single(u => (string)u.Attribute("UserLoginID") == "mbrown").SetAttributeValue("APRecordID", "1001");
+            SignIn("alice", "alice-pass-1");
+            Assert.Contains("\"Chemistry CHEM11-A\"", Do("start HomeActivity", "tap txt_p_gallery_studentname 0", "tap btn2"));
+            Assert.Contains("nameoftext TextView \"Ben Brown\"", Do("tap btn_home", "tap txt_p_gallery_studentname 1"));
+            var classes = Do("tap btn2");
+            Assert.Contains("*[0] \"English\"", classes);
+            Assert.DoesNotContain("Chemistry", classes);
         }
 
         [Theory]
