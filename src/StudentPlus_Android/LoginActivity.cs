@@ -547,8 +547,8 @@ namespace StudentPlus_Android
 
                             UserLoginInfo userinfo = PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo;
 
-                            // A student without the parent license gets no navigation, and the
-                            // progress dialog stays open.
+                            // A student without the parent license gets no navigation; the
+                            // progress dialog is closed and the screen stays.
                             if (userinfo.UserType == "STUDENT" && PlusPortals.mobileContext.ParentMobileAppLicense)
                             {
                                 PlusPortals.plusPortals().userContactInfo = userinfo;
@@ -561,6 +561,10 @@ namespace StudentPlus_Android
                                 PlusPortals.plusPortals().UserLoginIDForInsights = PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.UserLoginID;
                                 PlusPortals.plusPortals().SchoolDBNameForInsights = PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.SchoolName;
                                 reusables.navigate(this, "HomeActivity", null);
+                                DialogHide();
+                            }
+                            else
+                            {
                                 DialogHide();
                             }
                         }

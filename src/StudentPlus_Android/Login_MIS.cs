@@ -541,8 +541,8 @@ namespace StudentPlus_Android
                 {
                     // A locked account always goes to the unlock page. An unlocked account
                     // navigates to the home screen only when it is a STUDENT and
-                    // ParentMobileAppLicense is true. Any other combination leaves this screen as
-                    // it is.
+                    // ParentMobileAppLicense is true. Any other combination hides the progress
+                    // dialog and stays on this screen.
                     if (!VelbeTix.PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.UserAccountLocked)
                     {
                         UserLoginInfo userInfo = VelbeTix.PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo;
@@ -569,6 +569,7 @@ namespace StudentPlus_Android
                             reusables.navigate(this, "HomeActivity", null, 0);
                             return;
                         }
+                        DialogHide();
                     }
                     else
                     {

@@ -52,6 +52,8 @@ namespace StudentPlus.Tests
             screen = Do("start LoginActivity");
             Assert.Contains("*[0] \"Senior Campus\"", screen);
             Assert.Contains("txtUsername EditText \"alice\"", screen);
+            Assert.DoesNotContain("Loading...", Do("type txtPassword alice-pass-1", "tap btnLogin"));
+            Assert.Equal("LoginActivity", Top);
             // Add School again from the old login: the school is there already.
             Do("tap addSchoolBtn");
             Assert.Contains(Alert("School(s) associated with this user is already registered."), Register("alice", "alice-pass-1"));

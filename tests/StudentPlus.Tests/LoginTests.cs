@@ -25,6 +25,7 @@ namespace StudentPlus.Tests
         {
             var screen = Do("type txtUsername alice", "type txtPassword alice-pass-1", "tap doLoginBtn");
             Assert.DoesNotContain("Invalid Username", screen);
+            Assert.DoesNotContain("Loading...", screen);
             Assert.Equal("Alice Brown", PlusPortals.plusPortals().userDetailsInfo.UserDetails.UserLoginInfo.UserFullName);
             Assert.NotNull(PlusPortals.plusPortals().schoolInfo);
             Assert.False(PlusPortals.mobileContext.ParentMobileAppLicense);
