@@ -2615,6 +2615,69 @@ namespace StudentPlus_Android
                     }
 
                 }
+                else if (tag == VelbeTix.ServiceTag.DownloadFilePath)
+                {
+                    // The linked file in SectionFileInfo gets a fresh record and is downloaded, as
+                    // on the other screens. A copy already on the device is offered first.
+                    SectionClassFileInfo data = VelbeTix.PlusPortals.plusPortals().student.SectionFileInfo;
+                    string filename = this.GetExternalFilesDir(null).AbsolutePath + data.StorageFileName;
+                    reusables.LinkedFilesRef item = new reusables.LinkedFilesRef();
+                    item.ID = data.ID;
+                    item.StorageFileName = data.StorageFileName;
+                    item.StorageFilePath = data.StorageFilePath;
+                    if (reusables.LinkedFileStatus == null)
+                    {
+                        reusables.LinkedFileStatus = new List<reusables.LinkedFilesRef>();
+                    }
+                    reusables.LinkedFileStatus.RemoveAll(r => r.ID == item.ID);
+                    reusables.LinkedFileStatus.Add(item);
+                    linkClicked = false;
+                    dilogHide();
+                    if (System.IO.File.Exists(filename))
+                    {
+                        popupWindow_layout.FindViewById<RelativeLayout>(Resource.Id.loadback).Visibility = ViewStates.Gone;
+                        AlertDialog.Builder dlgAlert = new AlertDialog.Builder(this);
+                        dlgAlert.SetMessage("There is already a file with the same name in this device.");
+                        dlgAlert.SetCancelable(true);
+                        dlgAlert.SetPositiveButton("Open Existing File", delegate
+                        {
+                            openFile(filename);
+                        });
+                        dlgAlert.SetNegativeButton("Download Again", delegate
+                        {
+                            item.downloading = true;
+                            popupWindow_layout.FindViewById<RelativeLayout>(Resource.Id.loadback).Visibility = ViewStates.Visible;
+                            new VelbeTix.SchoolLinksAndFilesService(VelbeTix.ServiceTag.SchoolFilesDownloadFile, this).DownloadFileForLinksNFiles(data.StorageFileName, data.StorageFilePath);
+                        });
+                        dlgAlert.Show();
+                    }
+                    else
+                    {
+                        item.downloading = true;
+                        new VelbeTix.SchoolLinksAndFilesService(VelbeTix.ServiceTag.SchoolFilesDownloadFile, this).DownloadFileForLinksNFiles(data.StorageFileName, data.StorageFilePath);
+                    }
+                }
+                else if (tag == VelbeTix.ServiceTag.SchoolFilesDownloadFile)
+                {
+                    // The linked file's record stops downloading (the proxy keeps only the name and
+                    // path, so it is found by name). An empty response, or a name outside the files
+                    // folder, writes nothing and asks the user to try again.
+                    SectionClassFileInfo objFile = VelbeTix.PlusPortals.plusPortals().student.SectionFileInfo;
+                    byte[] filebytes = VelbeTix.PlusPortals.plusPortals().student.SchoolFileInBytes;
+                    string storageRoot = this.GetExternalFilesDir(null).AbsolutePath;
+                    string destPath = storageRoot + objFile.StorageFileName;
+                    reusables.LinkedFileStatus.Find(r => r.StorageFileName == objFile.StorageFileName).downloading = false;
+                    if (filebytes.Length == 0 || !IsUnderFolder(storageRoot, destPath))
+                    {
+                        popupWindow_layout.FindViewById<RelativeLayout>(Resource.Id.loadback).Visibility = ViewStates.Gone;
+                        socketError(objFile.StorageFileName + "- Encountered error while downloading.Please try downloading again.");
+                    }
+                    else
+                    {
+                        System.IO.File.WriteAllBytes(destPath, filebytes);
+                        openFile(destPath);
+                    }
+                }
                 else if (tag == VelbeTix.ServiceTag.HomeworkDetailInfo)
                 {
                     openPopUpWindowDetail(HWPos);

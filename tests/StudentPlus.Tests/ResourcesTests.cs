@@ -97,6 +97,25 @@ namespace StudentPlus.Tests
         }
 
         [Fact]
+        public void ClassLinkedFileOpenedOnTheHomeworkScreenDownloads()
+        {
+            SignIn("alice", "alice-pass-1");
+            // The class page loads Chemistry's linked files ("Bonding notes.txt").
+            Do("start HomeActivity", "start ClassActivity stuRef:int=0", "tap btn2", "tap 1005", "select courseSpinner 1");
+            Do("start HomeWorkActivity stuRef:int=0");
+            // The screen's openFilesPopUpWindow, called as a class file row's onClick calls it, and its file tapped.
+            Host.Loop.Invoke(() => ((StudentPlus_Android.HomeWorkActivity)Host.Current).openFilesPopUpWindow(new View(Host.Current) { Tag = "0" }));
+            Host.Loop.Invoke(() => Host.Dialogs.Last().ContentView.FindViewById(Id("fileslayout")).PerformClick());
+            var screen = Do("screen");
+            Assert.Contains("/external/files/bonding.txt type=text/plain", screen);
+            Assert.DoesNotContain("Loading...", screen);
+            Assert.Equal("Ionic and covalent bonding.\n", Saved("files/bonding.txt"));
+            // Tapped again, the saved copy is offered.
+            Host.Loop.Invoke(() => Host.Dialogs.Last().ContentView.FindViewById(Id("fileslayout")).PerformClick());
+            Assert.Contains(Alert("There is already a file with the same name in this device."), Do("screen"));
+        }
+
+        [Fact]
         public void LinksAndFilesListTheFolderAndOpenTheLink()
         {
             var screen = Open("LinksAndFilesActivity");
